@@ -1,0 +1,287 @@
+namespace InternalVimApi_50 {
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class HostVMotionManagerSpec : DynamicData {
+        
+        private long migrationIdField;
+        
+        private string srcIpField;
+        
+        private string dstIpField;
+        
+        private HostVMotionManagerIpAddressSpec[] streamAddressesField;
+        
+        private string srcUuidField;
+        
+        private string dstUuidField;
+        
+        private VirtualMachineMovePriority priorityField;
+        
+        private bool unsharedSwapField;
+        
+        private bool unsharedSwapFieldSpecified;
+        
+        private string typeField;
+        
+        private HostVMotionManagerReparentSpec[] diskLocationsField;
+        
+        private string srcLoggingIpField;
+        
+        private string dstLoggingIpField;
+        
+        private string srcSSLThumbprintField;
+        
+        private string dstSSLThumbprintField;
+        
+        private string srcManagementIpField;
+        
+        private string dstManagementIpField;
+        
+        private string srcVmPathNameField;
+        
+        private string dstVmDirPathField;
+        
+        private string dstVmFileNameField;
+        
+        private HostLowLevelProvisioningManagerSnapshotLayoutSpec[] layoutSpecField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public long migrationId {
+            get {
+                return this.migrationIdField;
+            }
+            set {
+                this.migrationIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string srcIp {
+            get {
+                return this.srcIpField;
+            }
+            set {
+                this.srcIpField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string dstIp {
+            get {
+                return this.dstIpField;
+            }
+            set {
+                this.dstIpField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("streamAddresses", Order=3)]
+        public HostVMotionManagerIpAddressSpec[] streamAddresses {
+            get {
+                return this.streamAddressesField;
+            }
+            set {
+                this.streamAddressesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string srcUuid {
+            get {
+                return this.srcUuidField;
+            }
+            set {
+                this.srcUuidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string dstUuid {
+            get {
+                return this.dstUuidField;
+            }
+            set {
+                this.dstUuidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public VirtualMachineMovePriority priority {
+            get {
+                return this.priorityField;
+            }
+            set {
+                this.priorityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public bool unsharedSwap {
+            get {
+                return this.unsharedSwapField;
+            }
+            set {
+                this.unsharedSwapField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool unsharedSwapSpecified {
+            get {
+                return this.unsharedSwapFieldSpecified;
+            }
+            set {
+                this.unsharedSwapFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("diskLocations", Order=9)]
+        public HostVMotionManagerReparentSpec[] diskLocations {
+            get {
+                return this.diskLocationsField;
+            }
+            set {
+                this.diskLocationsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string srcLoggingIp {
+            get {
+                return this.srcLoggingIpField;
+            }
+            set {
+                this.srcLoggingIpField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string dstLoggingIp {
+            get {
+                return this.dstLoggingIpField;
+            }
+            set {
+                this.dstLoggingIpField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string srcSSLThumbprint {
+            get {
+                return this.srcSSLThumbprintField;
+            }
+            set {
+                this.srcSSLThumbprintField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public string dstSSLThumbprint {
+            get {
+                return this.dstSSLThumbprintField;
+            }
+            set {
+                this.dstSSLThumbprintField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string srcManagementIp {
+            get {
+                return this.srcManagementIpField;
+            }
+            set {
+                this.srcManagementIpField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public string dstManagementIp {
+            get {
+                return this.dstManagementIpField;
+            }
+            set {
+                this.dstManagementIpField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public string srcVmPathName {
+            get {
+                return this.srcVmPathNameField;
+            }
+            set {
+                this.srcVmPathNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public string dstVmDirPath {
+            get {
+                return this.dstVmDirPathField;
+            }
+            set {
+                this.dstVmDirPathField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public string dstVmFileName {
+            get {
+                return this.dstVmFileNameField;
+            }
+            set {
+                this.dstVmFileNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("layoutSpec", Order=19)]
+        public HostLowLevelProvisioningManagerSnapshotLayoutSpec[] layoutSpec {
+            get {
+                return this.layoutSpecField;
+            }
+            set {
+                this.layoutSpecField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+namespace InternalVimApi_50 {
+    using System;
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class NfcRandomAccessOpenReadonlyRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private ManagedObjectReference vmField;
+        
+        private int diskDeviceKeyField;
+
+        private ManagedObjectReference hostForAccessField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ManagedObjectReference vm {
+            get {
+                return this.vmField;
+            }
+            set {
+                this.vmField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public int diskDeviceKey {
+            get {
+                return this.diskDeviceKeyField;
+            }
+            set {
+                this.diskDeviceKeyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public ManagedObjectReference hostForAccess {
+            get {
+                return this.hostForAccessField;
+            }
+            set {
+                this.hostForAccessField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace InternalVimApi_50 {
+    [System.Xml.Serialization.XmlType(Namespace="urn:internalvim25")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class PrepareExportRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private HostProfileConfigInfo configField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public HostProfileConfigInfo config {
+            get {
+                return this.configField;
+            }
+            set {
+                this.configField = value;
+            }
+        }
+    }
+}

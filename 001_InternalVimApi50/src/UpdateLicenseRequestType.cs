@@ -1,0 +1,47 @@
+namespace InternalVimApi_50 {
+    using System;
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateLicenseRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private string licenseKeyField;
+        
+        private KeyValue[] labelsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string licenseKey {
+            get {
+                return this.licenseKeyField;
+            }
+            set {
+                this.licenseKeyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("labels", Order=2)]
+        public KeyValue[] labels {
+            get {
+                return this.labelsField;
+            }
+            set {
+                this.labelsField = value;
+            }
+        }
+    }
+}

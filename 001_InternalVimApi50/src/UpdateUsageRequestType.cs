@@ -1,0 +1,47 @@
+namespace InternalVimApi_50 {
+    using System;
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateUsageRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private string entityIdField;
+        
+        private int valueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string entityId {
+            get {
+                return this.entityIdField;
+            }
+            set {
+                this.entityIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public int value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,137 @@
+namespace renbelia.hcx.appliance.model {
+    /// <summary>
+    /// Management attachment of an appliance, with address, gateway and name server as plain
+    /// strings; no format is checked here.
+    /// </summary>
+    public sealed class ApplianceListFleetNetworksMgmtNetwork : vmware.vapi.bindings.IStaticStructure , vmware.vapi.bindings.IStructure 
+    {
+        #region Private fields declaration
+        private string network;
+        private string name;
+        private string ip;
+        private string gateway;
+        private string dns;
+        /// <summary>
+        /// Nullable so an unknown connection state is kept apart from false.
+        /// </summary>
+        private System.Nullable<bool> connected;
+        #endregion
+        /// <summary>
+        /// Source structure kept so fields outside this list are not lost when the record is sent
+        /// back.
+        /// </summary>
+        private readonly vmware.vapi.data.StructValue __origStructValue;
+
+        public ApplianceListFleetNetworksMgmtNetwork() {
+            __origStructValue = CreateEmptyStructValue();
+        }
+
+        private ApplianceListFleetNetworksMgmtNetwork(vmware.vapi.data.StructValue origStructValue) {
+            if (origStructValue == null)
+               throw new System.NullReferenceException();
+            __origStructValue = origStructValue;
+        }
+
+        public string GetNetwork() {
+            return this.network;
+        }
+
+        public void SetNetwork(string network) {
+            this.network = network;
+        }
+
+        public string GetName() {
+            return this.name;
+        }
+
+        public void SetName(string name) {
+            this.name = name;
+        }
+
+        public string GetIp() {
+            return this.ip;
+        }
+
+        public void SetIp(string ip) {
+            this.ip = ip;
+        }
+
+        public string GetGateway() {
+            return this.gateway;
+        }
+
+        public void SetGateway(string gateway) {
+            this.gateway = gateway;
+        }
+
+        public string GetDns() {
+            return this.dns;
+        }
+
+        public void SetDns(string dns) {
+            this.dns = dns;
+        }
+
+        public System.Nullable<bool> GetConnected() {
+            return this.connected;
+        }
+
+        public void SetConnected(System.Nullable<bool> connected) {
+            this.connected = connected;
+        }
+
+        public vmware.vapi.bindings.type.StructType _GetType() {
+            return renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetNetworksMgmtNetwork.Value;
+        }
+        
+        /// <summary>
+        /// The order of the writes does not matter; each field is set by name in the held
+        /// structure, which is then returned.
+        /// </summary>
+        public vmware.vapi.data.StructValue _GetDataValue() {
+            __origStructValue.SetField("network", vmware.vapi.bindings.BindingsUtil.ToDataValue(network, _GetType().GetField("network")));
+            __origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+            __origStructValue.SetField("ip", vmware.vapi.bindings.BindingsUtil.ToDataValue(ip, _GetType().GetField("ip")));
+            __origStructValue.SetField("gateway", vmware.vapi.bindings.BindingsUtil.ToDataValue(gateway, _GetType().GetField("gateway")));
+            __origStructValue.SetField("dns", vmware.vapi.bindings.BindingsUtil.ToDataValue(dns, _GetType().GetField("dns")));
+            __origStructValue.SetField("connected", vmware.vapi.bindings.BindingsUtil.ToDataValue(connected, _GetType().GetField("connected")));
+            return __origStructValue;
+        }
+
+        /// <summary>
+        /// Checks required fields and types only after pushing the current values, so a value set
+        /// but not yet converted is still checked.
+        /// </summary>
+        public void _Validate() {
+            _GetType().Validate(_GetDataValue());
+        }
+
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        }
+
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        }
+
+        public override bool Equals(object obj) {
+            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        }
+
+        public override int GetHashCode() {
+            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        }
+
+        public override string ToString() {
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        }
+
+        /// <summary>
+        /// Carries the type name that type checks and conversion compare against.
+        /// </summary>
+        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetNetworksMgmtNetwork.Value.Name);
+        }
+
+    }
+}

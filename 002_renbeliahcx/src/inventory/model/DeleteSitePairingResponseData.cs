@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+
+using VmwareVapiBindingsData = global::vmware.vapi.data;
+using vmware.vapi.bindings;
+using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+
+namespace renbelia.hcx.inventory.model {
+/// <summary>
+/// The class represents the structure
+/// vmware.hcx.inventory.model.delete_site_pairing_response.data.<p>Data for delete site
+/// pairing response</p>
+/// </summary>
+public sealed class DeleteSitePairingResponseData : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+{
+
+    /// <summary>
+    /// Stored by reference, not copied.
+    /// </summary>
+    private System.Collections.Generic.List<DeleteSitePairingResponseDataEndpoints> endpoints;
+
+    /// <summary>
+    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// </summary>
+    private readonly vmware.vapi.data.StructValue __origStructValue;
+
+    /// <summary>
+    /// Constructs DeleteSitePairingResponseData all fields set to default
+    /// values.
+    /// </summary>
+    public DeleteSitePairingResponseData() {
+        // Starts with an empty backing value that carries only the structure name.
+        __origStructValue = CreateEmptyStructValue();
+    }
+
+    /// <summary>
+    /// Constructs DeleteSitePairingResponseData backed by the given StructValue.
+    /// <p> This constructor will be used only internally by the API.</p>
+    /// </summary>
+    /// <param name="origStructValue"></param>
+    private DeleteSitePairingResponseData(vmware.vapi.data.StructValue origStructValue) {
+        // Rejects a null backing value so every instance has one.
+        if (origStructValue == null) {
+            throw new System.NullReferenceException();
+        }
+        __origStructValue = origStructValue;
+    }
+
+    public System.Collections.Generic.List<DeleteSitePairingResponseDataEndpoints> GetEndpoints() {
+        return endpoints;
+    }
+
+    public void SetEndpoints(System.Collections.Generic.List<DeleteSitePairingResponseDataEndpoints> endpoints) {
+        this.endpoints= endpoints;
+    }
+
+    /// <summary>
+    /// Returns StructType for the StructValue this instance is backed by.
+    /// </summary>
+    /// <return>see description above</return>
+    public VmwareVapiBindingsType.StructType _GetType() {
+        return StructDefinitions.deleteSitePairingResponseData.Value;
+    }
+
+    public vmware.vapi.data.StructValue _GetDataValue() {
+        // Writes the endpoints list into the shared backing value on each call.
+        this.__origStructValue.SetField("endpoints", VmwareVapiBindingsUtil.ToDataValue(endpoints, _GetType().GetField("endpoints")));
+        return this.__origStructValue;
+    }
+
+    /// <summary>
+    /// Validates this instance.
+    /// </summary>
+    /// <exception cref="System.Exception">if this instance is not valid</exception>
+    public void _Validate() {
+        // Syncs the field before checking it.
+        _GetType().Validate(_GetDataValue());
+    }
+
+    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+        return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+    }
+
+    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+        return VmwareVapiBindingsUtil.ConvertTo<T>(this);
+    }
+
+    public override bool Equals(object obj) {
+        return VmwareVapiBindingsUtil.AreEqual(this, obj);
+    }
+
+    public override int GetHashCode() {
+        return VmwareVapiBindingsUtil.ComputeHashCode(this);
+    }
+
+    public override string ToString() {
+        return VmwareVapiBindingsUtil.ConvertToString(this, this.__origStructValue);
+    }
+
+    /// <summary>
+    /// Creates a new StructValue with all field set to null
+    /// </summary>
+    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        return new vmware.vapi.data.StructValue(StructDefinitions.deleteSitePairingResponseData.Value.Name);
+    }
+
+
+}
+
+
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Reflection;
+
+using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+
+using VmwareVapiBindingsData = global::vmware.vapi.data;
+using vmware.vapi.bindings;
+using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+
+namespace renbelia.hcx.inventory.model {
+/// <summary>
+/// The class represents the structure vmware.hcx.inventory.model.filter.
+/// <p>Filter properties.</p>
+/// </summary>
+public sealed class Filter : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+{
+
+    /// <summary>
+    /// The inner FilterFilter is sent under the key "filter".
+    /// </summary>
+    private FilterFilter filter;
+
+    /// <summary>
+    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// </summary>
+    private readonly vmware.vapi.data.StructValue __origStructValue;
+
+    /// <summary>
+    /// Constructs Filter all fields set to default values.
+    /// </summary>
+    public Filter() {
+        // Starts with an empty backing value that carries only the structure name.
+        __origStructValue = CreateEmptyStructValue();
+    }
+
+    /// <summary>
+    /// Constructs Filter backed by the given StructValue. <p> This constructor
+    /// will be used only internally by the API.</p>
+    /// </summary>
+    /// <param name="origStructValue"></param>
+    private Filter(vmware.vapi.data.StructValue origStructValue) {
+        // Rejects a null backing value so every instance has one.
+        if (origStructValue == null) {
+            throw new System.NullReferenceException();
+        }
+        __origStructValue = origStructValue;
+    }
+
+    public FilterFilter GetFilter() {
+        return filter;
+    }
+
+    public void SetFilter(FilterFilter filter) {
+        this.filter= filter;
+    }
+
+    /// <summary>
+    /// Returns StructType for the StructValue this instance is backed by.
+    /// </summary>
+    /// <return>see description above</return>
+    public VmwareVapiBindingsType.StructType _GetType() {
+        return StructDefinitions.filter.Value;
+    }
+
+    public vmware.vapi.data.StructValue _GetDataValue() {
+        // The nested filter is converted through its own struct type into the shared backing
+        // value.
+        this.__origStructValue.SetField("filter", VmwareVapiBindingsUtil.ToDataValue(filter, _GetType().GetField("filter")));
+        return this.__origStructValue;
+    }
+
+    /// <summary>
+    /// Validates this instance.
+    /// </summary>
+    /// <exception cref="System.Exception">if this instance is not valid</exception>
+    public void _Validate() {
+        // Syncs the field before checking it.
+        _GetType().Validate(_GetDataValue());
+    }
+
+    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+        return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+    }
+
+    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+        return VmwareVapiBindingsUtil.ConvertTo<T>(this);
+    }
+
+    public override bool Equals(object obj) {
+        return VmwareVapiBindingsUtil.AreEqual(this, obj);
+    }
+
+    public override int GetHashCode() {
+        return VmwareVapiBindingsUtil.ComputeHashCode(this);
+    }
+
+    public override string ToString() {
+        // Uses the backing value without syncing it first.
+        return VmwareVapiBindingsUtil.ConvertToString(this, this.__origStructValue);
+    }
+
+    /// <summary>
+    /// Creates a new StructValue with all field set to null
+    /// </summary>
+    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        return new vmware.vapi.data.StructValue(StructDefinitions.filter.Value.Name);
+    }
+
+
+}
+
+
+}

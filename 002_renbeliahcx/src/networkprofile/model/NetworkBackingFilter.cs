@@ -1,0 +1,172 @@
+using System;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
+
+namespace renbelia.hcx.networkprofile.model
+{
+    /// <summary>
+    /// Wrapper model that holds a single nested filter structure.
+    /// </summary>
+    public sealed class NetworkBackingFilter
+        : renbelia.vapi.bindings.IStaticStructure {
+
+        private NetworkBackingFilterFilter filter;
+
+        /// <summary>
+        /// Keeps server fields unknown to this model so they are sent back unchanged.
+        /// </summary>
+        private readonly StructValue __origStructValue;
+
+        /// <summary>
+        /// no-arg constructor
+        /// </summary>
+        /// <remarks>
+        /// no-arg constructor
+        /// </remarks>
+        public  NetworkBackingFilter() {
+            // Starts with an empty struct value named after this type.
+            __origStructValue = CreateEmptyStructValue();
+        }
+
+        /// <summary>
+        /// Retrieves the original value of this structure as returned by the
+        /// server. This can include additional fields that are unknown to this
+        /// SDK. Note that this instance can still be sent to other API calls.
+        /// </summary>
+        /// <remarks>
+        /// Retrieves the original value of this structure as returned by the
+        /// server. This can include additional fields that are unknown to this
+        /// SDK. Note that this instance can still be sent to other API calls.
+        /// </remarks>
+        private NetworkBackingFilter(StructValue origStructValue) {
+            // A null wrapped value is rejected because the conversion methods write into it.
+            if (origStructValue == null) {
+                throw new NullReferenceException();
+            }
+            __origStructValue = origStructValue;
+        }
+
+
+        public NetworkBackingFilterFilter GetFilter() { 
+            return filter;
+         }
+
+        /// <summary>
+        /// The nested filter is stored by reference, so edits to it after this call are seen by the
+        /// next conversion.
+        /// </summary>
+        public void SetFilter(NetworkBackingFilterFilter filter) {
+            this.filter = filter;
+            return;
+        }
+
+        /// <summary>
+        /// Return the Vapi type information associated with this { @link
+        /// IStructure} object.
+        /// </summary>
+        /// <remarks>
+        /// This method should be only called if a value for this structure was
+        /// obtained from a fromRestOrObject call, i.e.
+        /// StructValue.setNullCanonicalPreFetchedType has been called on the
+        /// {link StructValue} that is returned from
+        /// _GetDataValue().
+        /// </remarks>
+        public StructType _GetType() {
+            return StructDefinitions.networkBackingFilter.Value;
+        }
+
+        /// <summary>
+        /// Converts the nested filter through its field type and places the result in the backing
+        /// value, which is then returned by reference.
+        /// </summary>
+        public StructValue _GetDataValue() {
+             __origStructValue.SetField("filter", BindingsUtil.ToDataValue(filter, _GetType().GetField("filter")));
+
+            return __origStructValue;
+        }
+
+        /// <summary>
+        /// Validating converts first, so the backing value reflects the current field.
+        /// </summary>
+        public void _Validate() {
+            _GetType().Validate(_GetDataValue());
+            return;
+        }
+
+        /// <summary>
+        /// Returns true if this structure was obtained from a fromRestOrObject
+        /// call and the type was present in the object and the type name is
+        /// equal to the provided structure and false otherwise.
+        /// </summary>
+        /// <remarks>
+        /// Returns true if this structure was obtained from a fromRestOrObject
+        /// call and the type was present in the object and the type name is
+        /// equal to the provided structure and false otherwise.
+        /// </remarks>
+        public bool _HasTypeNameOf<T>() where T : IStructure {
+            return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        }
+
+        /// <summary>
+        /// Converts this structure to the specified structure and returns null
+        /// if this structure was not obtained from a fromRestOrObject call or
+        /// doesn’t have the type information needed for the conversion or the
+        /// type is not related to the specified structure type.
+        /// </summary>
+        /// <remarks>
+        /// Converts this structure to the specified structure and returns null
+        /// if this structure was not obtained from a fromRestOrObject call or
+        /// doesn’t have the type information needed for the conversion or the
+        /// type is not related to the specified structure type.
+        /// </remarks>
+        public T _ConvertTo<T>() where T : IStructure{
+            return BindingsUtil.ConvertTo<T>(this);
+        }
+
+        /// <summary>
+        /// Tests if the passed objects are equal, even if one of the objects is
+        /// primitive.
+        /// </summary>
+        /// <remarks>
+        /// Tests if the passed objects are equal, even if one of the objects is
+        /// primitive.
+        /// </remarks>
+        public override bool Equals(Object obj) {
+            // Equals and GetHashCode use matching helpers and must be changed together.
+            return BindingsUtil.AreEqual(this, obj);
+        }
+
+        /// <summary>
+        /// Returns a hash code value for the passed object, even if it is
+        /// primitive.
+        /// </summary>
+        /// <remarks>
+        /// Returns a hash code value for the passed object, even if it is
+        /// primitive.
+        /// </remarks>
+        public override int GetHashCode() {
+            return BindingsUtil.ComputeHashCode(this);
+        }
+
+        public override String ToString() {
+            // Output is based on the backing value, so it may include fields that this model does
+            // not expose.
+            return BindingsUtil.ConvertToString(this, __origStructValue);
+        }
+
+        /// <summary>
+        /// Creates an empty instance of <tt>StructValue</tt> for this structure.
+        /// </summary>
+        /// <remarks>
+        /// Creates an empty instance of <tt>StructValue</tt> for this structure.
+        /// </remarks>
+        private static StructValue CreateEmptyStructValue() {
+            return new StructValue(StructDefinitions.networkBackingFilter.Value.Name);
+        }
+
+    }
+
+
+
+}

@@ -1,0 +1,19 @@
+using RenbeLia.VimAutomation.Hcx.Impl.V1;
+using RenbeLia.VimAutomation.Hcx.Interop.V1;
+
+namespace RenbeLia.VimAutomation.Hcx.Impl.V1
+{
+   public class HCXApplianceNetworkImpl : VIInventoryObjectImpl, HCXApplianceNetworkInterop
+   {
+      /// <summary>
+      /// The name fills both name arguments of the base, and the object sits under the given site.
+      /// </summary>
+      public HCXApplianceNetworkImpl(string id, string name, string type, Types.V1.HCXSite site, HcxClient client)
+         : base(id, name, name, site, client)
+      {
+         Type = type;
+      }
+
+      public string Type { get; }
+   }
+}
