@@ -1,19 +1,10 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.protocol;
-using vmware.vapi.provider;
-using vmware.vapi.lib;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
 using System.Threading.Tasks;
-using vmware.vapi.lib.connect;
-using vmware.vapi.std;
+using renbelia.vapi.std;
 using Runtime = System.Runtime;
-using vmware.vapi.stdlib.client.task;
 using renbelia.hcx.appliance.model;
 
 namespace renbelia.hcx.appliance {
@@ -24,7 +15,7 @@ namespace renbelia.hcx.appliance {
     /// HCXTask, and CalculatePlacement hands back a CalculatePlacementPayload. Code that polls or
     /// waits on the result must handle these return types separately.
     /// </summary>
-    public interface Appliance : vmware.vapi.bindings.IService {
+    public interface Appliance : renbelia.vapi.bindings.IService {
 
 
 
@@ -38,7 +29,7 @@ namespace renbelia.hcx.appliance {
         /// other operations here, it lists no error conditions. Do not assume from this interface
         /// that it fails in the same ways they do.
         /// </summary>
-        CalculatePlacementPayload CalculatePlacement(CalculatePlacementPayload calculatePlacementPayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        CalculatePlacementPayload CalculatePlacement(CalculatePlacementPayload calculatePlacementPayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous form of CalculatePlacement. The task's result is a
@@ -49,42 +40,42 @@ namespace renbelia.hcx.appliance {
 
         /// <summary>
         /// Asynchronous CalculatePlacement with a progress callback and an invocation config. The
-        /// callback receives vmware.vapi.std.Progress values while the call is in flight, so it
+        /// callback receives renbelia.vapi.std.Progress values while the call is in flight, so it
         /// should not block.
         /// </summary>
-        Task<CalculatePlacementPayload> CalculatePlacementAsync(CalculatePlacementPayload calculatePlacementPayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<CalculatePlacementPayload> CalculatePlacementAsync(CalculatePlacementPayload calculatePlacementPayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <returns>com.vmware.hcx.appliance.model.HCXJob</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         HCXJob DeployAppliance(model.Appliance payload);
@@ -94,7 +85,7 @@ namespace renbelia.hcx.appliance {
         /// Appliance inside this namespace refers to this interface. Removing the qualifier would
         /// make the parameter refer to the service instead of the data object.
         /// </summary>
-        HCXJob DeployAppliance(model.Appliance payload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        HCXJob DeployAppliance(model.Appliance payload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous DeployAppliance. The task completes with an HCXJob for the deployment,
@@ -107,39 +98,39 @@ namespace renbelia.hcx.appliance {
         /// Asynchronous DeployAppliance with a progress callback and an invocation config. Use this
         /// form when per-call settings are needed.
         /// </summary>
-        Task<HCXJob> DeployApplianceAsync(model.Appliance payload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<HCXJob> DeployApplianceAsync(model.Appliance payload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <returns>com.vmware.hcx.appliance.model.HCXJob</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         HCXJob ForceSyncAppliance(ForceSyncappliancePayload forceSyncappliancePayload);
@@ -149,7 +140,7 @@ namespace renbelia.hcx.appliance {
         /// HCXJob, so the sync outcome is tracked through that job and not through this call
         /// returning.
         /// </summary>
-        HCXJob ForceSyncAppliance(ForceSyncappliancePayload forceSyncappliancePayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        HCXJob ForceSyncAppliance(ForceSyncappliancePayload forceSyncappliancePayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous ForceSyncAppliance. The payload type is spelled ForceSyncappliancePayload,
@@ -160,39 +151,39 @@ namespace renbelia.hcx.appliance {
         /// <summary>
         /// Asynchronous ForceSyncAppliance with a progress callback and an invocation config.
         /// </summary>
-        Task<HCXJob> ForceSyncApplianceAsync(ForceSyncappliancePayload forceSyncappliancePayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<HCXJob> ForceSyncApplianceAsync(ForceSyncappliancePayload forceSyncappliancePayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <returns>com.vmware.hcx.appliance.model.ApplianceList</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         ApplianceList GetApplianceList(Payload payload);
@@ -202,7 +193,7 @@ namespace renbelia.hcx.appliance {
         /// the only read operation on this interface. Even so, it documents the same error set as
         /// the state-changing calls, including AlreadyInDesiredState.
         /// </summary>
-        ApplianceList GetApplianceList(Payload payload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        ApplianceList GetApplianceList(Payload payload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous GetApplianceList. The task's result is an ApplianceList.
@@ -212,39 +203,39 @@ namespace renbelia.hcx.appliance {
         /// <summary>
         /// Asynchronous GetApplianceList with a progress callback and an invocation config.
         /// </summary>
-        Task<ApplianceList> GetApplianceListAsync(Payload payload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<ApplianceList> GetApplianceListAsync(Payload payload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <returns>com.vmware.hcx.appliance.model.HCXJob</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         HCXJob HcxSettings(SettingsPayload settingsPayload);
@@ -254,7 +245,7 @@ namespace renbelia.hcx.appliance {
         /// not have taken effect when the call returns. AlreadyInDesiredState signals that the
         /// requested configuration was already in place.
         /// </summary>
-        HCXJob HcxSettings(SettingsPayload settingsPayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        HCXJob HcxSettings(SettingsPayload settingsPayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous HcxSettings. The task's result is an HCXJob for the settings change.
@@ -264,39 +255,39 @@ namespace renbelia.hcx.appliance {
         /// <summary>
         /// Asynchronous HcxSettings with a progress callback and an invocation config.
         /// </summary>
-        Task<HCXJob> HcxSettingsAsync(SettingsPayload settingsPayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<HCXJob> HcxSettingsAsync(SettingsPayload settingsPayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <returns>com.vmware.hcx.appliance.model.HCXJob</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         HCXJob RedeployAppliance(RedeployAppliancePayload redeployAppliancePayload);
@@ -305,7 +296,7 @@ namespace renbelia.hcx.appliance {
         /// RedeployAppliance with a progress callback and an invocation config. It returns an
         /// HCXJob that tracks the redeploy.
         /// </summary>
-        HCXJob RedeployAppliance(RedeployAppliancePayload redeployAppliancePayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        HCXJob RedeployAppliance(RedeployAppliancePayload redeployAppliancePayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous RedeployAppliance. The task's result is an HCXJob.
@@ -315,39 +306,39 @@ namespace renbelia.hcx.appliance {
         /// <summary>
         /// Asynchronous RedeployAppliance with a progress callback and an invocation config.
         /// </summary>
-        Task<HCXJob> RedeployApplianceAsync(RedeployAppliancePayload redeployAppliancePayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<HCXJob> RedeployApplianceAsync(RedeployAppliancePayload redeployAppliancePayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <returns>com.vmware.hcx.appliance.model.HCXJob</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         HCXJob RemoveAppliance(RemoveAppliancePayload removeAppliancePayload);
@@ -356,7 +347,7 @@ namespace renbelia.hcx.appliance {
         /// RemoveAppliance with a progress callback and an invocation config. ResourceInUse is
         /// among the documented errors, and it is raised when the targeted resource is in use.
         /// </summary>
-        HCXJob RemoveAppliance(RemoveAppliancePayload removeAppliancePayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        HCXJob RemoveAppliance(RemoveAppliancePayload removeAppliancePayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous RemoveAppliance. The task's result is an HCXJob.
@@ -366,39 +357,39 @@ namespace renbelia.hcx.appliance {
         /// <summary>
         /// Asynchronous RemoveAppliance with a progress callback and an invocation config.
         /// </summary>
-        Task<HCXJob> RemoveApplianceAsync(RemoveAppliancePayload removeAppliancePayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<HCXJob> RemoveApplianceAsync(RemoveAppliancePayload removeAppliancePayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <returns>com.vmware.hcx.appliance.model.HCXTask</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         HCXTask UpgradeAppliance(UpgradePayload upgradePayload);
@@ -408,7 +399,7 @@ namespace renbelia.hcx.appliance {
         /// endpoint entries, each with an endpoint id and a resource id. Only the entries present
         /// when the payload is serialized are sent.
         /// </summary>
-        HCXTask UpgradeAppliance(UpgradePayload upgradePayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        HCXTask UpgradeAppliance(UpgradePayload upgradePayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous UpgradeAppliance. The task's result is an HCXTask.
@@ -418,6 +409,6 @@ namespace renbelia.hcx.appliance {
         /// <summary>
         /// Asynchronous UpgradeAppliance with a progress callback and an invocation config.
         /// </summary>
-        Task<HCXTask> UpgradeApplianceAsync(UpgradePayload upgradePayload, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<HCXTask> UpgradeApplianceAsync(UpgradePayload upgradePayload, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
     }
 }

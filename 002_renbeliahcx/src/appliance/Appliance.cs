@@ -1,17 +1,10 @@
 using System;
 using System.Threading.Tasks;
-using vmware.vapi.std;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.common;
-using vmware.vapi.bindings.type;
-using vmware.vapi.core;
-using vmware.vapi.data.serializers.cleanjson;
-using vmware.vapi.protocol.client;
-using vmware.vapi.protocol.client.rest.provider;
+using renbelia.vapi.std;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.client;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
 
 
 namespace renbelia.hcx.appliance {
@@ -28,11 +21,11 @@ namespace renbelia.hcx.appliance {
          * Payload will be returned.</p>
          * @param calculatePlacementPayload Calculate placement input payload
          * @return com.vmware.hcx.appliance.model.CalculatePlacementPayload
-         * @throws com.vmware.vapi.std.errors.Unauthenticated 
+         * @throws renbelia.vapi.std.errors.Unauthenticated 
          *          Returned in an unauthenticated case.
-         * @throws com.vmware.vapi.std.errors.Unauthorized 
+         * @throws renbelia.vapi.std.errors.Unauthorized 
          *          Returned in an unauthorized case.
-         * @throws com.vmware.vapi.std.errors.InternalServerError 
+         * @throws renbelia.vapi.std.errors.InternalServerError 
          *          Returned in an internal server error case.
          */
         model.CalculatePlacementPayload CalculatePlacement(model.CalculatePlacementPayload calculatePlacementPayload);
@@ -54,11 +47,11 @@ namespace renbelia.hcx.appliance {
          * <p>Deploy a new Appliance.</p>
          * @param payload Request payload for Appliance Deployment
          * @return com.vmware.hcx.appliance.model.HCXJob
-         * @throws com.vmware.vapi.std.errors.Unauthenticated 
+         * @throws renbelia.vapi.std.errors.Unauthenticated 
          *          Returned in an unauthenticated case.
-         * @throws com.vmware.vapi.std.errors.Unauthorized 
+         * @throws renbelia.vapi.std.errors.Unauthorized 
          *          Returned in an unauthorized case.
-         * @throws com.vmware.vapi.std.errors.InternalServerError 
+         * @throws renbelia.vapi.std.errors.InternalServerError 
          *          Returned in an internal server error case.
          */
         model.HCXJob DeployAppliance(model.Appliance payload);
@@ -80,11 +73,11 @@ namespace renbelia.hcx.appliance {
          * <p>Re-sync the Appliance.</p>
          * @param forceSyncappliancePayload Request payload for Appliance re-sync
          * @return com.vmware.hcx.appliance.model.HCXJob
-         * @throws com.vmware.vapi.std.errors.Unauthenticated 
+         * @throws renbelia.vapi.std.errors.Unauthenticated 
          *          Returned in an unauthenticated case.
-         * @throws com.vmware.vapi.std.errors.Unauthorized 
+         * @throws renbelia.vapi.std.errors.Unauthorized 
          *          Returned in an unauthorized case.
-         * @throws com.vmware.vapi.std.errors.InternalServerError 
+         * @throws renbelia.vapi.std.errors.InternalServerError 
          *          Returned in an internal server error case.
          */
         model.HCXJob ForceSyncAppliance(model.ForceSyncappliancePayload forceSyncappliancePayload);
@@ -108,11 +101,11 @@ namespace renbelia.hcx.appliance {
          * from 0 to 9 will be returned.</p>
          * @param payload Search input payload for Appliance
          * @return com.vmware.hcx.appliance.model.ApplianceList
-         * @throws com.vmware.vapi.std.errors.Unauthenticated 
+         * @throws renbelia.vapi.std.errors.Unauthenticated 
          *          Returned in an unauthenticated case.
-         * @throws com.vmware.vapi.std.errors.Unauthorized 
+         * @throws renbelia.vapi.std.errors.Unauthorized 
          *          Returned in an unauthorized case.
-         * @throws com.vmware.vapi.std.errors.InternalServerError 
+         * @throws renbelia.vapi.std.errors.InternalServerError 
          *          Returned in an internal server error case.
          */
         model.ApplianceList GetApplianceList(model.Payload payload);
@@ -134,11 +127,11 @@ namespace renbelia.hcx.appliance {
          * <p>Modify settings of the Appliance.</p>
          * @param settingsPayload Settings Request Payload for Appliance
          * @return com.vmware.hcx.appliance.model.HCXJob
-         * @throws com.vmware.vapi.std.errors.Unauthenticated 
+         * @throws renbelia.vapi.std.errors.Unauthenticated 
          *          Returned in an unauthenticated case.
-         * @throws com.vmware.vapi.std.errors.Unauthorized 
+         * @throws renbelia.vapi.std.errors.Unauthorized 
          *          Returned in an unauthorized case.
-         * @throws com.vmware.vapi.std.errors.InternalServerError 
+         * @throws renbelia.vapi.std.errors.InternalServerError 
          *          Returned in an internal server error case.
          */
         model.HCXJob HcxSettings(model.SettingsPayload settingsPayload);
@@ -160,11 +153,11 @@ namespace renbelia.hcx.appliance {
          * <p>Redeploy the Appliance.</p>
          * @param redeployAppliancePayload Request payload to re-deploy Appliance
          * @return com.vmware.hcx.appliance.model.HCXJob
-         * @throws com.vmware.vapi.std.errors.Unauthenticated 
+         * @throws renbelia.vapi.std.errors.Unauthenticated 
          *          Returned in an unauthenticated case.
-         * @throws com.vmware.vapi.std.errors.Unauthorized 
+         * @throws renbelia.vapi.std.errors.Unauthorized 
          *          Returned in an unauthorized case.
-         * @throws com.vmware.vapi.std.errors.InternalServerError 
+         * @throws renbelia.vapi.std.errors.InternalServerError 
          *          Returned in an internal server error case.
          */
         model.HCXJob RedeployAppliance(model.RedeployAppliancePayload redeployAppliancePayload);
@@ -186,11 +179,11 @@ namespace renbelia.hcx.appliance {
          * <p>Remove Appliance.</p>
          * @param removeAppliancePayload Remove appliance payload
          * @return com.vmware.hcx.appliance.model.HCXJob
-         * @throws com.vmware.vapi.std.errors.Unauthenticated 
+         * @throws renbelia.vapi.std.errors.Unauthenticated 
          *          Returned in an unauthenticated case.
-         * @throws com.vmware.vapi.std.errors.Unauthorized 
+         * @throws renbelia.vapi.std.errors.Unauthorized 
          *          Returned in an unauthorized case.
-         * @throws com.vmware.vapi.std.errors.InternalServerError 
+         * @throws renbelia.vapi.std.errors.InternalServerError 
          *          Returned in an internal server error case.
          */
         model.HCXJob RemoveAppliance(model.RemoveAppliancePayload removeAppliancePayload);
@@ -212,13 +205,13 @@ namespace renbelia.hcx.appliance {
          * <p>Upgrade the Appliance.</p>
          * @param upgradePayload Request payload to upgrade Appliance
          * @return com.vmware.hcx.appliance.model.HCXTask
-         * @throws com.vmware.vapi.std.errors.Unauthenticated 
+         * @throws renbelia.vapi.std.errors.Unauthenticated 
          *          Returned in an unauthenticated case.
-         * @throws com.vmware.vapi.std.errors.Unauthorized 
+         * @throws renbelia.vapi.std.errors.Unauthorized 
          *          Returned in an unauthorized case.
-         * @throws com.vmware.vapi.std.errors.Error 
+         * @throws renbelia.vapi.std.errors.Error 
          *          Returned if operation is not valid or not allowed
-         * @throws com.vmware.vapi.std.errors.InternalServerError 
+         * @throws renbelia.vapi.std.errors.InternalServerError 
          *          Returned in an internal server error case.
          */
         model.HCXTask UpgradeAppliance(model.UpgradePayload upgradePayload);

@@ -1,9 +1,9 @@
-using vmware.vapi.bindings.type;
-using vmware.vapi.inner.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.inner.bindings;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using vmware.vapi.data;
+using renbelia.vapi.data;
 namespace renbelia.hcx.appliance
 {
   /// <summary>

@@ -1,16 +1,11 @@
-using com.vmware.vapi.std;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
+using renbelia.vapi.std;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.appliance
 {
-	using VapiType = vmware.vapi.bindings.type;
+	using VapiType = renbelia.vapi.bindings.type;
 	/// <summary>
 	/// Holds no members and does nothing when constructed, so nothing depends on an instance of
 	/// this class.

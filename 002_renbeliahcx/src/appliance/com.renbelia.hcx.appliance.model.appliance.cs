@@ -1,28 +1,23 @@
-using com.vmware.vapi.std;
+using renbelia.vapi.std;
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.appliance
 {
-	using VapiType = vmware.vapi.bindings.type;
+	using VapiType = renbelia.vapi.bindings.type;
 
 	namespace model
 	{
-		using VapiType = vmware.vapi.bindings.type;
+		using VapiType = renbelia.vapi.bindings.type;
 		/// <summary>
 		/// Request body holding the appliances to deploy and the destination cloud. Field values
 		/// live in plain members and are copied into the backing StructValue only when the data
 		/// value is requested.
 		/// </summary>
-		public sealed class Appliance : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure 
+		public sealed class Appliance : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure 
 		{
 			private List<ApplianceAppliances> appliances;
             private HcxCloud destinationCloud;
@@ -31,7 +26,7 @@ namespace renbelia.hcx.appliance
             /// Backing struct value that every call to _GetDataValue writes into. Fields it holds
             /// that this class does not model are kept, so they survive a round trip.
             /// </summary>
-            private readonly vmware.vapi.data.StructValue __origStructValue;
+            private readonly renbelia.vapi.data.StructValue __origStructValue;
 
             public Appliance() 
 			{
@@ -42,7 +37,7 @@ namespace renbelia.hcx.appliance
             /// Used when wrapping an existing struct value. A null value is refused here, because
             /// every other member reads the backing value without checking it.
             /// </summary>
-            private Appliance(vmware.vapi.data.StructValue origStructValue)
+            private Appliance(renbelia.vapi.data.StructValue origStructValue)
             {
                 if (origStructValue == null) {
                     throw new System.NullReferenceException();
@@ -84,13 +79,13 @@ namespace renbelia.hcx.appliance
 			/// <summary>
 			/// Gets the raw data value of this instance
 			/// </summary>
-			public vmware.vapi.data.StructValue _GetDataValue()
+			public renbelia.vapi.data.StructValue _GetDataValue()
 			{
 				// Each call overwrites both fields with the current member values, so changes made
 				// through setters appear only after this runs. The returned object is the shared
 				// backing value, not a copy.
-				__origStructValue.SetField("appliances", vmware.vapi.bindings.BindingsUtil.ToDataValue(appliances, _GetType().GetField("appliances")));
-				__origStructValue.SetField("destinationCloud", vmware.vapi.bindings.BindingsUtil.ToDataValue(destinationCloud, _GetType().GetField("destinationCloud")));
+				__origStructValue.SetField("appliances", renbelia.vapi.bindings.BindingsUtil.ToDataValue(appliances, _GetType().GetField("appliances")));
+				__origStructValue.SetField("destinationCloud", renbelia.vapi.bindings.BindingsUtil.ToDataValue(destinationCloud, _GetType().GetField("destinationCloud")));
 				return __origStructValue;
 			}
 				
@@ -106,11 +101,11 @@ namespace renbelia.hcx.appliance
 			/// <summary>
 			/// Checks whether the current instance has the type named name.
 			/// </summary>
-			public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure { 
+			public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure { 
 
 				// Checks the name stored in the backing value. It does not synchronise fields
 				// first, but the name is fixed when the value is created.
-				return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+				return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
 			}
 		
 			/// <summary>
@@ -119,20 +114,20 @@ namespace renbelia.hcx.appliance
 			/// <exception cref="System.ArgumentException">
 			/// if T has not been generated (i.e. does not have a _BINDING_TYPE) or you tried to convert to an unrelated type
 			/// </exception>
-			public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-				return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);	
+			public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+				return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);	
 			}			
 			
 			public override bool Equals(object obj) {
 			    // Equality and hashing are both delegated to the bindings utility, so they stay
 			    // consistent with each other. Two instances should be compared by value, not by
 			    // reference.
-			    return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+			    return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
 			}
 
 			// override object.GetHashCode
 			public override int GetHashCode() {
-			    return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+			    return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
 			}
 
 
@@ -140,14 +135,14 @@ namespace renbelia.hcx.appliance
 			public override string ToString() {
 				// Passing the backing value lets the text include fields this class does not
 				// model. The modelled fields are not synchronised before the text is built.
-				return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+				return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
 			}
 
-            private static vmware.vapi.data.StructValue CreateEmptyStructValue()
+            private static renbelia.vapi.data.StructValue CreateEmptyStructValue()
             {
                 // New instances start with only the struct's canonical name and no fields. Fields
                 // appear once _GetDataValue is called.
-                return new vmware.vapi.data.StructValue(StructDefinitions.appliance.Value.Name);
+                return new renbelia.vapi.data.StructValue(StructDefinitions.appliance.Value.Name);
             }
 		}
 	}

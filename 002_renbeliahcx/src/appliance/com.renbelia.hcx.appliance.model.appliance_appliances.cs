@@ -1,27 +1,22 @@
-using com.vmware.vapi.std;
+using renbelia.vapi.std;
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.appliance
 {
-	using VapiType = vmware.vapi.bindings.type;
+	using VapiType = renbelia.vapi.bindings.type;
 
 	namespace model
 	{
-		using VapiType = vmware.vapi.bindings.type;
+		using VapiType = renbelia.vapi.bindings.type;
 		/// <summary>
 		/// One appliance entry in a deployment request. Its nested network settings and static
 		/// routes are typed children that are serialised with it.
 		/// </summary>
-		public sealed class ApplianceAppliances : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure 
+		public sealed class ApplianceAppliances : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure 
 		{
 			private string applianceId;
 			private string applianceType;
@@ -56,7 +51,7 @@ namespace renbelia.hcx.appliance
             /// Backing struct value. Fields not modelled here are preserved across _GetDataValue
             /// calls.
             /// </summary>
-            private readonly vmware.vapi.data.StructValue __origStructValue;
+            private readonly renbelia.vapi.data.StructValue __origStructValue;
 
             public ApplianceAppliances() 
 			{
@@ -66,7 +61,7 @@ namespace renbelia.hcx.appliance
             /// <summary>
             /// Wraps an existing struct value, which must not be null.
             /// </summary>
-            private ApplianceAppliances(vmware.vapi.data.StructValue origStructValue)
+            private ApplianceAppliances(renbelia.vapi.data.StructValue origStructValue)
             {
                 if (origStructValue == null) {
                     throw new System.NullReferenceException();
@@ -258,29 +253,29 @@ namespace renbelia.hcx.appliance
 			/// <summary>
 			/// Gets the raw data value of this instance
 			/// </summary>
-			public vmware.vapi.data.StructValue _GetDataValue()
+			public renbelia.vapi.data.StructValue _GetDataValue()
 			{
 				// Every field is rewritten on each call. A null member is still passed through
 				// ToDataValue with its field type, so clearing a setter clears the field too.
-				__origStructValue.SetField("applianceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
-				__origStructValue.SetField("applianceType", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
-				__origStructValue.SetField("applianceName", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceName, _GetType().GetField("applianceName")));
-				__origStructValue.SetField("cloudUrl", vmware.vapi.bindings.BindingsUtil.ToDataValue(cloudUrl, _GetType().GetField("cloudUrl")));
-				__origStructValue.SetField("trunkDVS", vmware.vapi.bindings.BindingsUtil.ToDataValue(trunkDVS, _GetType().GetField("trunkDVS")));
-				__origStructValue.SetField("dvsName", vmware.vapi.bindings.BindingsUtil.ToDataValue(dvsName, _GetType().GetField("dvsName")));
-				__origStructValue.SetField("uplinkMtu", vmware.vapi.bindings.BindingsUtil.ToDataValue(uplinkMtu, _GetType().GetField("uplinkMtu")));
-				__origStructValue.SetField("adminPassword", vmware.vapi.bindings.BindingsUtil.ToDataValue(adminPassword, _GetType().GetField("adminPassword")));
-				__origStructValue.SetField("rootPassword", vmware.vapi.bindings.BindingsUtil.ToDataValue(rootPassword, _GetType().GetField("rootPassword")));
-				__origStructValue.SetField("compute", vmware.vapi.bindings.BindingsUtil.ToDataValue(compute, _GetType().GetField("compute")));
-				__origStructValue.SetField("computeName", vmware.vapi.bindings.BindingsUtil.ToDataValue(computeName, _GetType().GetField("computeName")));
-				__origStructValue.SetField("computeType", vmware.vapi.bindings.BindingsUtil.ToDataValue(computeType, _GetType().GetField("computeType")));
-				__origStructValue.SetField("datastore", vmware.vapi.bindings.BindingsUtil.ToDataValue(datastore, _GetType().GetField("datastore")));
-				__origStructValue.SetField("datastoreName", vmware.vapi.bindings.BindingsUtil.ToDataValue(datastoreName, _GetType().GetField("datastoreName")));
-				__origStructValue.SetField("tunnelMaxBandwidth", vmware.vapi.bindings.BindingsUtil.ToDataValue(tunnelMaxBandwidth, _GetType().GetField("tunnelMaxBandwidth")));
+				__origStructValue.SetField("applianceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
+				__origStructValue.SetField("applianceType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
+				__origStructValue.SetField("applianceName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceName, _GetType().GetField("applianceName")));
+				__origStructValue.SetField("cloudUrl", renbelia.vapi.bindings.BindingsUtil.ToDataValue(cloudUrl, _GetType().GetField("cloudUrl")));
+				__origStructValue.SetField("trunkDVS", renbelia.vapi.bindings.BindingsUtil.ToDataValue(trunkDVS, _GetType().GetField("trunkDVS")));
+				__origStructValue.SetField("dvsName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(dvsName, _GetType().GetField("dvsName")));
+				__origStructValue.SetField("uplinkMtu", renbelia.vapi.bindings.BindingsUtil.ToDataValue(uplinkMtu, _GetType().GetField("uplinkMtu")));
+				__origStructValue.SetField("adminPassword", renbelia.vapi.bindings.BindingsUtil.ToDataValue(adminPassword, _GetType().GetField("adminPassword")));
+				__origStructValue.SetField("rootPassword", renbelia.vapi.bindings.BindingsUtil.ToDataValue(rootPassword, _GetType().GetField("rootPassword")));
+				__origStructValue.SetField("compute", renbelia.vapi.bindings.BindingsUtil.ToDataValue(compute, _GetType().GetField("compute")));
+				__origStructValue.SetField("computeName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(computeName, _GetType().GetField("computeName")));
+				__origStructValue.SetField("computeType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(computeType, _GetType().GetField("computeType")));
+				__origStructValue.SetField("datastore", renbelia.vapi.bindings.BindingsUtil.ToDataValue(datastore, _GetType().GetField("datastore")));
+				__origStructValue.SetField("datastoreName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(datastoreName, _GetType().GetField("datastoreName")));
+				__origStructValue.SetField("tunnelMaxBandwidth", renbelia.vapi.bindings.BindingsUtil.ToDataValue(tunnelMaxBandwidth, _GetType().GetField("tunnelMaxBandwidth")));
 				// Nested structures and lists are converted recursively using the field's declared
 				// type.
-				__origStructValue.SetField("networks", vmware.vapi.bindings.BindingsUtil.ToDataValue(networks, _GetType().GetField("networks")));
-				__origStructValue.SetField("staticRoutes", vmware.vapi.bindings.BindingsUtil.ToDataValue(staticRoutes, _GetType().GetField("staticRoutes")));
+				__origStructValue.SetField("networks", renbelia.vapi.bindings.BindingsUtil.ToDataValue(networks, _GetType().GetField("networks")));
+				__origStructValue.SetField("staticRoutes", renbelia.vapi.bindings.BindingsUtil.ToDataValue(staticRoutes, _GetType().GetField("staticRoutes")));
 				return __origStructValue;
 			}
 				
@@ -295,10 +290,10 @@ namespace renbelia.hcx.appliance
 			/// <summary>
 			/// Checks whether the current instance has the type named name.
 			/// </summary>
-			public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure { 
+			public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure { 
 
 				// Reads only the type name, which never changes after construction.
-				return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+				return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
 			}
 		
 			/// <summary>
@@ -307,19 +302,19 @@ namespace renbelia.hcx.appliance
 			/// <exception cref="System.ArgumentException">
 			/// if T has not been generated (i.e. does not have a _BINDING_TYPE) or you tried to convert to an unrelated type
 			/// </exception>
-			public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-				return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);	
+			public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+				return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);	
 			}			
 			
 			public override bool Equals(object obj) {
 			    // Value equality across all fields, delegated to the bindings utility. The same
 			    // utility supplies GetHashCode.
-			    return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+			    return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
 			}
 
 			// override object.GetHashCode
 			public override int GetHashCode() {
-			    return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+			    return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
 			}
 
 
@@ -327,13 +322,13 @@ namespace renbelia.hcx.appliance
 			public override string ToString() {
 				// Built from the backing value without synchronising it first. Setter changes made
 				// since the last _GetDataValue call may not appear.
-				return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+				return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
 			}
 
-            private static vmware.vapi.data.StructValue CreateEmptyStructValue()
+            private static renbelia.vapi.data.StructValue CreateEmptyStructValue()
             {
                 // Empty value named after the struct's canonical type name.
-                return new vmware.vapi.data.StructValue(StructDefinitions.applianceAppliances.Value.Name);
+                return new renbelia.vapi.data.StructValue(StructDefinitions.applianceAppliances.Value.Name);
             }
 		}
 	}

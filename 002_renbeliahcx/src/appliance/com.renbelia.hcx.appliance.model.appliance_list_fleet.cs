@@ -1,33 +1,28 @@
-using com.vmware.vapi.std;
+using renbelia.vapi.std;
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.appliance
 {
-	using VapiType = vmware.vapi.bindings.type;
+	using VapiType = renbelia.vapi.bindings.type;
 
 	namespace model
 	{
-		using VapiType = vmware.vapi.bindings.type;
+		using VapiType = renbelia.vapi.bindings.type;
 		/// <summary>
 		/// Fleet listing with a single list of appliance records.
 		/// </summary>
-		public sealed class ApplianceListFleet : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure 
+		public sealed class ApplianceListFleet : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure 
 		{
 			private List<ApplianceListFleetAppliances> appliances;
 
             /// <summary>
             /// Backing struct value, reused and updated in place on each _GetDataValue call.
             /// </summary>
-            private readonly vmware.vapi.data.StructValue __origStructValue;
+            private readonly renbelia.vapi.data.StructValue __origStructValue;
 
             public ApplianceListFleet() 
 			{
@@ -37,7 +32,7 @@ namespace renbelia.hcx.appliance
             /// <summary>
             /// Wraps an existing struct value, which must not be null.
             /// </summary>
-            private ApplianceListFleet(vmware.vapi.data.StructValue origStructValue)
+            private ApplianceListFleet(renbelia.vapi.data.StructValue origStructValue)
             {
                 if (origStructValue == null) {
                     throw new System.NullReferenceException();
@@ -69,11 +64,11 @@ namespace renbelia.hcx.appliance
 			/// <summary>
 			/// Gets the raw data value of this instance
 			/// </summary>
-			public vmware.vapi.data.StructValue _GetDataValue()
+			public renbelia.vapi.data.StructValue _GetDataValue()
 			{
 				// The list is converted element by element using the field's declared list type. A
 				// null list is passed through unchanged.
-				__origStructValue.SetField("appliances", vmware.vapi.bindings.BindingsUtil.ToDataValue(appliances, _GetType().GetField("appliances")));
+				__origStructValue.SetField("appliances", renbelia.vapi.bindings.BindingsUtil.ToDataValue(appliances, _GetType().GetField("appliances")));
 				return __origStructValue;
 			}
 				
@@ -88,9 +83,9 @@ namespace renbelia.hcx.appliance
 			/// <summary>
 			/// Checks whether the current instance has the type named name.
 			/// </summary>
-			public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure { 
+			public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure { 
 
-				return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+				return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
 			}
 		
 			/// <summary>
@@ -99,32 +94,32 @@ namespace renbelia.hcx.appliance
 			/// <exception cref="System.ArgumentException">
 			/// if T has not been generated (i.e. does not have a _BINDING_TYPE) or you tried to convert to an unrelated type
 			/// </exception>
-			public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-				return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);	
+			public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+				return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);	
 			}			
 			
 			public override bool Equals(object obj) {
 			    // Value equality over the listing's content, with a matching hash code from the
 			    // same utility.
-			    return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+			    return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
 			}
 
 			// override object.GetHashCode
 			public override int GetHashCode() {
-			    return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+			    return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
 			}
 
 
 			// override object.ToString
 			public override string ToString() {
 				// Built from the backing value without syncing the list first.
-				return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+				return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
 			}
 
-            private static vmware.vapi.data.StructValue CreateEmptyStructValue()
+            private static renbelia.vapi.data.StructValue CreateEmptyStructValue()
             {
                 // Empty value named after the canonical struct name.
-                return new vmware.vapi.data.StructValue(StructDefinitions.applianceListFleet.Value.Name);
+                return new renbelia.vapi.data.StructValue(StructDefinitions.applianceListFleet.Value.Name);
             }
 		}
 	}

@@ -1,28 +1,23 @@
-using com.vmware.vapi.std;
+using renbelia.vapi.std;
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.appliance
 {
-	using VapiType = vmware.vapi.bindings.type;
+	using VapiType = renbelia.vapi.bindings.type;
 
 	namespace model
 	{
-		using VapiType = vmware.vapi.bindings.type;
+		using VapiType = renbelia.vapi.bindings.type;
 		/// <summary>
 		/// One appliance record in a fleet listing, with its state history, peer configuration,
 		/// version and networks. Dates and identifiers are carried as raw strings, and nothing here
 		/// parses them.
 		/// </summary>
-		public sealed class ApplianceListFleetAppliances : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure 
+		public sealed class ApplianceListFleetAppliances : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure 
 		{
 			/// <summary>
 			/// Stored under the wire field name "_id", not "id". The mapping in _GetDataValue has
@@ -61,7 +56,7 @@ namespace renbelia.hcx.appliance
             /// <summary>
             /// Backing struct value. Fields not modelled here are kept across synchronisation.
             /// </summary>
-            private readonly vmware.vapi.data.StructValue __origStructValue;
+            private readonly renbelia.vapi.data.StructValue __origStructValue;
 
             public ApplianceListFleetAppliances() 
 			{
@@ -72,7 +67,7 @@ namespace renbelia.hcx.appliance
             /// Wraps an existing struct value. Null is refused because every other member reads the
             /// backing value without checking it.
             /// </summary>
-            private ApplianceListFleetAppliances(vmware.vapi.data.StructValue origStructValue)
+            private ApplianceListFleetAppliances(renbelia.vapi.data.StructValue origStructValue)
             {
                 if (origStructValue == null) {
                     throw new System.NullReferenceException();
@@ -324,37 +319,37 @@ namespace renbelia.hcx.appliance
 			/// <summary>
 			/// Gets the raw data value of this instance
 			/// </summary>
-			public vmware.vapi.data.StructValue _GetDataValue()
+			public renbelia.vapi.data.StructValue _GetDataValue()
 			{
 				// The member "id" maps to the wire field "_id" in both the value and the type
 				// lookup. Changing either name alone would break conversion.
-				__origStructValue.SetField("_id", vmware.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("_id")));
-				__origStructValue.SetField("applianceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
-				__origStructValue.SetField("applianceType", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
+				__origStructValue.SetField("_id", renbelia.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("_id")));
+				__origStructValue.SetField("applianceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
+				__origStructValue.SetField("applianceType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
 				// The state list and the nested structures below are converted using their
 				// declared field types.
-				__origStructValue.SetField("state", vmware.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
-				__origStructValue.SetField("lastUpdated", vmware.vapi.bindings.BindingsUtil.ToDataValue(lastUpdated, _GetType().GetField("lastUpdated")));
-				__origStructValue.SetField("creationDate", vmware.vapi.bindings.BindingsUtil.ToDataValue(creationDate, _GetType().GetField("creationDate")));
-				__origStructValue.SetField("peerConfig", vmware.vapi.bindings.BindingsUtil.ToDataValue(peerConfig, _GetType().GetField("peerConfig")));
-				__origStructValue.SetField("applianceVersion", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceVersion, _GetType().GetField("applianceVersion")));
-				__origStructValue.SetField("applianceName", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceName, _GetType().GetField("applianceName")));
-				__origStructValue.SetField("applianceMoId", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceMoId, _GetType().GetField("applianceMoId")));
-				__origStructValue.SetField("cloudUrl", vmware.vapi.bindings.BindingsUtil.ToDataValue(cloudUrl, _GetType().GetField("cloudUrl")));
-				__origStructValue.SetField("compute", vmware.vapi.bindings.BindingsUtil.ToDataValue(compute, _GetType().GetField("compute")));
-				__origStructValue.SetField("computeName", vmware.vapi.bindings.BindingsUtil.ToDataValue(computeName, _GetType().GetField("computeName")));
-				__origStructValue.SetField("computeType", vmware.vapi.bindings.BindingsUtil.ToDataValue(computeType, _GetType().GetField("computeType")));
-				__origStructValue.SetField("datastore", vmware.vapi.bindings.BindingsUtil.ToDataValue(datastore, _GetType().GetField("datastore")));
-				__origStructValue.SetField("datastoreName", vmware.vapi.bindings.BindingsUtil.ToDataValue(datastoreName, _GetType().GetField("datastoreName")));
-				__origStructValue.SetField("dvsId", vmware.vapi.bindings.BindingsUtil.ToDataValue(dvsId, _GetType().GetField("dvsId")));
-				__origStructValue.SetField("dvsName", vmware.vapi.bindings.BindingsUtil.ToDataValue(dvsName, _GetType().GetField("dvsName")));
-				__origStructValue.SetField("networks", vmware.vapi.bindings.BindingsUtil.ToDataValue(networks, _GetType().GetField("networks")));
-				__origStructValue.SetField("resourceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceId, _GetType().GetField("resourceId")));
-				__origStructValue.SetField("resourceName", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceName, _GetType().GetField("resourceName")));
-				__origStructValue.SetField("endpointId", vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
+				__origStructValue.SetField("state", renbelia.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
+				__origStructValue.SetField("lastUpdated", renbelia.vapi.bindings.BindingsUtil.ToDataValue(lastUpdated, _GetType().GetField("lastUpdated")));
+				__origStructValue.SetField("creationDate", renbelia.vapi.bindings.BindingsUtil.ToDataValue(creationDate, _GetType().GetField("creationDate")));
+				__origStructValue.SetField("peerConfig", renbelia.vapi.bindings.BindingsUtil.ToDataValue(peerConfig, _GetType().GetField("peerConfig")));
+				__origStructValue.SetField("applianceVersion", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceVersion, _GetType().GetField("applianceVersion")));
+				__origStructValue.SetField("applianceName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceName, _GetType().GetField("applianceName")));
+				__origStructValue.SetField("applianceMoId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceMoId, _GetType().GetField("applianceMoId")));
+				__origStructValue.SetField("cloudUrl", renbelia.vapi.bindings.BindingsUtil.ToDataValue(cloudUrl, _GetType().GetField("cloudUrl")));
+				__origStructValue.SetField("compute", renbelia.vapi.bindings.BindingsUtil.ToDataValue(compute, _GetType().GetField("compute")));
+				__origStructValue.SetField("computeName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(computeName, _GetType().GetField("computeName")));
+				__origStructValue.SetField("computeType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(computeType, _GetType().GetField("computeType")));
+				__origStructValue.SetField("datastore", renbelia.vapi.bindings.BindingsUtil.ToDataValue(datastore, _GetType().GetField("datastore")));
+				__origStructValue.SetField("datastoreName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(datastoreName, _GetType().GetField("datastoreName")));
+				__origStructValue.SetField("dvsId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(dvsId, _GetType().GetField("dvsId")));
+				__origStructValue.SetField("dvsName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(dvsName, _GetType().GetField("dvsName")));
+				__origStructValue.SetField("networks", renbelia.vapi.bindings.BindingsUtil.ToDataValue(networks, _GetType().GetField("networks")));
+				__origStructValue.SetField("resourceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceId, _GetType().GetField("resourceId")));
+				__origStructValue.SetField("resourceName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceName, _GetType().GetField("resourceName")));
+				__origStructValue.SetField("endpointId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
 				// Every field is rewritten on each call, so nulls set through setters clear the
 				// matching fields.
-				__origStructValue.SetField("siteId", vmware.vapi.bindings.BindingsUtil.ToDataValue(siteId, _GetType().GetField("siteId")));
+				__origStructValue.SetField("siteId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(siteId, _GetType().GetField("siteId")));
 				return __origStructValue;
 			}
 				
@@ -369,10 +364,10 @@ namespace renbelia.hcx.appliance
 			/// <summary>
 			/// Checks whether the current instance has the type named name.
 			/// </summary>
-			public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure { 
+			public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure { 
 
 				// Reads only the type name, which is fixed at construction.
-				return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+				return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
 			}
 		
 			/// <summary>
@@ -381,19 +376,19 @@ namespace renbelia.hcx.appliance
 			/// <exception cref="System.ArgumentException">
 			/// if T has not been generated (i.e. does not have a _BINDING_TYPE) or you tried to convert to an unrelated type
 			/// </exception>
-			public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-				return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);	
+			public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+				return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);	
 			}			
 			
 			public override bool Equals(object obj) {
 			    // Equality and the hash code both come from the bindings utility, so they stay
 			    // consistent. That matters when these records are used as keys or in sets.
-			    return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+			    return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
 			}
 
 			// override object.GetHashCode
 			public override int GetHashCode() {
-			    return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+			    return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
 			}
 
 
@@ -401,14 +396,14 @@ namespace renbelia.hcx.appliance
 			public override string ToString() {
 				// Text is built from the backing value as it stands, so recent setter changes may
 				// be missing.
-				return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+				return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
 			}
 
-            private static vmware.vapi.data.StructValue CreateEmptyStructValue()
+            private static renbelia.vapi.data.StructValue CreateEmptyStructValue()
             {
                 // Empty value named after the canonical struct name. Fields appear on first
                 // synchronisation.
-                return new vmware.vapi.data.StructValue(StructDefinitions.applianceListFleetAppliances.Value.Name);
+                return new renbelia.vapi.data.StructValue(StructDefinitions.applianceListFleetAppliances.Value.Name);
             }
 		}
 	}

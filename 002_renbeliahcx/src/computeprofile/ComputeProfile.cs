@@ -1,19 +1,10 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.protocol;
-using vmware.vapi.provider;
-using vmware.vapi.lib;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
 using System.Threading.Tasks;
-using vmware.vapi.lib.connect;
-using vmware.vapi.std;
+using renbelia.vapi.std;
 using Runtime = System.Runtime;
-using vmware.vapi.stdlib.client.task;
 using renbelia.hcx.computeprofile.model;
 
 namespace renbelia.hcx.computeprofile {
@@ -25,7 +16,7 @@ namespace renbelia.hcx.computeprofile {
     /// Inside this namespace, the body parameter is written as model.ComputeProfile because the
     /// bare name ComputeProfile means this interface.
     /// </summary>
-    public interface ComputeProfile : vmware.vapi.bindings.IService {
+    public interface ComputeProfile : renbelia.vapi.bindings.IService {
 
 
 
@@ -34,35 +25,35 @@ namespace renbelia.hcx.computeprofile {
     /// <p>Creates new compute profile</p>
     /// </summary>
     /// <returns>com.vmware.hcx.computeprofile.model.ComputeProfilePostResponse</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         ComputeProfilePostResponse CreateComputeProfile(model.ComputeProfile body);
@@ -73,7 +64,7 @@ namespace renbelia.hcx.computeprofile {
         /// modify and preview calls also return. Do not assume this response type tells you which
         /// operation produced it.
         /// </summary>
-        ComputeProfilePostResponse CreateComputeProfile(model.ComputeProfile body, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        ComputeProfilePostResponse CreateComputeProfile(model.ComputeProfile body, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous CreateComputeProfile. The task's result is a ComputeProfilePostResponse.
@@ -83,42 +74,42 @@ namespace renbelia.hcx.computeprofile {
         /// <summary>
         /// Asynchronous CreateComputeProfile with a progress callback and an invocation config.
         /// </summary>
-        Task<ComputeProfilePostResponse> CreateComputeProfileAsync(model.ComputeProfile body, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<ComputeProfilePostResponse> CreateComputeProfileAsync(model.ComputeProfile body, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <summary>
     /// <p>Deletes compute profile</p>
     /// </summary>
     /// <returns>com.vmware.hcx.computeprofile.model.ComputeProfilePostResponse</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         ComputeProfilePostResponse DeleteComputeProfile(string computeProfileId);
@@ -128,7 +119,7 @@ namespace renbelia.hcx.computeprofile {
         /// ComputeProfilePostResponse type as create. ResourceInUse is among the documented errors,
         /// so deleting a profile whose resources are in use can fail.
         /// </summary>
-        ComputeProfilePostResponse DeleteComputeProfile(string computeProfileId, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        ComputeProfilePostResponse DeleteComputeProfile(string computeProfileId, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous DeleteComputeProfile. The task's result is a ComputeProfilePostResponse.
@@ -138,42 +129,42 @@ namespace renbelia.hcx.computeprofile {
         /// <summary>
         /// Asynchronous DeleteComputeProfile with a progress callback and an invocation config.
         /// </summary>
-        Task<ComputeProfilePostResponse> DeleteComputeProfileAsync(string computeProfileId, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<ComputeProfilePostResponse> DeleteComputeProfileAsync(string computeProfileId, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <summary>
     /// <p>Gets an existing compute profile by Id</p>
     /// </summary>
     /// <returns>com.vmware.hcx.computeprofile.model.ComputeProfileGetResponse</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         ComputeProfileGetResponse GetComputeProfile(string computeProfileId);
@@ -182,7 +173,7 @@ namespace renbelia.hcx.computeprofile {
         /// GetComputeProfile with a progress callback and an invocation config. It looks up a
         /// single profile by id and returns a ComputeProfileGetResponse, not a list.
         /// </summary>
-        ComputeProfileGetResponse GetComputeProfile(string computeProfileId, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        ComputeProfileGetResponse GetComputeProfile(string computeProfileId, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous GetComputeProfile. The task's result is a ComputeProfileGetResponse.
@@ -192,7 +183,7 @@ namespace renbelia.hcx.computeprofile {
         /// <summary>
         /// Asynchronous GetComputeProfile with a progress callback and an invocation config.
         /// </summary>
-        Task<ComputeProfileGetResponse> GetComputeProfileAsync(string computeProfileId, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<ComputeProfileGetResponse> GetComputeProfileAsync(string computeProfileId, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <summary>
@@ -200,35 +191,35 @@ namespace renbelia.hcx.computeprofile {
     /// endpoint</p>
     /// </summary>
     /// <returns>com.vmware.hcx.computeprofile.model.ComputeProfileListResponse</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         ComputeProfileListResponse GetComputeProfiles(string endpointId);
@@ -237,7 +228,7 @@ namespace renbelia.hcx.computeprofile {
         /// GetComputeProfiles is keyed by endpoint id, not by profile id. It lists the profiles of
         /// the specified endpoint. Use QueryComputeProfiles for a filtered query across sites.
         /// </summary>
-        ComputeProfileListResponse GetComputeProfiles(string endpointId, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        ComputeProfileListResponse GetComputeProfiles(string endpointId, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous GetComputeProfiles. The task's result is a ComputeProfileListResponse.
@@ -247,42 +238,42 @@ namespace renbelia.hcx.computeprofile {
         /// <summary>
         /// Asynchronous GetComputeProfiles with a progress callback and an invocation config.
         /// </summary>
-        Task<ComputeProfileListResponse> GetComputeProfilesAsync(string endpointId, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<ComputeProfileListResponse> GetComputeProfilesAsync(string endpointId, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <summary>
     /// <p>Modifies compute profile</p>
     /// </summary>
     /// <returns>com.vmware.hcx.computeprofile.model.ComputeProfilePostResponse</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         ComputeProfilePostResponse ModifyComputeProfile(string computeProfileId, model.ComputeProfile body);
@@ -291,7 +282,7 @@ namespace renbelia.hcx.computeprofile {
         /// ModifyComputeProfile takes the profile id separately from the body. The id argument
         /// selects which profile is changed. Keep the two consistent when you build the call.
         /// </summary>
-        ComputeProfilePostResponse ModifyComputeProfile(string computeProfileId, model.ComputeProfile body, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        ComputeProfilePostResponse ModifyComputeProfile(string computeProfileId, model.ComputeProfile body, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous ModifyComputeProfile. The task's result is a ComputeProfilePostResponse.
@@ -301,7 +292,7 @@ namespace renbelia.hcx.computeprofile {
         /// <summary>
         /// Asynchronous ModifyComputeProfile with a progress callback and an invocation config.
         /// </summary>
-        Task<ComputeProfilePostResponse> ModifyComputeProfileAsync(string computeProfileId, model.ComputeProfile body, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<ComputeProfilePostResponse> ModifyComputeProfileAsync(string computeProfileId, model.ComputeProfile body, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <summary>
@@ -309,35 +300,35 @@ namespace renbelia.hcx.computeprofile {
     /// backend if needed</p>
     /// </summary>
     /// <returns>com.vmware.hcx.computeprofile.model.ComputeProfilePostResponse</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         ComputeProfilePostResponse PreviewComputeProfile(model.ComputeProfile body);
@@ -346,7 +337,7 @@ namespace renbelia.hcx.computeprofile {
         /// PreviewComputeProfile validates the input, and according to its summary it may create
         /// resources in the backend if needed. Do not treat it as a call with no side effects.
         /// </summary>
-        ComputeProfilePostResponse PreviewComputeProfile(model.ComputeProfile body, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        ComputeProfilePostResponse PreviewComputeProfile(model.ComputeProfile body, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous PreviewComputeProfile. The same possible backend side effects apply.
@@ -356,7 +347,7 @@ namespace renbelia.hcx.computeprofile {
         /// <summary>
         /// Asynchronous PreviewComputeProfile with a progress callback and an invocation config.
         /// </summary>
-        Task<ComputeProfilePostResponse> PreviewComputeProfileAsync(model.ComputeProfile body, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<ComputeProfilePostResponse> PreviewComputeProfileAsync(model.ComputeProfile body, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <summary>
@@ -364,35 +355,35 @@ namespace renbelia.hcx.computeprofile {
     /// change</p>
     /// </summary>
     /// <returns>com.vmware.hcx.computeprofile.model.ComputeProfilePostResponse</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         ComputeProfilePostResponse PreviewComputeProfileById(string computeProfileId, model.ComputeProfile body);
@@ -402,7 +393,7 @@ namespace renbelia.hcx.computeprofile {
         /// component-level changes. PreviewComputeProfile works on a body alone. This form needs
         /// both the id and the new body.
         /// </summary>
-        ComputeProfilePostResponse PreviewComputeProfileById(string computeProfileId, model.ComputeProfile body, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        ComputeProfilePostResponse PreviewComputeProfileById(string computeProfileId, model.ComputeProfile body, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous PreviewComputeProfileById. The task's result is a
@@ -414,42 +405,42 @@ namespace renbelia.hcx.computeprofile {
         /// Asynchronous PreviewComputeProfileById with a progress callback and an invocation
         /// config.
         /// </summary>
-        Task<ComputeProfilePostResponse> PreviewComputeProfileByIdAsync(string computeProfileId, model.ComputeProfile body, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<ComputeProfilePostResponse> PreviewComputeProfileByIdAsync(string computeProfileId, model.ComputeProfile body, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
 
     /// <summary>
     /// <p>Queries all compute profile across sites</p>
     /// </summary>
     /// <returns>com.vmware.hcx.computeprofile.model.ComputeProfileListResponse</returns>
-    /// <exception cref="com.vmware.vapi.std.errors.AlreadyInDesiredState">
+    /// <exception cref="renbelia.vapi.std.errors.AlreadyInDesiredState">
     /// If the requested configuration was already in place. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError">
     /// Some internal error occurred in the API implementation.
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.InvalidArgument">
+    /// <exception cref="renbelia.vapi.std.errors.InvalidArgument">
     /// Some of the arguments appear to have invalid values. See the specified error
     /// messages. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceBusy">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceBusy">
     /// The targeted resource was busy. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInUse">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInUse">
     /// The targeted resource was in use. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.ResourceInaccessible">
+    /// <exception cref="renbelia.vapi.std.errors.ResourceInaccessible">
     /// The targeted resource is not accessible. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.TimedOut">
+    /// <exception cref="renbelia.vapi.std.errors.TimedOut">
     /// The operation did not complete in time. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated">
     /// Server was unable to authenticate the client's request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized">
     /// Client was not authorized to perform the request. 
     /// </exception>
-    /// <exception cref="com.vmware.vapi.std.errors.UnsupportedRequest">
+    /// <exception cref="renbelia.vapi.std.errors.UnsupportedRequest">
     /// Some of the request parameters were unsupported. 
     /// </exception>
         ComputeProfileListResponse QueryComputeProfiles(ComputeProfileFilter body);
@@ -458,7 +449,7 @@ namespace renbelia.hcx.computeprofile {
         /// QueryComputeProfiles takes a ComputeProfileFilter as its body and queries across sites.
         /// It returns the same list response type as GetComputeProfiles.
         /// </summary>
-        ComputeProfileListResponse QueryComputeProfiles(ComputeProfileFilter body, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        ComputeProfileListResponse QueryComputeProfiles(ComputeProfileFilter body, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
 
         /// <summary>
         /// Asynchronous QueryComputeProfiles. The task's result is a ComputeProfileListResponse.
@@ -468,6 +459,6 @@ namespace renbelia.hcx.computeprofile {
         /// <summary>
         /// Asynchronous QueryComputeProfiles with a progress callback and an invocation config.
         /// </summary>
-        Task<ComputeProfileListResponse> QueryComputeProfilesAsync(ComputeProfileFilter body, Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<ComputeProfileListResponse> QueryComputeProfilesAsync(ComputeProfileFilter body, Action<renbelia.vapi.std.Progress> _progress, renbelia.vapi.bindings.client.InvocationConfig _invocationConfig);
     }
 }

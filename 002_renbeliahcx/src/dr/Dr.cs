@@ -2,17 +2,16 @@
 /// Generated code. DO NOT EDIT.
 /// </summary>
 namespace renbelia.hcx.dr {
-    using vmware.vapi.std;
+    using renbelia.vapi.std;
     using renbelia.hcx.dr.model;
     using System;
     using System.Runtime.InteropServices;
     using System.Threading.Tasks;
     using System.Collections.Generic;
     using System.Linq;
-    using vapi=vmware.vapi;
-    using vapi_bindings=vmware.vapi.bindings;
-    using vapi_client=vmware.vapi.bindings.client;
-    using vmware=vmware;
+    using vapi=renbelia.vapi;
+    using vapi_bindings=renbelia.vapi.bindings;
+    using vapi_client=renbelia.vapi.bindings.client;
     using vmware_hcx_dr=renbelia.hcx.dr;
     using vmware_hcx_dr_model=renbelia.hcx.dr.model;
     /// <summary>

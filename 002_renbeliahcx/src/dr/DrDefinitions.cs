@@ -1,17 +1,12 @@
 using System.Collections.Generic;
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.bindings.type;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.inner.bindings;
-using vmware.vapi.protocol;
-using com.vmware.vapi.std;
-using com.vmware.vapi.std.errors;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.inner.bindings;
+using renbelia.vapi.std;
+using renbelia.vapi.std.errors;
 using renbelia.hcx.dr;
 using renbelia.hcx.dr.model;
 
@@ -250,7 +245,7 @@ public class DrDefinitions {
         fields.Add(fieldName, fieldType);
         List<ConstraintValidator> validators = null;
         List<string> keyFields = null;
-        return new StructType("operation-input", fields, typeof(vmware.vapi.data.StructValue), validators, false, keyFields);
+        return new StructType("operation-input", fields, typeof(renbelia.vapi.data.StructValue), validators, false, keyFields);
     }
 
     /// <summary>

@@ -1,23 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structure;
-using vmware.vapi.bindings.type;
-using vmware.vapi.core;
-using vmware.vapi.lib.connect;
-using vmware.vapi.lib.rest;
-using vmware.vapi.protocol.client;
-using vmware.vapi.protocol.client.rpc.provider;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.client;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
 using renbelia.hcx.dr.model;
 
 
 namespace renbelia.hcx.dr {
     using static renbelia.hcx.dr.DrDefinitions;
-    using StructDefinitions = vmware.vapi.std.errors.StructDefinitions;
+    using StructDefinitions = renbelia.vapi.std.errors.StructDefinitions;
 
     /// <summary>
     /// The Stub implementation for the {@link Dr} interface.
@@ -33,7 +26,7 @@ namespace renbelia.hcx.dr {
         /// unmarshalling operation parameters/return value.</param>
         /// <param name="config">The Stub configuration.</param>
         public DrStub(IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config)
-            : base(iApiProvider, typeConverter, new InterfaceIdentifier("com.vmware.hcx.dr.dr"), config) {
+            : base(iApiProvider, typeConverter, new InterfaceIdentifier("com.renbelia.hcx.dr.dr"), config) {
         }
 
         /// <summary>
@@ -68,7 +61,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Nls10VsphereReplicationProtectRecoverResponse PauseReplication(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Nls10VsphereReplicationProtectRecoverResponse PauseReplication(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // The builder is keyed on the same pauseReplicationInput definition that is passed to
             // InvokeMethod below. If either one is changed to another operation's definition, the
             // field names set here will not match what the call marshals.
@@ -109,7 +102,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Task<Nls10VsphereReplicationProtectRecoverResponse> PauseReplicationAsync(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<Nls10VsphereReplicationProtectRecoverResponse> PauseReplicationAsync(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Marshalling happens before the asynchronous call starts, so a bad request can fail
             // on the caller's thread before any Task is returned.
             var _in = new StructValueBuilder(pauseReplicationInput.Value, converter);
@@ -154,7 +147,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Nls10VsphereReplicationProtectRecoverResponse PlannedRecoverReplication(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Nls10VsphereReplicationProtectRecoverResponse PlannedRecoverReplication(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // This uses the plannedRecoverReplicationInput definition. Its field is also named
             // "recover_request", which is the same name the pause, recover and sync inputs use.
             var _in = new StructValueBuilder(plannedRecoverReplicationInput.Value, converter);
@@ -189,7 +182,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Task<Nls10VsphereReplicationProtectRecoverResponse> PlannedRecoverReplicationAsync(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<Nls10VsphereReplicationProtectRecoverResponse> PlannedRecoverReplicationAsync(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Builds the input the same way as the blocking overload, so the two must change
             // together.
             var _in = new StructValueBuilder(plannedRecoverReplicationInput.Value, converter);
@@ -228,7 +221,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Nls10VsphereReplicationProtectRecoverResponse Protect(List<ReplicationProtectRequest> replicationProtectRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Nls10VsphereReplicationProtectRecoverResponse Protect(List<ReplicationProtectRequest> replicationProtectRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Protect takes ReplicationProtectRequest items and not RecoverRequest. Its struct
             // field is "replication_protect_request".
             var _in = new StructValueBuilder(protectInput.Value, converter);
@@ -262,7 +255,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Task<Nls10VsphereReplicationProtectRecoverResponse> ProtectAsync(List<ReplicationProtectRequest> replicationProtectRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<Nls10VsphereReplicationProtectRecoverResponse> ProtectAsync(List<ReplicationProtectRequest> replicationProtectRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // The field name must match protectInput, just as in the blocking overload.
             var _in = new StructValueBuilder(protectInput.Value, converter);
             _in.AddStructField("replication_protect_request", replicationProtectRequest);
@@ -300,7 +293,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>ReplicationQueryResponse</returns>
-        public ReplicationQueryResponse QueryReplication(Nls10VsphereReplicationQueryRequest nls10VsphereReplicationQueryRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public ReplicationQueryResponse QueryReplication(Nls10VsphereReplicationQueryRequest nls10VsphereReplicationQueryRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // This is the only list-style query here that takes a single request object and not a
             // list.
             var _in = new StructValueBuilder(queryReplicationInput.Value, converter);
@@ -335,7 +328,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the ReplicationQueryResponse</returns>
-        public Task<ReplicationQueryResponse> QueryReplicationAsync(Nls10VsphereReplicationQueryRequest nls10VsphereReplicationQueryRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<ReplicationQueryResponse> QueryReplicationAsync(Nls10VsphereReplicationQueryRequest nls10VsphereReplicationQueryRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Must build the same field as the blocking overload.
             var _in = new StructValueBuilder(queryReplicationInput.Value, converter);
             _in.AddStructField("nls10_vsphere_replication_query_request", nls10VsphereReplicationQueryRequest);
@@ -373,7 +366,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Nls10VsphereReplicationProtectRecoverResponse ReconfigureReplication(List<ReplicationReverseRequest> replicationReverseRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Nls10VsphereReplicationProtectRecoverResponse ReconfigureReplication(List<ReplicationReverseRequest> replicationReverseRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Reconfigure takes ReplicationReverseRequest items, the same element type that
             // reverse uses, but it is sent under reconfigureReplicationInput.
             var _in = new StructValueBuilder(reconfigureReplicationInput.Value, converter);
@@ -408,7 +401,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Task<Nls10VsphereReplicationProtectRecoverResponse> ReconfigureReplicationAsync(List<ReplicationReverseRequest> replicationReverseRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<Nls10VsphereReplicationProtectRecoverResponse> ReconfigureReplicationAsync(List<ReplicationReverseRequest> replicationReverseRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Must build the same field as the blocking overload.
             var _in = new StructValueBuilder(reconfigureReplicationInput.Value, converter);
             _in.AddStructField("replication_reverse_request", replicationReverseRequest);
@@ -446,7 +439,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Nls10VsphereReplicationProtectRecoverResponse RecoverReplication(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Nls10VsphereReplicationProtectRecoverResponse RecoverReplication(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // This uses recoverReplicationInput. Mixing it up with the planned or test recover
             // definitions would marshal against the wrong operation.
             var _in = new StructValueBuilder(recoverReplicationInput.Value, converter);
@@ -479,7 +472,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Task<Nls10VsphereReplicationProtectRecoverResponse> RecoverReplicationAsync(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<Nls10VsphereReplicationProtectRecoverResponse> RecoverReplicationAsync(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Must build the same field as the blocking overload.
             var _in = new StructValueBuilder(recoverReplicationInput.Value, converter);
             _in.AddStructField("recover_request", recoverRequest);
@@ -517,7 +510,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Nls10VsphereReplicationProtectRecoverResponse RemoveReplication(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Nls10VsphereReplicationProtectRecoverResponse RemoveReplication(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Remove reuses the RecoverRequest element type under its own input definition.
             var _in = new StructValueBuilder(removeReplicationInput.Value, converter);
             _in.AddStructField("recover_request", recoverRequest);
@@ -549,7 +542,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Task<Nls10VsphereReplicationProtectRecoverResponse> RemoveReplicationAsync(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<Nls10VsphereReplicationProtectRecoverResponse> RemoveReplicationAsync(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Must build the same field as the blocking overload.
             var _in = new StructValueBuilder(removeReplicationInput.Value, converter);
             _in.AddStructField("recover_request", recoverRequest);
@@ -587,7 +580,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Nls10VsphereReplicationProtectRecoverResponse ResumeReplication(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Nls10VsphereReplicationProtectRecoverResponse ResumeReplication(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Resume shares the RecoverRequest list shape with pause. Only the definitions and the
             // wire name differ.
             var _in = new StructValueBuilder(resumeReplicationInput.Value, converter);
@@ -620,7 +613,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Task<Nls10VsphereReplicationProtectRecoverResponse> ResumeReplicationAsync(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<Nls10VsphereReplicationProtectRecoverResponse> ResumeReplicationAsync(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Must build the same field as the blocking overload.
             var _in = new StructValueBuilder(resumeReplicationInput.Value, converter);
             _in.AddStructField("recover_request", recoverRequest);
@@ -658,7 +651,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Nls10VsphereReplicationProtectRecoverResponse ReverseReplication(List<ReplicationReverseRequest> replicationReverseRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Nls10VsphereReplicationProtectRecoverResponse ReverseReplication(List<ReplicationReverseRequest> replicationReverseRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // This uses reverseReplicationInput, which is distinct from
             // reconfigureReplicationInput although the field name is the same.
             var _in = new StructValueBuilder(reverseReplicationInput.Value, converter);
@@ -691,7 +684,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Task<Nls10VsphereReplicationProtectRecoverResponse> ReverseReplicationAsync(List<ReplicationReverseRequest> replicationReverseRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<Nls10VsphereReplicationProtectRecoverResponse> ReverseReplicationAsync(List<ReplicationReverseRequest> replicationReverseRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Must build the same field as the blocking overload.
             var _in = new StructValueBuilder(reverseReplicationInput.Value, converter);
             _in.AddStructField("replication_reverse_request", replicationReverseRequest);
@@ -729,7 +722,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Nls10VsphereReplicationProtectRecoverResponse SyncReplication(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Nls10VsphereReplicationProtectRecoverResponse SyncReplication(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Sync takes the same RecoverRequest list under syncReplicationInput.
             var _in = new StructValueBuilder(syncReplicationInput.Value, converter);
             _in.AddStructField("recover_request", recoverRequest);
@@ -761,7 +754,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Task<Nls10VsphereReplicationProtectRecoverResponse> SyncReplicationAsync(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<Nls10VsphereReplicationProtectRecoverResponse> SyncReplicationAsync(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Must build the same field as the blocking overload.
             var _in = new StructValueBuilder(syncReplicationInput.Value, converter);
             _in.AddStructField("recover_request", recoverRequest);
@@ -799,7 +792,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Nls10VsphereReplicationProtectRecoverResponse TestCleanupReplication(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Nls10VsphereReplicationProtectRecoverResponse TestCleanupReplication(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Cleanup takes the RecoverRequest list under testCleanupReplicationInput.
             var _in = new StructValueBuilder(testCleanupReplicationInput.Value, converter);
             _in.AddStructField("recover_request", recoverRequest);
@@ -831,7 +824,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Task<Nls10VsphereReplicationProtectRecoverResponse> TestCleanupReplicationAsync(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<Nls10VsphereReplicationProtectRecoverResponse> TestCleanupReplicationAsync(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Must build the same field as the blocking overload.
             var _in = new StructValueBuilder(testCleanupReplicationInput.Value, converter);
             _in.AddStructField("recover_request", recoverRequest);
@@ -869,7 +862,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Nls10VsphereReplicationProtectRecoverResponse TestRecoverReplication(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Nls10VsphereReplicationProtectRecoverResponse TestRecoverReplication(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // This uses testRecoverReplicationInput and not the definitions for real or planned
             // recover.
             var _in = new StructValueBuilder(testRecoverReplicationInput.Value, converter);
@@ -902,7 +895,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the Nls10VsphereReplicationProtectRecoverResponse</returns>
-        public Task<Nls10VsphereReplicationProtectRecoverResponse> TestRecoverReplicationAsync(List<RecoverRequest> recoverRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<Nls10VsphereReplicationProtectRecoverResponse> TestRecoverReplicationAsync(List<RecoverRequest> recoverRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Must build the same field as the blocking overload.
             var _in = new StructValueBuilder(testRecoverReplicationInput.Value, converter);
             _in.AddStructField("recover_request", recoverRequest);
@@ -940,7 +933,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>ReplicationProtectValidationResponse</returns>
-        public ReplicationProtectValidationResponse VaidateReplication(ReplicationProtectValidationRequest replicationProtectValidationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public ReplicationProtectValidationResponse VaidateReplication(ReplicationProtectValidationRequest replicationProtectValidationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // The definition is named vaidateReplicationInput, and the method name must keep that
             // same spelling to pair with it.
             var _in = new StructValueBuilder(vaidateReplicationInput.Value, converter);
@@ -976,7 +969,7 @@ namespace renbelia.hcx.dr {
         /// <param name="_progress">Subscriber for the invocation's progress updates</param>
         /// <param name="_invocationConfig">Invocation configuration.</param>
         /// <returns>A Task that can be used to retrieve the ReplicationProtectValidationResponse</returns>
-        public Task<ReplicationProtectValidationResponse> VaidateReplicationAsync(ReplicationProtectValidationRequest replicationProtectValidationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task<ReplicationProtectValidationResponse> VaidateReplicationAsync(ReplicationProtectValidationRequest replicationProtectValidationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Must build the same field as the blocking overload.
             var _in = new StructValueBuilder(vaidateReplicationInput.Value, converter);
             _in.AddStructField("replication_protect_validation_request", replicationProtectValidationRequest);

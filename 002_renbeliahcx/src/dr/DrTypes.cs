@@ -1,14 +1,9 @@
 namespace renbelia.hcx.dr
 {
-    using vmware.vapi.bindings;
-    using vmware.vapi.bindings.type;
-    using vmware.vapi.bindings.structref;
-    using vmware.vapi.data;
-    using vmware.vapi.core;
-    using vmware.vapi.protocol.client;
-    using vmware.vapi.lib;
-    using vmware.vapi.bindings.stub;
-    using vmware.vapi.bindings.error;
+    using renbelia.vapi.bindings;
+    using renbelia.vapi.bindings.type;
+    using renbelia.vapi.data;
+    using renbelia.vapi.core;
 
     /// <summary>
     /// Empty holder type in the binding namespace; the structure type definitions used at runtime
@@ -18,8 +13,4 @@ namespace renbelia.hcx.dr
     {
     }
 
-    // Structure TypeDef's
-    public class StructDefinitions
-    {
-    }
 }

@@ -2,14 +2,13 @@
 /// Generated code. DO NOT EDIT.
 /// </summary>
 namespace renbelia.hcx.interconnectappliance {
-    using vmware.vapi.std;
+    using renbelia.vapi.std;
     using renbelia.hcx.interconnectappliance.model;
     using System;
     using System.Threading.Tasks;
-    using vapi=vmware.vapi;
-    using vapi_bindings=vmware.vapi.bindings;
-    using vapi_client=vmware.vapi.bindings.client;
-    using vmware=vmware;
+    using vapi=renbelia.vapi;
+    using vapi_bindings=renbelia.vapi.bindings;
+    using vapi_client=renbelia.vapi.bindings.client;
     using vmware_hcx_interconnectappliance=renbelia.hcx.interconnectappliance;
     using vmware_hcx_interconnectappliance_model=renbelia.hcx.interconnectappliance.model;
     /// <summary>

@@ -11,51 +11,51 @@ namespace renbelia.hcx.interconnecttask {
         /// <summary>
         /// Lazy, so the type is built on first use and not when the class loads.
         /// </summary>
-        public static System.Lazy<vmware.vapi.bindings.type.StructType> getAllInterconnectTasksInput = new System.Lazy<vmware.vapi.bindings.type.StructType>( () => {
-            System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType> fields = new System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType>();
+        public static System.Lazy<renbelia.vapi.bindings.type.StructType> getAllInterconnectTasksInput = new System.Lazy<renbelia.vapi.bindings.type.StructType>( () => {
+            System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType> fields = new System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType>();
             // Both paging fields are optional, so a call may leave out either one.
-            fields.Add("offset", new vmware.vapi.bindings.type.OptionalType(new vmware.vapi.bindings.type.IntegerType()));
-            fields.Add("page_size", new vmware.vapi.bindings.type.OptionalType(new vmware.vapi.bindings.type.IntegerType()));
-            System.Collections.Generic.List<vmware.vapi.data.ConstraintValidator> validators = null;
+            fields.Add("offset", new renbelia.vapi.bindings.type.OptionalType(new renbelia.vapi.bindings.type.IntegerType()));
+            fields.Add("page_size", new renbelia.vapi.bindings.type.OptionalType(new renbelia.vapi.bindings.type.IntegerType()));
+            System.Collections.Generic.List<renbelia.vapi.data.ConstraintValidator> validators = null;
             // No validators are given, so only the field types are checked.
-            return new vmware.vapi.bindings.type.StructType("operation-input", fields, typeof(vmware.vapi.data.StructValue), validators);
+            return new renbelia.vapi.bindings.type.StructType("operation-input", fields, typeof(renbelia.vapi.data.StructValue), validators);
         });
 
-        public static System.Lazy<vmware.vapi.bindings.type.IType> getAllInterconnectTasksOutput = new System.Lazy<vmware.vapi.bindings.type.IType>( () => {
+        public static System.Lazy<renbelia.vapi.bindings.type.IType> getAllInterconnectTasksOutput = new System.Lazy<renbelia.vapi.bindings.type.IType>( () => {
             // The reference resolves the response struct only when it is first needed, which keeps
             // the two definition classes from having to load in a fixed order.
-            return new vmware.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<vmware.vapi.bindings.type.IType>( () => {
+            return new renbelia.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<renbelia.vapi.bindings.type.IType>( () => {
                 return renbelia.hcx.interconnecttask.model.StructDefinitions.tasksListResponse.Value;
             }));
         });
 
-        public static System.Lazy<vmware.vapi.bindings.type.StructType> getInterconnectTaskInput = new System.Lazy<vmware.vapi.bindings.type.StructType>( () => {
-            System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType> fields = new System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType>();
+        public static System.Lazy<renbelia.vapi.bindings.type.StructType> getInterconnectTaskInput = new System.Lazy<renbelia.vapi.bindings.type.StructType>( () => {
+            System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType> fields = new System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType>();
             // Not wrapped in OptionalType, so the task id must always be given; it fills the path
             // template.
-            fields.Add("interconnect_task_id", new vmware.vapi.bindings.type.StringType());
-            System.Collections.Generic.List<vmware.vapi.data.ConstraintValidator> validators = null;
-            return new vmware.vapi.bindings.type.StructType("operation-input", fields, typeof(vmware.vapi.data.StructValue), validators);
+            fields.Add("interconnect_task_id", new renbelia.vapi.bindings.type.StringType());
+            System.Collections.Generic.List<renbelia.vapi.data.ConstraintValidator> validators = null;
+            return new renbelia.vapi.bindings.type.StructType("operation-input", fields, typeof(renbelia.vapi.data.StructValue), validators);
         });
 
-        public static System.Lazy<vmware.vapi.bindings.type.IType> getInterconnectTaskOutput = new System.Lazy<vmware.vapi.bindings.type.IType>( () => {
-            return new vmware.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<vmware.vapi.bindings.type.IType>( () => {
+        public static System.Lazy<renbelia.vapi.bindings.type.IType> getInterconnectTaskOutput = new System.Lazy<renbelia.vapi.bindings.type.IType>( () => {
+            return new renbelia.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<renbelia.vapi.bindings.type.IType>( () => {
                 return renbelia.hcx.interconnecttask.model.StructDefinitions.taskResponse.Value;
             }));
         });
 
-        public static System.Lazy<vmware.vapi.bindings.type.StructType> getInterconnectTasksByFilterInput = new System.Lazy<vmware.vapi.bindings.type.StructType>( () => {
-            System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType> fields = new System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType>();
+        public static System.Lazy<renbelia.vapi.bindings.type.StructType> getInterconnectTasksByFilterInput = new System.Lazy<renbelia.vapi.bindings.type.StructType>( () => {
+            System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType> fields = new System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType>();
             // The filter struct is resolved lazily; the whole value is sent as the request body.
-            fields.Add("body", new vmware.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<vmware.vapi.bindings.type.IType>( () => {
+            fields.Add("body", new renbelia.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<renbelia.vapi.bindings.type.IType>( () => {
                 return renbelia.hcx.interconnecttask.model.StructDefinitions.taskFilter.Value;
             })));
-            System.Collections.Generic.List<vmware.vapi.data.ConstraintValidator> validators = null;
-            return new vmware.vapi.bindings.type.StructType("operation-input", fields, typeof(vmware.vapi.data.StructValue), validators);
+            System.Collections.Generic.List<renbelia.vapi.data.ConstraintValidator> validators = null;
+            return new renbelia.vapi.bindings.type.StructType("operation-input", fields, typeof(renbelia.vapi.data.StructValue), validators);
         });
 
-        public static System.Lazy<vmware.vapi.bindings.type.IType> getInterconnectTasksByFilterOutput = new System.Lazy<vmware.vapi.bindings.type.IType>( () => {
-            return new vmware.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<vmware.vapi.bindings.type.IType>( () => {
+        public static System.Lazy<renbelia.vapi.bindings.type.IType> getInterconnectTasksByFilterOutput = new System.Lazy<renbelia.vapi.bindings.type.IType>( () => {
+            return new renbelia.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<renbelia.vapi.bindings.type.IType>( () => {
                 return renbelia.hcx.interconnecttask.model.StructDefinitions.tasksListResponse.Value;
             }));
         });
@@ -64,18 +64,18 @@ namespace renbelia.hcx.interconnecttask {
         /// The operation name and the path are both part of the wire contract; the path must match
         /// the service route exactly.
         /// </summary>
-        public static vmware.vapi.inner.bindings.OperationDef getAllInterconnectTasksDef = new vmware.vapi.inner.bindings.OperationDef("get_all_interconnect_tasks", "/hybridity/api/interconnect/tasks", "GET", "application/json", "application/json");
+        public static renbelia.vapi.inner.bindings.OperationDef getAllInterconnectTasksDef = new renbelia.vapi.inner.bindings.OperationDef("get_all_interconnect_tasks", "/hybridity/api/interconnect/tasks", "GET", "application/json", "application/json");
 
         /// <summary>
         /// The {interconnectTaskId} placeholder must match the name registered with
         /// RegisterPathVariable in the static constructor.
         /// </summary>
-        public static vmware.vapi.inner.bindings.OperationDef getInterconnectTaskDef = new vmware.vapi.inner.bindings.OperationDef("get_interconnect_task", "/hybridity/api/interconnect/tasks/{interconnectTaskId}", "GET", "application/json", "application/json");
+        public static renbelia.vapi.inner.bindings.OperationDef getInterconnectTaskDef = new renbelia.vapi.inner.bindings.OperationDef("get_interconnect_task", "/hybridity/api/interconnect/tasks/{interconnectTaskId}", "GET", "application/json", "application/json");
 
         /// <summary>
         /// POST is used because the filter travels in the body, not in the query string.
         /// </summary>
-        public static vmware.vapi.inner.bindings.OperationDef getInterconnectTasksByFilterDef = new vmware.vapi.inner.bindings.OperationDef("get_interconnect_tasks_by_filter", "/hybridity/api/interconnect/tasks/query", "POST", "application/json", "application/json");
+        public static renbelia.vapi.inner.bindings.OperationDef getInterconnectTasksByFilterDef = new renbelia.vapi.inner.bindings.OperationDef("get_interconnect_tasks_by_filter", "/hybridity/api/interconnect/tasks/query", "POST", "application/json", "application/json");
 
         /// <summary>
         /// Runs after the static field initializers, so the OperationDef objects already exist when
@@ -96,6 +96,6 @@ namespace renbelia.hcx.interconnecttask {
         /// Declared after the static constructor but initialized with the other static fields
         /// before it runs; the list holds references, so the registrations still show through.
         /// </summary>
-        public static readonly List<vmware.vapi.inner.bindings.OperationDef> __operationDefs = new List<vmware.vapi.inner.bindings.OperationDef>() { getAllInterconnectTasksDef, getInterconnectTaskDef, getInterconnectTasksByFilterDef };
+        public static readonly List<renbelia.vapi.inner.bindings.OperationDef> __operationDefs = new List<renbelia.vapi.inner.bindings.OperationDef>() { getAllInterconnectTasksDef, getInterconnectTaskDef, getInterconnectTasksByFilterDef };
     }
 }

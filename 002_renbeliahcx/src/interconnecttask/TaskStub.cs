@@ -5,7 +5,6 @@ using vapix = renbelia.vapi.core;
 using vapib = renbelia.vapi.bindings;
 using renbelia.hcx.interconnecttask.model;
 using renbelia.vapi.bindings.client;
-using renbelia.vapi.bindings.server;
 
 namespace renbelia.hcx.interconnecttask {
 /// <summary>

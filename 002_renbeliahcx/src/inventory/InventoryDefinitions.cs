@@ -5,9 +5,9 @@ namespace renbelia.hcx.inventory {
     using System;
     using System.Collections.Generic;
 
-    using vmware.vapi.bindings.type;
-    using vmware.vapi.data;
-    using vmware.vapi.inner.bindings;
+    using renbelia.vapi.bindings.type;
+    using renbelia.vapi.data;
+    using renbelia.vapi.inner.bindings;
 
     using renbelia.hcx.inventory.model;
 
@@ -28,7 +28,7 @@ namespace renbelia.hcx.inventory {
             // this type is resolved. This means neither class depends on the other's static
             // initialization order, and definitions that refer to each other can still resolve.
             fields.Add("metrics_request", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.metricsRequest.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.metricsRequest.Value;
             })));
             // A null validator list means the struct has no cross-field constraints. Each field is
             // checked only against its own type.
@@ -45,7 +45,7 @@ namespace renbelia.hcx.inventory {
             // The output is a reference rather than the struct itself, so StructDefinitions is
             // only touched the first time the output type is used.
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.metricsResponse.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.metricsResponse.Value;
             }));
         });
 
@@ -66,7 +66,7 @@ namespace renbelia.hcx.inventory {
             // This field is sent as the whole request body, as registered with
             // RegisterRequestBody("payload").
             fields.Add("payload", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.payload1.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.payload1.Value;
             })));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -77,7 +77,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getCloudOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.resourceList.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.resourceList.Value;
             }));
         });
 
@@ -102,7 +102,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getCloudConfigOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.inlineResponse200.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.inlineResponse200.Value;
             }));
         });
 
@@ -117,7 +117,7 @@ namespace renbelia.hcx.inventory {
         public static System.Lazy<StructType> getContainersInput  = new System.Lazy<StructType>(() => {
             Dictionary<string,IType> fields = new Dictionary<string,IType>();
             fields.Add("payload", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.filter.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.filter.Value;
             })));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -128,7 +128,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getContainersOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.container.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.container.Value;
             }));
         });
 
@@ -143,7 +143,7 @@ namespace renbelia.hcx.inventory {
         public static System.Lazy<StructType> getDatastoresInput  = new System.Lazy<StructType>(() => {
             Dictionary<string,IType> fields = new Dictionary<string,IType>();
             fields.Add("payload", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.filter.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.filter.Value;
             })));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -154,7 +154,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getDatastoresOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.datastore.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.datastore.Value;
             }));
         });
 
@@ -179,7 +179,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getDvsOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.VCDVS.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.VCDVS.Value;
             }));
         });
 
@@ -210,7 +210,7 @@ namespace renbelia.hcx.inventory {
             // The response is a list of inlineResponse2001 entries, not a single struct as most of
             // the other outputs here are.
             return (IType)new ListType((IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.inlineResponse2001.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.inlineResponse2001.Value;
             })));
         });
 
@@ -228,7 +228,7 @@ namespace renbelia.hcx.inventory {
             fields.Add("content_type", (IType)new StringType());
             // The "job_filter" value becomes the POST body for the jobs filter route.
             fields.Add("job_filter", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.jobFilter.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.jobFilter.Value;
             })));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -239,7 +239,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getJobDetailsOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.jobDetails.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.jobDetails.Value;
             }));
         });
 
@@ -254,7 +254,7 @@ namespace renbelia.hcx.inventory {
         public static System.Lazy<StructType> getNetworksInput  = new System.Lazy<StructType>(() => {
             Dictionary<string,IType> fields = new Dictionary<string,IType>();
             fields.Add("payload", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.filter.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.filter.Value;
             })));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -265,7 +265,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getNetworksOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.network.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.network.Value;
             }));
         });
 
@@ -280,7 +280,7 @@ namespace renbelia.hcx.inventory {
         public static System.Lazy<StructType> getResourceInput  = new System.Lazy<StructType>(() => {
             Dictionary<string,IType> fields = new Dictionary<string,IType>();
             fields.Add("payload", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.payload.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.payload.Value;
             })));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -291,7 +291,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getResourceOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.resourceList.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.resourceList.Value;
             }));
         });
 
@@ -306,7 +306,7 @@ namespace renbelia.hcx.inventory {
         public static System.Lazy<StructType> getStorageProfilesInput  = new System.Lazy<StructType>(() => {
             Dictionary<string,IType> fields = new Dictionary<string,IType>();
             fields.Add("payload", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.filter.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.filter.Value;
             })));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -317,7 +317,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getStorageProfilesOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.storageProfile.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.storageProfile.Value;
             }));
         });
 
@@ -332,7 +332,7 @@ namespace renbelia.hcx.inventory {
         public static System.Lazy<StructType> getVCDatastoreQueryInput  = new System.Lazy<StructType>(() => {
             Dictionary<string,IType> fields = new Dictionary<string,IType>();
             fields.Add("payload", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.VCCLusterFilter.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.VCCLusterFilter.Value;
             })));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -343,7 +343,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getVCDatastoreQueryOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.VCDatastorePost.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.VCDatastorePost.Value;
             }));
         });
 
@@ -358,7 +358,7 @@ namespace renbelia.hcx.inventory {
         public static System.Lazy<StructType> getVCDvsQueryInput  = new System.Lazy<StructType>(() => {
             Dictionary<string,IType> fields = new Dictionary<string,IType>();
             fields.Add("payload", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.VCCLusterFilter.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.VCCLusterFilter.Value;
             })));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -369,7 +369,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getVCDvsQueryOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.VCDvsPost.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.VCDvsPost.Value;
             }));
         });
 
@@ -399,7 +399,7 @@ namespace renbelia.hcx.inventory {
         public static System.Lazy<IType> getVCEntityOutput = new System.Lazy<IType>(() => {
             // The output is a list of VCQuery entries.
             return (IType)new ListType((IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.VCQuery.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.VCQuery.Value;
             })));
         });
 
@@ -417,7 +417,7 @@ namespace renbelia.hcx.inventory {
             // get_virtual_machines takes the same filter type, and most other calls require their
             // filter.
             fields.Add("payload", new OptionalType((IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.filter.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.filter.Value;
             }))));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -428,7 +428,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getVCListOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.VCList.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.VCList.Value;
             }));
         });
 
@@ -454,7 +454,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getVcComputeOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.VCCompute.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.VCCompute.Value;
             }));
         });
 
@@ -479,7 +479,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getVcDatastoreOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.VCDatastore.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.VCDatastore.Value;
             }));
         });
 
@@ -502,7 +502,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getVcNetworkOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.VCNetworks.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.VCNetworks.Value;
             }));
         });
 
@@ -519,7 +519,7 @@ namespace renbelia.hcx.inventory {
             // This payload is also optional, so listing virtual machines may be called without a
             // filter.
             fields.Add("payload", new OptionalType((IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.filter.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.filter.Value;
             }))));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -530,7 +530,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> getVirtualMachinesOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.virtualMachine.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.virtualMachine.Value;
             }));
         });
 
@@ -547,7 +547,7 @@ namespace renbelia.hcx.inventory {
             // The body for the cloudConfigs POST. It shares a route with get_cloud_config and
             // differs from it only in the HTTP method.
             fields.Add("body", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.body.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.body.Value;
             })));
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
@@ -558,7 +558,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> postCloudConfigOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.cloudConfig.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.cloudConfig.Value;
             }));
         });
 
@@ -583,7 +583,7 @@ namespace renbelia.hcx.inventory {
          */
         public static System.Lazy<IType> sitepairingOutput = new System.Lazy<IType>(() => {
             return (IType)new TypeReferenceImpl(new System.Lazy<IType>(() => {
-                return (vmware.vapi.bindings.type.IType)StructDefinitions.deleteSitePairingResponse.Value;
+                return (renbelia.vapi.bindings.type.IType)StructDefinitions.deleteSitePairingResponse.Value;
             }));
         });
 

@@ -3,24 +3,18 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 
-using vmware.vapi.std;
+using renbelia.vapi.std;
 
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.lib.constants;
-using vmware.vapi.stdlib.client.factories;
-using vmware.vapi.security.client;
-using vmware.vapi.std.errors;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.std.errors;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.client;
+using renbelia.vapi.bindings.type;
 using renbelia.hcx.inventory.model;
 
 namespace renbelia.hcx.inventory {
+    using StructDefinitions = renbelia.vapi.std.errors.StructDefinitions;
     /// <summary>
     /// Client-side stub for the "com.vmware.hcx.inventory.inventory" interface. Every operation
     /// comes in four overloads: blocking and awaitable, each with and without progress and
@@ -37,7 +31,7 @@ namespace renbelia.hcx.inventory {
         /// </summary>
         public InventoryStub(IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config)
             :base(iApiProvider, typeConverter, new
-                InterfaceIdentifier("com.vmware.hcx.inventory.inventory"), config) {
+                InterfaceIdentifier("com.renbelia.hcx.inventory.inventory"), config) {
         }
 
         /// <summary>

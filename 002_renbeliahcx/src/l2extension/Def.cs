@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using vmware.vapi.core;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.client;
-using vmware.vapi.data;
-using vmware.vapi.inner.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.bindings.client;
+using renbelia.vapi.data;
+using renbelia.vapi.inner.bindings;
 using renbelia.hcx.l2extension.model;
 using L2extensionStructs = renbelia.hcx.l2extension.model.StructDefinitions;
 
@@ -151,7 +151,7 @@ namespace renbelia.hcx.l2extension{
 
 		public L2extensionStub(IApiProvider iApiProvider, TypeConverter typeConverter,IStubConfiguration config)
 		    : base(  iApiProvider,  typeConverter,
-			    new InterfaceIdentifier("com.vmware.hcx.l2extension.l2extension"),
+			    new InterfaceIdentifier("com.renbelia.hcx.l2extension.l2extension"),
 			     config)
 		{
 		}
@@ -170,7 +170,7 @@ namespace renbelia.hcx.l2extension{
 		}
 
 		public L2ExtensionDetails Getl2Extensions(
-			System.Action<vmware.vapi.std.Progress> _progress,
+			System.Action<renbelia.vapi.std.Progress> _progress,
 			InvocationConfig _invocationConfig
 			) 
 		{
@@ -188,7 +188,7 @@ namespace renbelia.hcx.l2extension{
 				new List<IType> {
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.error.Value))
+								() => renbelia.vapi.std.errors.StructDefinitions.error.Value))
 				},
 				_invocationConfig, _progress);
 		}
@@ -202,7 +202,7 @@ namespace renbelia.hcx.l2extension{
 
 		public System.Threading.Tasks.Task<L2ExtensionDetails>
 		    Getl2ExtensionsAsync(
-			System.Action<vmware.vapi.std.Progress> _progress,
+			System.Action<renbelia.vapi.std.Progress> _progress,
 			InvocationConfig _invocationConfig
 			)
 		{
@@ -216,7 +216,7 @@ namespace renbelia.hcx.l2extension{
 				new List<IType> {
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.error.Value))
+								() => renbelia.vapi.std.errors.StructDefinitions.error.Value))
 				},
 				_invocationConfig, _progress);
 		}
@@ -233,7 +233,7 @@ namespace renbelia.hcx.l2extension{
 		public InlineResponse200 L2extensionDelete(
 			string extensionId,
 			bool? connectToLocalRouter,
-			System.Action<vmware.vapi.std.Progress> _progress,
+			System.Action<renbelia.vapi.std.Progress> _progress,
 			InvocationConfig _invocationConfig
 			) 
 		{
@@ -253,13 +253,13 @@ namespace renbelia.hcx.l2extension{
 				new List<IType> {
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+								() => renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+								() => renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value)),
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.internalServerError.Value))
+								() => renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value))
 				},
 				_invocationConfig, _progress);
 		}
@@ -278,7 +278,7 @@ namespace renbelia.hcx.l2extension{
 		    L2extensionDeleteAsync(
 			string extensionId,
 			bool? connectToLocalRouter,
-			System.Action<vmware.vapi.std.Progress> _progress,
+			System.Action<renbelia.vapi.std.Progress> _progress,
 			InvocationConfig _invocationConfig
 			)
 		{
@@ -294,13 +294,13 @@ namespace renbelia.hcx.l2extension{
 				new List<IType> {
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+								() => renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+								() => renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value)),
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.internalServerError.Value))
+								() => renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value))
 				},
 				_invocationConfig, _progress);
 		}
@@ -315,7 +315,7 @@ namespace renbelia.hcx.l2extension{
 
 		public InlineResponse200 L2extensionPost(
 			L2ExtensionRequest l2ExtensionRequest,
-			System.Action<vmware.vapi.std.Progress> _progress,
+			System.Action<renbelia.vapi.std.Progress> _progress,
 			InvocationConfig _invocationConfig
 			) 
 		{
@@ -332,13 +332,13 @@ namespace renbelia.hcx.l2extension{
 				new List<IType> {
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+								() => renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+								() => renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value)),
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.internalServerError.Value))
+								() => renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value))
 				},
 				_invocationConfig, _progress);
 		}
@@ -355,7 +355,7 @@ namespace renbelia.hcx.l2extension{
 		public System.Threading.Tasks.Task<InlineResponse200>
 		    L2extensionPostAsync(
 			L2ExtensionRequest l2ExtensionRequest,
-			System.Action<vmware.vapi.std.Progress> _progress,
+			System.Action<renbelia.vapi.std.Progress> _progress,
 			InvocationConfig _invocationConfig
 			)
 		{
@@ -370,13 +370,13 @@ namespace renbelia.hcx.l2extension{
 				new List<IType> {
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+								() => renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+								() => renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value)),
 					new TypeReferenceImpl(
 							new Lazy<IType>(
-								() => vmware.vapi.std.errors.StructDefinitions.internalServerError.Value))
+								() => renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value))
 				},
 				_invocationConfig, _progress);
 		}

@@ -4,241 +4,241 @@ namespace renbelia.hcx.migration {
     /// type and an operation definition, all built once in the static constructor.
     /// </summary>
     public class MigrationDefinitions {
-        public static System.Lazy<vmware.vapi.bindings.type.StructType> cancelMigrationInput;
-        public static System.Lazy<vmware.vapi.bindings.type.IType> cancelMigrationOutput;
-        public static vmware.vapi.inner.bindings.OperationDef cancelMigrationDef;
-        public static System.Lazy<vmware.vapi.bindings.type.StructType> createMigrationInput;
-        public static System.Lazy<vmware.vapi.bindings.type.IType> createMigrationOutput;
-        public static vmware.vapi.inner.bindings.OperationDef createMigrationDef;
-        public static System.Lazy<vmware.vapi.bindings.type.StructType> deleteMigrationInput;
-        public static System.Lazy<vmware.vapi.bindings.type.IType> deleteMigrationOutput;
-        public static vmware.vapi.inner.bindings.OperationDef deleteMigrationDef;
-        public static System.Lazy<vmware.vapi.bindings.type.StructType> queryMigrationInput;
-        public static System.Lazy<vmware.vapi.bindings.type.IType> queryMigrationOutput;
-        public static vmware.vapi.inner.bindings.OperationDef queryMigrationDef;
-        public static System.Lazy<vmware.vapi.bindings.type.StructType> rescheduleMigrationInput;
-        public static System.Lazy<vmware.vapi.bindings.type.IType> rescheduleMigrationOutput;
-        public static vmware.vapi.inner.bindings.OperationDef rescheduleMigrationDef;
-        public static System.Lazy<vmware.vapi.bindings.type.StructType> startMigrationInput;
-        public static System.Lazy<vmware.vapi.bindings.type.IType> startMigrationOutput;
-        public static vmware.vapi.inner.bindings.OperationDef startMigrationDef;
-        public static System.Lazy<vmware.vapi.bindings.type.StructType> updateMigrationInput;
-        public static System.Lazy<vmware.vapi.bindings.type.IType> updateMigrationOutput;
-        public static vmware.vapi.inner.bindings.OperationDef updateMigrationDef;
-        public static System.Lazy<vmware.vapi.bindings.type.StructType> validateMigrationInput;
-        public static System.Lazy<vmware.vapi.bindings.type.IType> validateMigrationOutput;
-        public static vmware.vapi.inner.bindings.OperationDef validateMigrationDef;
+        public static System.Lazy<renbelia.vapi.bindings.type.StructType> cancelMigrationInput;
+        public static System.Lazy<renbelia.vapi.bindings.type.IType> cancelMigrationOutput;
+        public static renbelia.vapi.inner.bindings.OperationDef cancelMigrationDef;
+        public static System.Lazy<renbelia.vapi.bindings.type.StructType> createMigrationInput;
+        public static System.Lazy<renbelia.vapi.bindings.type.IType> createMigrationOutput;
+        public static renbelia.vapi.inner.bindings.OperationDef createMigrationDef;
+        public static System.Lazy<renbelia.vapi.bindings.type.StructType> deleteMigrationInput;
+        public static System.Lazy<renbelia.vapi.bindings.type.IType> deleteMigrationOutput;
+        public static renbelia.vapi.inner.bindings.OperationDef deleteMigrationDef;
+        public static System.Lazy<renbelia.vapi.bindings.type.StructType> queryMigrationInput;
+        public static System.Lazy<renbelia.vapi.bindings.type.IType> queryMigrationOutput;
+        public static renbelia.vapi.inner.bindings.OperationDef queryMigrationDef;
+        public static System.Lazy<renbelia.vapi.bindings.type.StructType> rescheduleMigrationInput;
+        public static System.Lazy<renbelia.vapi.bindings.type.IType> rescheduleMigrationOutput;
+        public static renbelia.vapi.inner.bindings.OperationDef rescheduleMigrationDef;
+        public static System.Lazy<renbelia.vapi.bindings.type.StructType> startMigrationInput;
+        public static System.Lazy<renbelia.vapi.bindings.type.IType> startMigrationOutput;
+        public static renbelia.vapi.inner.bindings.OperationDef startMigrationDef;
+        public static System.Lazy<renbelia.vapi.bindings.type.StructType> updateMigrationInput;
+        public static System.Lazy<renbelia.vapi.bindings.type.IType> updateMigrationOutput;
+        public static renbelia.vapi.inner.bindings.OperationDef updateMigrationDef;
+        public static System.Lazy<renbelia.vapi.bindings.type.StructType> validateMigrationInput;
+        public static System.Lazy<renbelia.vapi.bindings.type.IType> validateMigrationOutput;
+        public static renbelia.vapi.inner.bindings.OperationDef validateMigrationDef;
         /// <summary>
         /// Holds every operation definition in a fixed order; adding an operation means adding its
         /// definition here as well or it is not listed.
         /// </summary>
-        public static readonly System.Collections.Generic.List<vmware.vapi.inner.bindings.OperationDef> __operationDefs;
+        public static readonly System.Collections.Generic.List<renbelia.vapi.inner.bindings.OperationDef> __operationDefs;
         static MigrationDefinitions() {
             // Input types are lazy so the model structs they point at are resolved only on first
             // use, which avoids ordering problems between the static constructors of the two
             // definition classes.
-            cancelMigrationInput = new System.Lazy<vmware.vapi.bindings.type.StructType>(() => {
-                var fields = new System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType>();
+            cancelMigrationInput = new System.Lazy<renbelia.vapi.bindings.type.StructType>(() => {
+                var fields = new System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType>();
                 // The field name must match the name passed to RegisterRequestBody for the same
                 // operation, since that name selects which input field becomes the HTTP body.
                 fields.Add(
                     "nls10_deletecancel_migration_request",
-                    new vmware.vapi.bindings.type.TypeReferenceImpl(
-                        new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+                    new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                        new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                             return renbelia.hcx.migration.model.StructDefinitions.nls10DeletecancelMigrationRequest
                                 .Value;
                         })));
                 // No extra constraints are applied to the input wrapper; checks come only from the
                 // referenced request struct.
-                System.Collections.Generic.List<vmware.vapi.data.ConstraintValidator> validators = null;
-                return new vmware.vapi.bindings.type.StructType(
+                System.Collections.Generic.List<renbelia.vapi.data.ConstraintValidator> validators = null;
+                return new renbelia.vapi.bindings.type.StructType(
                     "operation-input",
                     fields,
-                    typeof(vmware.vapi.data.StructValue),
+                    typeof(renbelia.vapi.data.StructValue),
                     validators,
                     false,
                     null);
             });
             // Output is a lazy reference, so the response struct is not touched until a result is
             // decoded.
-            cancelMigrationOutput = new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
-                return new vmware.vapi.bindings.type.TypeReferenceImpl(
-                    new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+            cancelMigrationOutput = new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
+                return new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                    new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                         // Cancel, create, delete, start and update all decode into the same
                         // response struct; only query, reschedule and validate have their own.
                         return renbelia.hcx.migration.model.StructDefinitions.nls10MigrationResponse.Value;
                     }));
             });
-            createMigrationInput = new System.Lazy<vmware.vapi.bindings.type.StructType>(() => {
-                var fields = new System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType>();
+            createMigrationInput = new System.Lazy<renbelia.vapi.bindings.type.StructType>(() => {
+                var fields = new System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType>();
                 fields.Add(
                     "nls10_migration_request",
-                    new vmware.vapi.bindings.type.TypeReferenceImpl(
-                        new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+                    new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                        new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                             return renbelia.hcx.migration.model.StructDefinitions.nls10MigrationRequest.Value;
                         })));
-                System.Collections.Generic.List<vmware.vapi.data.ConstraintValidator> validators = null;
-                return new vmware.vapi.bindings.type.StructType(
+                System.Collections.Generic.List<renbelia.vapi.data.ConstraintValidator> validators = null;
+                return new renbelia.vapi.bindings.type.StructType(
                     "operation-input",
                     fields,
-                    typeof(vmware.vapi.data.StructValue),
+                    typeof(renbelia.vapi.data.StructValue),
                     validators,
                     false,
                     null);
             });
-            createMigrationOutput = new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
-                return new vmware.vapi.bindings.type.TypeReferenceImpl(
-                    new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+            createMigrationOutput = new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
+                return new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                    new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                         return renbelia.hcx.migration.model.StructDefinitions.nls10MigrationResponse.Value;
                     }));
             });
             // Delete reuses the cancel request struct and field name, so both operations send
             // bodies of the same shape.
-            deleteMigrationInput = new System.Lazy<vmware.vapi.bindings.type.StructType>(() => {
-                var fields = new System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType>();
+            deleteMigrationInput = new System.Lazy<renbelia.vapi.bindings.type.StructType>(() => {
+                var fields = new System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType>();
                 fields.Add(
                     "nls10_deletecancel_migration_request",
-                    new vmware.vapi.bindings.type.TypeReferenceImpl(
-                        new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+                    new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                        new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                             return renbelia.hcx.migration.model.StructDefinitions.nls10DeletecancelMigrationRequest
                                 .Value;
                         })));
-                System.Collections.Generic.List<vmware.vapi.data.ConstraintValidator> validators = null;
-                return new vmware.vapi.bindings.type.StructType(
+                System.Collections.Generic.List<renbelia.vapi.data.ConstraintValidator> validators = null;
+                return new renbelia.vapi.bindings.type.StructType(
                     "operation-input",
                     fields,
-                    typeof(vmware.vapi.data.StructValue),
+                    typeof(renbelia.vapi.data.StructValue),
                     validators,
                     false,
                     null);
             });
-            deleteMigrationOutput = new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
-                return new vmware.vapi.bindings.type.TypeReferenceImpl(
-                    new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+            deleteMigrationOutput = new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
+                return new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                    new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                         return renbelia.hcx.migration.model.StructDefinitions.nls10MigrationResponse.Value;
                     }));
             });
-            queryMigrationInput = new System.Lazy<vmware.vapi.bindings.type.StructType>(() => {
-                var fields = new System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType>();
+            queryMigrationInput = new System.Lazy<renbelia.vapi.bindings.type.StructType>(() => {
+                var fields = new System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType>();
                 fields.Add(
                     "nls10_query_migration_request",
-                    new vmware.vapi.bindings.type.TypeReferenceImpl(
-                        new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+                    new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                        new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                             return renbelia.hcx.migration.model.StructDefinitions.nls10QueryMigrationRequest.Value;
                         })));
-                System.Collections.Generic.List<vmware.vapi.data.ConstraintValidator> validators = null;
-                return new vmware.vapi.bindings.type.StructType(
+                System.Collections.Generic.List<renbelia.vapi.data.ConstraintValidator> validators = null;
+                return new renbelia.vapi.bindings.type.StructType(
                     "operation-input",
                     fields,
-                    typeof(vmware.vapi.data.StructValue),
+                    typeof(renbelia.vapi.data.StructValue),
                     validators,
                     false,
                     null);
             });
-            queryMigrationOutput = new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
-                return new vmware.vapi.bindings.type.TypeReferenceImpl(
-                    new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+            queryMigrationOutput = new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
+                return new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                    new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                         return renbelia.hcx.migration.model.StructDefinitions.nls10QueryMigrationResponse.Value;
                     }));
             });
-            rescheduleMigrationInput = new System.Lazy<vmware.vapi.bindings.type.StructType>(() => {
-                var fields = new System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType>();
+            rescheduleMigrationInput = new System.Lazy<renbelia.vapi.bindings.type.StructType>(() => {
+                var fields = new System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType>();
                 fields.Add(
                     "reschedule_migration_request",
-                    new vmware.vapi.bindings.type.TypeReferenceImpl(
-                        new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+                    new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                        new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                             return renbelia.hcx.migration.model.StructDefinitions.rescheduleMigrationRequest.Value;
                         })));
-                System.Collections.Generic.List<vmware.vapi.data.ConstraintValidator> validators = null;
-                return new vmware.vapi.bindings.type.StructType(
+                System.Collections.Generic.List<renbelia.vapi.data.ConstraintValidator> validators = null;
+                return new renbelia.vapi.bindings.type.StructType(
                     "operation-input",
                     fields,
-                    typeof(vmware.vapi.data.StructValue),
+                    typeof(renbelia.vapi.data.StructValue),
                     validators,
                     false,
                     null);
             });
-            rescheduleMigrationOutput = new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
-                return new vmware.vapi.bindings.type.TypeReferenceImpl(
-                    new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+            rescheduleMigrationOutput = new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
+                return new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                    new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                         return renbelia.hcx.migration.model.StructDefinitions.rescheduleMigrationResponse.Value;
                     }));
             });
             // Start, update and validate share the create request struct and field name; a change
             // to that struct affects all four.
-            startMigrationInput = new System.Lazy<vmware.vapi.bindings.type.StructType>(() => {
-                var fields = new System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType>();
+            startMigrationInput = new System.Lazy<renbelia.vapi.bindings.type.StructType>(() => {
+                var fields = new System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType>();
                 fields.Add(
                     "nls10_migration_request",
-                    new vmware.vapi.bindings.type.TypeReferenceImpl(
-                        new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+                    new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                        new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                             return renbelia.hcx.migration.model.StructDefinitions.nls10MigrationRequest.Value;
                         })));
-                System.Collections.Generic.List<vmware.vapi.data.ConstraintValidator> validators = null;
-                return new vmware.vapi.bindings.type.StructType(
+                System.Collections.Generic.List<renbelia.vapi.data.ConstraintValidator> validators = null;
+                return new renbelia.vapi.bindings.type.StructType(
                     "operation-input",
                     fields,
-                    typeof(vmware.vapi.data.StructValue),
+                    typeof(renbelia.vapi.data.StructValue),
                     validators,
                     false,
                     null);
             });
-            startMigrationOutput = new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
-                return new vmware.vapi.bindings.type.TypeReferenceImpl(
-                    new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+            startMigrationOutput = new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
+                return new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                    new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                         return renbelia.hcx.migration.model.StructDefinitions.nls10MigrationResponse.Value;
                     }));
             });
-            updateMigrationInput = new System.Lazy<vmware.vapi.bindings.type.StructType>(() => {
-                var fields = new System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType>();
+            updateMigrationInput = new System.Lazy<renbelia.vapi.bindings.type.StructType>(() => {
+                var fields = new System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType>();
                 fields.Add(
                     "nls10_migration_request",
-                    new vmware.vapi.bindings.type.TypeReferenceImpl(
-                        new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+                    new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                        new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                             return renbelia.hcx.migration.model.StructDefinitions.nls10MigrationRequest.Value;
                         })));
-                System.Collections.Generic.List<vmware.vapi.data.ConstraintValidator> validators = null;
-                return new vmware.vapi.bindings.type.StructType(
+                System.Collections.Generic.List<renbelia.vapi.data.ConstraintValidator> validators = null;
+                return new renbelia.vapi.bindings.type.StructType(
                     "operation-input",
                     fields,
-                    typeof(vmware.vapi.data.StructValue),
+                    typeof(renbelia.vapi.data.StructValue),
                     validators,
                     false,
                     null);
             });
-            updateMigrationOutput = new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
-                return new vmware.vapi.bindings.type.TypeReferenceImpl(
-                    new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+            updateMigrationOutput = new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
+                return new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                    new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                         return renbelia.hcx.migration.model.StructDefinitions.nls10MigrationResponse.Value;
                     }));
             });
-            validateMigrationInput = new System.Lazy<vmware.vapi.bindings.type.StructType>(() => {
-                var fields = new System.Collections.Generic.Dictionary<string, vmware.vapi.bindings.type.IType>();
+            validateMigrationInput = new System.Lazy<renbelia.vapi.bindings.type.StructType>(() => {
+                var fields = new System.Collections.Generic.Dictionary<string, renbelia.vapi.bindings.type.IType>();
                 fields.Add(
                     "nls10_migration_request",
-                    new vmware.vapi.bindings.type.TypeReferenceImpl(
-                        new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+                    new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                        new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                             return renbelia.hcx.migration.model.StructDefinitions.nls10MigrationRequest.Value;
                         })));
-                System.Collections.Generic.List<vmware.vapi.data.ConstraintValidator> validators = null;
-                return new vmware.vapi.bindings.type.StructType(
+                System.Collections.Generic.List<renbelia.vapi.data.ConstraintValidator> validators = null;
+                return new renbelia.vapi.bindings.type.StructType(
                     "operation-input",
                     fields,
-                    typeof(vmware.vapi.data.StructValue),
+                    typeof(renbelia.vapi.data.StructValue),
                     validators,
                     false,
                     null);
             });
-            validateMigrationOutput = new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
-                return new vmware.vapi.bindings.type.TypeReferenceImpl(
-                    new System.Lazy<vmware.vapi.bindings.type.IType>(() => {
+            validateMigrationOutput = new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
+                return new renbelia.vapi.bindings.type.TypeReferenceImpl(
+                    new System.Lazy<renbelia.vapi.bindings.type.IType>(() => {
                         return renbelia.hcx.migration.model.StructDefinitions.nls10ValidateMigrationResponse.Value;
                     }));
             });
             // All operations use POST on the same path and differ only in the action query
             // parameter, so that parameter alone tells the server which one is meant.
             cancelMigrationDef = new
-                vmware.vapi.inner.bindings.OperationDef(
+                renbelia.vapi.inner.bindings.OperationDef(
                 "cancel_migration",
                 "/hybridity/api/migrations?action=cancel",
                 "POST",
@@ -248,7 +248,7 @@ namespace renbelia.hcx.migration {
             // cancelMigrationInput.
             cancelMigrationDef.RegisterRequestBody("nls10_deletecancel_migration_request");
             createMigrationDef = new
-                vmware.vapi.inner.bindings.OperationDef(
+                renbelia.vapi.inner.bindings.OperationDef(
                 "create_migration",
                 "/hybridity/api/migrations?action=create",
                 "POST",
@@ -256,7 +256,7 @@ namespace renbelia.hcx.migration {
                 "application/json");
             createMigrationDef.RegisterRequestBody("nls10_migration_request");
             deleteMigrationDef = new
-                vmware.vapi.inner.bindings.OperationDef(
+                renbelia.vapi.inner.bindings.OperationDef(
                 "delete_migration",
                 "/hybridity/api/migrations?action=delete",
                 "POST",
@@ -264,7 +264,7 @@ namespace renbelia.hcx.migration {
                 "application/json");
             deleteMigrationDef.RegisterRequestBody("nls10_deletecancel_migration_request");
             queryMigrationDef = new
-                vmware.vapi.inner.bindings.OperationDef(
+                renbelia.vapi.inner.bindings.OperationDef(
                 "query_migration",
                 "/hybridity/api/migrations?action=query",
                 "POST",
@@ -272,7 +272,7 @@ namespace renbelia.hcx.migration {
                 "application/json");
             queryMigrationDef.RegisterRequestBody("nls10_query_migration_request");
             rescheduleMigrationDef = new
-                vmware.vapi.inner.bindings.OperationDef(
+                renbelia.vapi.inner.bindings.OperationDef(
                 "reschedule_migration",
                 "/hybridity/api/migrations?action=reschedule",
                 "POST",
@@ -282,7 +282,7 @@ namespace renbelia.hcx.migration {
             // must stay in step with rescheduleMigrationInput.
             rescheduleMigrationDef.RegisterRequestBody("reschedule_migration_request");
             startMigrationDef = new
-                vmware.vapi.inner.bindings.OperationDef(
+                renbelia.vapi.inner.bindings.OperationDef(
                 "start_migration",
                 "/hybridity/api/migrations?action=start",
                 "POST",
@@ -290,7 +290,7 @@ namespace renbelia.hcx.migration {
                 "application/json");
             startMigrationDef.RegisterRequestBody("nls10_migration_request");
             updateMigrationDef = new
-                vmware.vapi.inner.bindings.OperationDef(
+                renbelia.vapi.inner.bindings.OperationDef(
                 "update_migration",
                 "/hybridity/api/migrations?action=update",
                 "POST",
@@ -298,7 +298,7 @@ namespace renbelia.hcx.migration {
                 "application/json");
             updateMigrationDef.RegisterRequestBody("nls10_migration_request");
             validateMigrationDef = new
-                vmware.vapi.inner.bindings.OperationDef(
+                renbelia.vapi.inner.bindings.OperationDef(
                 "validate_migration",
                 "/hybridity/api/migrations?action=validate",
                 "POST",
@@ -308,7 +308,7 @@ namespace renbelia.hcx.migration {
             // Built last because it reads the definition fields assigned above; moving it earlier
             // would store nulls.
             __operationDefs =
-                new System.Collections.Generic.List<vmware.vapi.inner.bindings.OperationDef>() {
+                new System.Collections.Generic.List<renbelia.vapi.inner.bindings.OperationDef>() {
                     cancelMigrationDef, createMigrationDef, deleteMigrationDef, queryMigrationDef,
                     rescheduleMigrationDef, startMigrationDef, updateMigrationDef, validateMigrationDef
                 };

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using vmware.vapi.bindings;
-using vmware.vapi.core;
-using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.bindings.client;
+using renbelia.vapi.bindings.type;
 using renbelia.hcx.migration.model;
 
 namespace renbelia.hcx.migration {
@@ -12,34 +12,34 @@ namespace renbelia.hcx.migration {
 /// <summary>
 /// Client for the migration service
 /// </summary>
-public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
+public class MigrationStub : renbelia.vapi.bindings.Stub, Migration {
     /// <summary>
     /// Initialize MigrationStub
     /// </summary>
     /// <param name="iApiProvider">Api provider</param>
     /// <param name="typeConverter">Type converter</param>
     /// <param name="config">StubConfiguration instance</param>
-    public MigrationStub(vmware.vapi.core.IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config) : base(iApiProvider, typeConverter, new InterfaceIdentifier("com.vmware.hcx.migration.migration"), config) {
+    public MigrationStub(renbelia.vapi.core.IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config) : base(iApiProvider, typeConverter, new InterfaceIdentifier("com.renbelia.hcx.migration.migration"), config) {
     }
     /// <summary>
     /// Initialize MigrationStub
     /// </summary>
     /// <param name="iApiProvider">Api provider</param>
     /// <param name="config">StubConfiguration instance</param>
-    public MigrationStub(vmware.vapi.core.IApiProvider iApiProvider, IStubConfiguration config) : this(iApiProvider, null, config) {}
+    public MigrationStub(renbelia.vapi.core.IApiProvider iApiProvider, IStubConfiguration config) : this(iApiProvider, null, config) {}
 
     /// <summary>
     /// Cancel migration task. 
     /// </summary>
     /// <param name="nls10DeletecancelMigrationRequest">Deletecancel request</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Nls10MigrationResponse CancelMigration(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest) {
@@ -56,16 +56,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Nls10MigrationResponse CancelMigration(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Nls10MigrationResponse CancelMigration(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input struct is built against the same definition that is passed to InvokeMethod
         // below. If you change one, change the other.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.cancelMigrationInput.Value, converter);
@@ -79,9 +79,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // either is only caught when the call is made.
         return InvokeMethod<Nls10MigrationResponse>(new MethodIdentifier(interfaceId, "cancel_migration"),
             inputValue, MigrationDefinitions.cancelMigrationInput.Value,  MigrationDefinitions.cancelMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -91,13 +91,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10DeletecancelMigrationRequest">Deletecancel request</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Task<Nls10MigrationResponse> CancelMigrationAsync(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest) {
@@ -114,16 +114,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Task<Nls10MigrationResponse> CancelMigrationAsync(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Task<Nls10MigrationResponse> CancelMigrationAsync(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built the same way as in the synchronous overload. Only the invoke call
         // differs.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.cancelMigrationInput.Value, converter);
@@ -134,9 +134,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // same service.
         return InvokeMethodAsync<Nls10MigrationResponse>(new MethodIdentifier(interfaceId, "cancel_migration"),
             inputValue, MigrationDefinitions.cancelMigrationInput.Value,  MigrationDefinitions.cancelMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -146,13 +146,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10MigrationRequest">Migration task</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Nls10MigrationResponse CreateMigration(Nls10MigrationRequest nls10MigrationRequest) {
@@ -168,16 +168,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Nls10MigrationResponse CreateMigration(Nls10MigrationRequest nls10MigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Nls10MigrationResponse CreateMigration(Nls10MigrationRequest nls10MigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // createMigrationInput describes the wire shape. The converter turns the model object into
         // a struct field that fits it.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.createMigrationInput.Value, converter);
@@ -189,9 +189,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // start adds InvalidRequest, so a rejected request may surface differently here.
         return InvokeMethod<Nls10MigrationResponse>(new MethodIdentifier(interfaceId, "create_migration"),
             inputValue, MigrationDefinitions.createMigrationInput.Value,  MigrationDefinitions.createMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -201,13 +201,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10MigrationRequest">Migration task</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Task<Nls10MigrationResponse> CreateMigrationAsync(Nls10MigrationRequest nls10MigrationRequest) {
@@ -223,16 +223,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Task<Nls10MigrationResponse> CreateMigrationAsync(Nls10MigrationRequest nls10MigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Task<Nls10MigrationResponse> CreateMigrationAsync(Nls10MigrationRequest nls10MigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built as in the synchronous overload.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.createMigrationInput.Value, converter);
         inputValue.AddStructField("nls10_migration_request", nls10MigrationRequest);
@@ -241,9 +241,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // errors.
         return InvokeMethodAsync<Nls10MigrationResponse>(new MethodIdentifier(interfaceId, "create_migration"),
             inputValue, MigrationDefinitions.createMigrationInput.Value,  MigrationDefinitions.createMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -253,13 +253,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10DeletecancelMigrationRequest">Deletecancel request</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Nls10MigrationResponse DeleteMigration(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest) {
@@ -275,16 +275,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Nls10MigrationResponse DeleteMigration(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Nls10MigrationResponse DeleteMigration(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // deleteMigrationInput is a separate definition from cancelMigrationInput, even though
         // both carry the same request type.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.deleteMigrationInput.Value, converter);
@@ -296,9 +296,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // "delete_migration" separates it from cancel on the wire, so keep the two names distinct.
         return InvokeMethod<Nls10MigrationResponse>(new MethodIdentifier(interfaceId, "delete_migration"),
             inputValue, MigrationDefinitions.deleteMigrationInput.Value,  MigrationDefinitions.deleteMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -308,13 +308,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10DeletecancelMigrationRequest">Deletecancel request</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Task<Nls10MigrationResponse> DeleteMigrationAsync(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest) {
@@ -330,16 +330,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Task<Nls10MigrationResponse> DeleteMigrationAsync(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Task<Nls10MigrationResponse> DeleteMigrationAsync(Nls10DeletecancelMigrationRequest nls10DeletecancelMigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built as in the synchronous overload.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.deleteMigrationInput.Value, converter);
         inputValue.AddStructField("nls10_deletecancel_migration_request", nls10DeletecancelMigrationRequest);
@@ -347,9 +347,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // Must mirror the synchronous delete call.
         return InvokeMethodAsync<Nls10MigrationResponse>(new MethodIdentifier(interfaceId, "delete_migration"),
             inputValue, MigrationDefinitions.deleteMigrationInput.Value,  MigrationDefinitions.deleteMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -359,13 +359,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10QueryMigrationRequest">Query migration request</param>
     /// <returns> List of migration objects</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Nls10QueryMigrationResponse QueryMigration(Nls10QueryMigrationRequest nls10QueryMigrationRequest) {
@@ -381,16 +381,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> List of migration objects</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Nls10QueryMigrationResponse QueryMigration(Nls10QueryMigrationRequest nls10QueryMigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Nls10QueryMigrationResponse QueryMigration(Nls10QueryMigrationRequest nls10QueryMigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built against the query definition.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.queryMigrationInput.Value, converter);
         // The field name "nls10_query_migration_request" must match queryMigrationInput.
@@ -400,9 +400,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // agree with queryMigrationOutput, or the result cannot be converted.
         return InvokeMethod<Nls10QueryMigrationResponse>(new MethodIdentifier(interfaceId, "query_migration"),
             inputValue, MigrationDefinitions.queryMigrationInput.Value,  MigrationDefinitions.queryMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -412,13 +412,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10QueryMigrationRequest">Query migration request</param>
     /// <returns> List of migration objects</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Task<Nls10QueryMigrationResponse> QueryMigrationAsync(Nls10QueryMigrationRequest nls10QueryMigrationRequest) {
@@ -434,16 +434,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> List of migration objects</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Task<Nls10QueryMigrationResponse> QueryMigrationAsync(Nls10QueryMigrationRequest nls10QueryMigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Task<Nls10QueryMigrationResponse> QueryMigrationAsync(Nls10QueryMigrationRequest nls10QueryMigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built as in the synchronous overload.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.queryMigrationInput.Value, converter);
         inputValue.AddStructField("nls10_query_migration_request", nls10QueryMigrationRequest);
@@ -451,9 +451,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // Must mirror the synchronous query call.
         return InvokeMethodAsync<Nls10QueryMigrationResponse>(new MethodIdentifier(interfaceId, "query_migration"),
             inputValue, MigrationDefinitions.queryMigrationInput.Value,  MigrationDefinitions.queryMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -463,13 +463,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="rescheduleMigrationRequest">Reschedule migration task</param>
     /// <returns> RescheduleMigrationResponse</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public RescheduleMigrationResponse RescheduleMigration(RescheduleMigrationRequest rescheduleMigrationRequest) {
@@ -485,16 +485,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> RescheduleMigrationResponse</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public RescheduleMigrationResponse RescheduleMigration(RescheduleMigrationRequest rescheduleMigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public RescheduleMigrationResponse RescheduleMigration(RescheduleMigrationRequest rescheduleMigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built against the reschedule definition.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.rescheduleMigrationInput.Value, converter);
         // The field name is "reschedule_migration_request", with no prefix, to match its input
@@ -506,9 +506,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // rescheduleMigrationOutput as they are.
         return InvokeMethod<RescheduleMigrationResponse>(new MethodIdentifier(interfaceId, "reschedule_migration"),
             inputValue, MigrationDefinitions.rescheduleMigrationInput.Value,  MigrationDefinitions.rescheduleMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -518,13 +518,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="rescheduleMigrationRequest">Reschedule migration task</param>
     /// <returns> RescheduleMigrationResponse</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Task<RescheduleMigrationResponse> RescheduleMigrationAsync(RescheduleMigrationRequest rescheduleMigrationRequest) {
@@ -540,16 +540,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> RescheduleMigrationResponse</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Task<RescheduleMigrationResponse> RescheduleMigrationAsync(RescheduleMigrationRequest rescheduleMigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Task<RescheduleMigrationResponse> RescheduleMigrationAsync(RescheduleMigrationRequest rescheduleMigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built as in the synchronous overload.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.rescheduleMigrationInput.Value, converter);
         inputValue.AddStructField("reschedule_migration_request", rescheduleMigrationRequest);
@@ -557,9 +557,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // Must mirror the synchronous reschedule call.
         return InvokeMethodAsync<RescheduleMigrationResponse>(new MethodIdentifier(interfaceId, "reschedule_migration"),
             inputValue, MigrationDefinitions.rescheduleMigrationInput.Value,  MigrationDefinitions.rescheduleMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -569,16 +569,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10MigrationRequest">Migration task</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InvalidRequest"> 
+    /// <exception cref="renbelia.vapi.std.errors.InvalidRequest"> 
     /// InvalidRequest 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Nls10MigrationResponse StartMigration(Nls10MigrationRequest nls10MigrationRequest) {
@@ -594,19 +594,19 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InvalidRequest"> 
+    /// <exception cref="renbelia.vapi.std.errors.InvalidRequest"> 
     /// InvalidRequest 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Nls10MigrationResponse StartMigration(Nls10MigrationRequest nls10MigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Nls10MigrationResponse StartMigration(Nls10MigrationRequest nls10MigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built against the start definition.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.startMigrationInput.Value, converter);
         // Start takes the same request type and field name as create, update and validate. Only
@@ -617,10 +617,10 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // four entries as the async start call and as the exception docs above.
         return InvokeMethod<Nls10MigrationResponse>(new MethodIdentifier(interfaceId, "start_migration"),
             inputValue, MigrationDefinitions.startMigrationInput.Value,  MigrationDefinitions.startMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.invalidRequest.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.invalidRequest.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -630,16 +630,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10MigrationRequest">Migration task</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InvalidRequest"> 
+    /// <exception cref="renbelia.vapi.std.errors.InvalidRequest"> 
     /// InvalidRequest 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Task<Nls10MigrationResponse> StartMigrationAsync(Nls10MigrationRequest nls10MigrationRequest) {
@@ -655,19 +655,19 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InvalidRequest"> 
+    /// <exception cref="renbelia.vapi.std.errors.InvalidRequest"> 
     /// InvalidRequest 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Task<Nls10MigrationResponse> StartMigrationAsync(Nls10MigrationRequest nls10MigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Task<Nls10MigrationResponse> StartMigrationAsync(Nls10MigrationRequest nls10MigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built as in the synchronous overload.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.startMigrationInput.Value, converter);
         inputValue.AddStructField("nls10_migration_request", nls10MigrationRequest);
@@ -675,10 +675,10 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // Must mirror the synchronous start call, including InvalidRequest in its error list.
         return InvokeMethodAsync<Nls10MigrationResponse>(new MethodIdentifier(interfaceId, "start_migration"),
             inputValue, MigrationDefinitions.startMigrationInput.Value,  MigrationDefinitions.startMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.invalidRequest.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.invalidRequest.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -688,13 +688,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10MigrationRequest">Migration task</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Nls10MigrationResponse UpdateMigration(Nls10MigrationRequest nls10MigrationRequest) {
@@ -710,16 +710,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Nls10MigrationResponse UpdateMigration(Nls10MigrationRequest nls10MigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Nls10MigrationResponse UpdateMigration(Nls10MigrationRequest nls10MigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built against the update definition.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.updateMigrationInput.Value, converter);
         // The field name is shared with create, start and validate.
@@ -729,9 +729,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // what makes the service treat it as a change to an existing task.
         return InvokeMethod<Nls10MigrationResponse>(new MethodIdentifier(interfaceId, "update_migration"),
             inputValue, MigrationDefinitions.updateMigrationInput.Value,  MigrationDefinitions.updateMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -741,13 +741,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10MigrationRequest">Migration task</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Task<Nls10MigrationResponse> UpdateMigrationAsync(Nls10MigrationRequest nls10MigrationRequest) {
@@ -763,16 +763,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Reference to migration object</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Task<Nls10MigrationResponse> UpdateMigrationAsync(Nls10MigrationRequest nls10MigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Task<Nls10MigrationResponse> UpdateMigrationAsync(Nls10MigrationRequest nls10MigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built as in the synchronous overload.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.updateMigrationInput.Value, converter);
         inputValue.AddStructField("nls10_migration_request", nls10MigrationRequest);
@@ -780,9 +780,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // Must mirror the synchronous update call.
         return InvokeMethodAsync<Nls10MigrationResponse>(new MethodIdentifier(interfaceId, "update_migration"),
             inputValue, MigrationDefinitions.updateMigrationInput.Value,  MigrationDefinitions.updateMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -792,13 +792,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10MigrationRequest">Migration task to validate</param>
     /// <returns> Instance of nls10ValidateMigrationResponse</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Nls10ValidateMigrationResponse ValidateMigration(Nls10MigrationRequest nls10MigrationRequest) {
@@ -814,16 +814,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Instance of nls10ValidateMigrationResponse</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Nls10ValidateMigrationResponse ValidateMigration(Nls10MigrationRequest nls10MigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Nls10ValidateMigrationResponse ValidateMigration(Nls10MigrationRequest nls10MigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built against the validate definition.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.validateMigrationInput.Value, converter);
         // The field name is shared with create, start and update.
@@ -834,9 +834,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // validateMigrationOutput.
         return InvokeMethod<Nls10ValidateMigrationResponse>(new MethodIdentifier(interfaceId, "validate_migration"),
             inputValue, MigrationDefinitions.validateMigrationInput.Value,  MigrationDefinitions.validateMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }
@@ -846,13 +846,13 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// </summary>
     /// <param name="nls10MigrationRequest">Migration task to validate</param>
     /// <returns> Instance of nls10ValidateMigrationResponse</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
     public Task<Nls10ValidateMigrationResponse> ValidateMigrationAsync(Nls10MigrationRequest nls10MigrationRequest) {
@@ -868,16 +868,16 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
     /// to the server that client wants to abort the invocation</param>
     /// <param name="_invocationConfig">Invocation control configuration</param>
     /// <returns> Instance of nls10ValidateMigrationResponse</returns>
-    /// <exception cref="vmware.vapi.std.errors.Unauthenticated"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthenticated"> 
     /// Unauthenticated 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.Unauthorized"> 
+    /// <exception cref="renbelia.vapi.std.errors.Unauthorized"> 
     /// Unauthorized 
     /// </exception>
-    /// <exception cref="vmware.vapi.std.errors.InternalServerError"> 
+    /// <exception cref="renbelia.vapi.std.errors.InternalServerError"> 
     /// InternalServerError 
     /// </exception>
-    public Task<Nls10ValidateMigrationResponse> ValidateMigrationAsync(Nls10MigrationRequest nls10MigrationRequest, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Task<Nls10ValidateMigrationResponse> ValidateMigrationAsync(Nls10MigrationRequest nls10MigrationRequest, Action<renbelia.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         // The input is built as in the synchronous overload.
         StructValueBuilder inputValue = new StructValueBuilder(MigrationDefinitions.validateMigrationInput.Value, converter);
         inputValue.AddStructField("nls10_migration_request", nls10MigrationRequest);
@@ -885,9 +885,9 @@ public class MigrationStub : vmware.vapi.bindings.Stub, Migration {
         // Must mirror the synchronous validate call.
         return InvokeMethodAsync<Nls10ValidateMigrationResponse>(new MethodIdentifier(interfaceId, "validate_migration"),
             inputValue, MigrationDefinitions.validateMigrationInput.Value,  MigrationDefinitions.validateMigrationOutput.Value, new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return vmware.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return renbelia.vapi.std.errors.StructDefinitions.internalServerError.Value;}))
         }
         , _invocationConfig, _progress);
     }

@@ -1,21 +1,17 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stream;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
-using vmware.vapi.protocol.client;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 using renbelia.hcx.networkprofile.model;
 
 namespace renbelia.hcx.networkprofile {
-    using ListType = vmware.vapi.bindings.type.ListType;
-    using OptionalType = vmware.vapi.bindings.type.OptionalType;
-    using StructType = vmware.vapi.bindings.type.StructType;
-    using StructValue = vmware.vapi.data.StructValue;
-    using OperationDef = vmware.vapi.inner.bindings.OperationDef;
-    using BindingsUtil = vmware.vapi.bindings.BindingsUtil;
+    using ListType = renbelia.vapi.bindings.type.ListType;
+    using OptionalType = renbelia.vapi.bindings.type.OptionalType;
+    using StructType = renbelia.vapi.bindings.type.StructType;
+    using StructValue = renbelia.vapi.data.StructValue;
+    using OperationDef = renbelia.vapi.inner.bindings.OperationDef;
+    using BindingsUtil = renbelia.vapi.bindings.BindingsUtil;
 
     /// <summary>
     /// Holds the request and response shapes and HTTP routes for network profile operations. Each

@@ -1,15 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using vapiBindings = vmware.vapi.bindings;
-using vapiStd = vmware.vapi.std;
-using vapiErrors = vmware.vapi.std.errors;
-using vapiCore = vmware.vapi.core;
+using vapiBindings = renbelia.vapi.bindings;
+using vapiStd = renbelia.vapi.std;
+using vapiErrors = renbelia.vapi.std.errors;
+using vapiCore = renbelia.vapi.core;
 
 namespace renbelia.hcx.networkprofile
 {
-    using vapiReferences = vmware.vapi.bindings.type;
-    using vapiClient = vmware.vapi.bindings.client;
+    using vapiReferences = renbelia.vapi.bindings.type;
+    using vapiClient = renbelia.vapi.bindings.client;
 
     
     /// <summary>
@@ -26,7 +26,7 @@ namespace renbelia.hcx.networkprofile
         /// the class.
         /// </summary>
         public NpStub(vapiCore.IApiProvider iApiProvider, vapiBindings.TypeConverter typeConverter, vapiBindings.IStubConfiguration config) :
-            base(iApiProvider, typeConverter, new vapiCore.InterfaceIdentifier("com.vmware.hcx.networkprofile.np"), config)
+            base(iApiProvider, typeConverter, new vapiCore.InterfaceIdentifier("com.renbelia.hcx.networkprofile.np"), config)
         {
         }
         /// <summary>

@@ -1,31 +1,22 @@
-using vmware.vapi.std;
+using renbelia.vapi.std;
 using System;
 using System.Threading.Tasks;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.invocation;
-using vmware.vapi.bindings.response;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.type;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.data.provider;
-using vmware.vapi.data.serializers.introspection;
-using vmware.vapi.lib;
-using vmware.vapi.lib.connect;
-using HttpMethod = vmware.vapi.core.HttpMethod;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.client;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.sentinel {
-using StructValue = vmware.vapi.data.StructValue;
+using StructValue = renbelia.vapi.data.StructValue;
 
     /// <summary>
     /// Service contract for diagnostic bundles. A caller creates a bundle, polls its task status,
     /// then downloads it.
     /// </summary>
-    public interface Sentinel : vmware.vapi.bindings.IService {
+    public interface Sentinel : renbelia.vapi.bindings.IService {
       
         
         /// <summary>

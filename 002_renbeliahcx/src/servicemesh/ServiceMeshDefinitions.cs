@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
-using vmware.vapi.inner.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
+using renbelia.vapi.inner.bindings;
 
 
 namespace renbelia.hcx.servicemesh {

@@ -2,15 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using renbelia.hcx.servicemesh.model;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.type;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.std;
-using vmware.vapi.std.errors;
-using StructDefinitions = vmware.vapi.std.errors.StructDefinitions;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.client;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.std;
+using renbelia.vapi.std.errors;
+using StructDefinitions = renbelia.vapi.std.errors.StructDefinitions;
 
 namespace renbelia.hcx.servicemesh {
     /// <summary>
@@ -26,7 +25,7 @@ namespace renbelia.hcx.servicemesh {
         /// to address the remote operation. Both strings must match the service's definitions
         /// exactly, or the provider cannot route the call.
         /// </summary>
-        public ServiceMeshStub(IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config) : base(iApiProvider, typeConverter, new InterfaceIdentifier("com.vmware.hcx.servicemesh.service_mesh"), config) {}
+        public ServiceMeshStub(IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config) : base(iApiProvider, typeConverter, new InterfaceIdentifier("com.renbelia.hcx.servicemesh.service_mesh"), config) {}
 
         /// <summary>
         /// Passes a null type converter and leaves the choice of conversion to the base class.

@@ -6,12 +6,4 @@ namespace renbelia.hcx.servicemesh {
 
         public ServiceMeshTypes() { }
     }
-
-    /// <summary>
-    /// Holds no members; the struct types used elsewhere come from model.StructDefinitions.
-    /// </summary>
-    public class StructDefinitions {
-
-        public StructDefinitions() { }
-    }
 }

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.type;
-using vmware.vapi.core;
-using vmware.vapi.std;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.client;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.std;
 using renbelia.hcx.sessions.model;
 
 namespace renbelia.hcx.sessions {
@@ -25,7 +25,7 @@ public class SessionsStub : Stub, Sessions, IService {
     public SessionsStub(IApiProvider iApiProvider,
                  TypeConverter typeConverter,
                  IStubConfiguration config)
-                : base(iApiProvider, typeConverter, new InterfaceIdentifier("com.vmware.hcx.sessions.sessions"), config) {
+                : base(iApiProvider, typeConverter, new InterfaceIdentifier("com.renbelia.hcx.sessions.sessions"), config) {
     
     }
 
@@ -60,7 +60,7 @@ public class SessionsStub : Stub, Sessions, IService {
         _sessionsInput.AddStructField("body", body);
         // The output type is void, so the generic object result is discarded; server failures
         // surface as the standard vAPI error type listed here.
-        InvokeMethod<object>(new MethodIdentifier(interfaceId, "sessions"), _sessionsInput, SessionsDefinitions.sessionsInput.Value, SessionsDefinitions.sessionsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
+        InvokeMethod<object>(new MethodIdentifier(interfaceId, "sessions"), _sessionsInput, SessionsDefinitions.sessionsInput.Value, SessionsDefinitions.sessionsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => renbelia.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
     }
 
 
@@ -85,7 +85,7 @@ public class SessionsStub : Stub, Sessions, IService {
         _sessionsInput.AddStructField("body", body);
         // Same request as the synchronous overload; the returned Task completes when the server
         // replies and faults with the same error type.
-        return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "sessions"), _sessionsInput, SessionsDefinitions.sessionsInput.Value, SessionsDefinitions.sessionsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
+        return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "sessions"), _sessionsInput, SessionsDefinitions.sessionsInput.Value, SessionsDefinitions.sessionsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => renbelia.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
     }
 
 }

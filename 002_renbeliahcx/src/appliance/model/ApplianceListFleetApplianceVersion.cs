@@ -3,7 +3,7 @@ namespace renbelia.hcx.appliance.model {
     /// Version record with four nullable parts; a part left null stays null rather than becoming
     /// zero, so "unset" and "0" remain distinct when sent.
     /// </summary>
-    public sealed class ApplianceListFleetApplianceVersion : vmware.vapi.bindings.IStaticStructure , vmware.vapi.bindings.IStructure 
+    public sealed class ApplianceListFleetApplianceVersion : renbelia.vapi.bindings.IStaticStructure , renbelia.vapi.bindings.IStructure 
     {
         #region Private fields declaration
         private System.Nullable<long> major;
@@ -15,7 +15,7 @@ namespace renbelia.hcx.appliance.model {
         /// Holds the structure this record was built from, or an empty one of this type; setters
         /// touch only the typed fields and the struct is refreshed when _GetDataValue runs.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         public ApplianceListFleetApplianceVersion() {
             __origStructValue = CreateEmptyStructValue();
@@ -25,7 +25,7 @@ namespace renbelia.hcx.appliance.model {
         /// Wraps an existing structure, so fields the typed properties do not list are kept and go
         /// back out unchanged.
         /// </summary>
-        private ApplianceListFleetApplianceVersion(vmware.vapi.data.StructValue origStructValue) {
+        private ApplianceListFleetApplianceVersion(renbelia.vapi.data.StructValue origStructValue) {
             if (origStructValue == null)
                throw new System.NullReferenceException();
             __origStructValue = origStructValue;
@@ -63,7 +63,7 @@ namespace renbelia.hcx.appliance.model {
             this.build = build;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetApplianceVersion.Value;
         }
         
@@ -71,11 +71,11 @@ namespace renbelia.hcx.appliance.model {
         /// Writes every typed field back into the held structure and returns that same instance,
         /// not a copy; a caller that edits the result also edits this record.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("major", vmware.vapi.bindings.BindingsUtil.ToDataValue(major, _GetType().GetField("major")));
-            __origStructValue.SetField("minor", vmware.vapi.bindings.BindingsUtil.ToDataValue(minor, _GetType().GetField("minor")));
-            __origStructValue.SetField("patch", vmware.vapi.bindings.BindingsUtil.ToDataValue(patch, _GetType().GetField("patch")));
-            __origStructValue.SetField("build", vmware.vapi.bindings.BindingsUtil.ToDataValue(build, _GetType().GetField("build")));
+        public renbelia.vapi.data.StructValue _GetDataValue() {
+            __origStructValue.SetField("major", renbelia.vapi.bindings.BindingsUtil.ToDataValue(major, _GetType().GetField("major")));
+            __origStructValue.SetField("minor", renbelia.vapi.bindings.BindingsUtil.ToDataValue(minor, _GetType().GetField("minor")));
+            __origStructValue.SetField("patch", renbelia.vapi.bindings.BindingsUtil.ToDataValue(patch, _GetType().GetField("patch")));
+            __origStructValue.SetField("build", renbelia.vapi.bindings.BindingsUtil.ToDataValue(build, _GetType().GetField("build")));
             return __origStructValue;
         }
 
@@ -86,20 +86,20 @@ namespace renbelia.hcx.appliance.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>
@@ -107,15 +107,15 @@ namespace renbelia.hcx.appliance.model {
         /// has run.
         /// </summary>
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
         /// Named after the struct definition so _HasTypeNameOf and conversion can recognise the
         /// type on a new record.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetApplianceVersion.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetApplianceVersion.Value.Name);
         }
 
     }

@@ -2,7 +2,7 @@ namespace renbelia.hcx.appliance.model {
     /// <summary>
     /// Groups the three attachments of an appliance; any of them may be null when not set.
     /// </summary>
-    public sealed class ApplianceListFleetNetworks : vmware.vapi.bindings.IStaticStructure , vmware.vapi.bindings.IStructure 
+    public sealed class ApplianceListFleetNetworks : renbelia.vapi.bindings.IStaticStructure , renbelia.vapi.bindings.IStructure 
     {
         #region Private fields declaration
         private renbelia.hcx.appliance.model.ApplianceListFleetNetworksUplinkNetwork uplinkNetwork;
@@ -13,13 +13,13 @@ namespace renbelia.hcx.appliance.model {
         /// Holds the source structure so unknown fields survive a round trip; refreshed only by
         /// _GetDataValue.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         public ApplianceListFleetNetworks() {
             __origStructValue = CreateEmptyStructValue();
         }
 
-        private ApplianceListFleetNetworks(vmware.vapi.data.StructValue origStructValue) {
+        private ApplianceListFleetNetworks(renbelia.vapi.data.StructValue origStructValue) {
             if (origStructValue == null)
                throw new System.NullReferenceException();
             __origStructValue = origStructValue;
@@ -49,7 +49,7 @@ namespace renbelia.hcx.appliance.model {
             this.vmotionNetwork = vmotionNetwork;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetNetworks.Value;
         }
         
@@ -57,12 +57,12 @@ namespace renbelia.hcx.appliance.model {
         /// Nested records are converted through their own definitions, so each one's fields are
         /// written into its own held structure as well.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Field names must match the struct definition exactly; a name the definition lacks
             // makes GetField fail to find a field type.
-            __origStructValue.SetField("uplinkNetwork", vmware.vapi.bindings.BindingsUtil.ToDataValue(uplinkNetwork, _GetType().GetField("uplinkNetwork")));
-            __origStructValue.SetField("mgmtNetwork", vmware.vapi.bindings.BindingsUtil.ToDataValue(mgmtNetwork, _GetType().GetField("mgmtNetwork")));
-            __origStructValue.SetField("vmotionNetwork", vmware.vapi.bindings.BindingsUtil.ToDataValue(vmotionNetwork, _GetType().GetField("vmotionNetwork")));
+            __origStructValue.SetField("uplinkNetwork", renbelia.vapi.bindings.BindingsUtil.ToDataValue(uplinkNetwork, _GetType().GetField("uplinkNetwork")));
+            __origStructValue.SetField("mgmtNetwork", renbelia.vapi.bindings.BindingsUtil.ToDataValue(mgmtNetwork, _GetType().GetField("mgmtNetwork")));
+            __origStructValue.SetField("vmotionNetwork", renbelia.vapi.bindings.BindingsUtil.ToDataValue(vmotionNetwork, _GetType().GetField("vmotionNetwork")));
             return __origStructValue;
         }
 
@@ -70,12 +70,12 @@ namespace renbelia.hcx.appliance.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -83,23 +83,23 @@ namespace renbelia.hcx.appliance.model {
         /// field values are equal even when they are separate objects.
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
         /// The empty structure carries only the type name; fields are added the first time
         /// _GetDataValue runs.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetNetworks.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetNetworks.Value.Name);
         }
 
     }

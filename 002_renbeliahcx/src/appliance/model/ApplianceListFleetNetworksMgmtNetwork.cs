@@ -3,7 +3,7 @@ namespace renbelia.hcx.appliance.model {
     /// Management attachment of an appliance, with address, gateway and name server as plain
     /// strings; no format is checked here.
     /// </summary>
-    public sealed class ApplianceListFleetNetworksMgmtNetwork : vmware.vapi.bindings.IStaticStructure , vmware.vapi.bindings.IStructure 
+    public sealed class ApplianceListFleetNetworksMgmtNetwork : renbelia.vapi.bindings.IStaticStructure , renbelia.vapi.bindings.IStructure 
     {
         #region Private fields declaration
         private string network;
@@ -20,13 +20,13 @@ namespace renbelia.hcx.appliance.model {
         /// Source structure kept so fields outside this list are not lost when the record is sent
         /// back.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         public ApplianceListFleetNetworksMgmtNetwork() {
             __origStructValue = CreateEmptyStructValue();
         }
 
-        private ApplianceListFleetNetworksMgmtNetwork(vmware.vapi.data.StructValue origStructValue) {
+        private ApplianceListFleetNetworksMgmtNetwork(renbelia.vapi.data.StructValue origStructValue) {
             if (origStructValue == null)
                throw new System.NullReferenceException();
             __origStructValue = origStructValue;
@@ -80,7 +80,7 @@ namespace renbelia.hcx.appliance.model {
             this.connected = connected;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetNetworksMgmtNetwork.Value;
         }
         
@@ -88,13 +88,13 @@ namespace renbelia.hcx.appliance.model {
         /// The order of the writes does not matter; each field is set by name in the held
         /// structure, which is then returned.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("network", vmware.vapi.bindings.BindingsUtil.ToDataValue(network, _GetType().GetField("network")));
-            __origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
-            __origStructValue.SetField("ip", vmware.vapi.bindings.BindingsUtil.ToDataValue(ip, _GetType().GetField("ip")));
-            __origStructValue.SetField("gateway", vmware.vapi.bindings.BindingsUtil.ToDataValue(gateway, _GetType().GetField("gateway")));
-            __origStructValue.SetField("dns", vmware.vapi.bindings.BindingsUtil.ToDataValue(dns, _GetType().GetField("dns")));
-            __origStructValue.SetField("connected", vmware.vapi.bindings.BindingsUtil.ToDataValue(connected, _GetType().GetField("connected")));
+        public renbelia.vapi.data.StructValue _GetDataValue() {
+            __origStructValue.SetField("network", renbelia.vapi.bindings.BindingsUtil.ToDataValue(network, _GetType().GetField("network")));
+            __origStructValue.SetField("name", renbelia.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+            __origStructValue.SetField("ip", renbelia.vapi.bindings.BindingsUtil.ToDataValue(ip, _GetType().GetField("ip")));
+            __origStructValue.SetField("gateway", renbelia.vapi.bindings.BindingsUtil.ToDataValue(gateway, _GetType().GetField("gateway")));
+            __origStructValue.SetField("dns", renbelia.vapi.bindings.BindingsUtil.ToDataValue(dns, _GetType().GetField("dns")));
+            __origStructValue.SetField("connected", renbelia.vapi.bindings.BindingsUtil.ToDataValue(connected, _GetType().GetField("connected")));
             return __origStructValue;
         }
 
@@ -106,31 +106,31 @@ namespace renbelia.hcx.appliance.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
         /// Carries the type name that type checks and conversion compare against.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetNetworksMgmtNetwork.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetNetworksMgmtNetwork.Value.Name);
         }
 
     }

@@ -3,7 +3,7 @@ namespace renbelia.hcx.appliance.model {
     /// Describes a peer appliance: identity, location, type, resource, cloud kind, addresses,
     /// certificate and host name.
     /// </summary>
-    public sealed class ApplianceListFleetPeerConfig : vmware.vapi.bindings.IStaticStructure , vmware.vapi.bindings.IStructure 
+    public sealed class ApplianceListFleetPeerConfig : renbelia.vapi.bindings.IStaticStructure , renbelia.vapi.bindings.IStructure 
     {
         #region Private fields declaration
         private string applianceId;
@@ -25,13 +25,13 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Source structure kept so fields this class does not list pass through unchanged.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         public ApplianceListFleetPeerConfig() {
             __origStructValue = CreateEmptyStructValue();
         }
 
-        private ApplianceListFleetPeerConfig(vmware.vapi.data.StructValue origStructValue) {
+        private ApplianceListFleetPeerConfig(renbelia.vapi.data.StructValue origStructValue) {
             if (origStructValue == null)
                throw new System.NullReferenceException();
             __origStructValue = origStructValue;
@@ -105,7 +105,7 @@ namespace renbelia.hcx.appliance.model {
             this.hostname = hostname;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetPeerConfig.Value;
         }
         
@@ -113,15 +113,15 @@ namespace renbelia.hcx.appliance.model {
         /// Each address entry is converted through its own record, so every entry's held structure
         /// is refreshed as well.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("applianceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
-            __origStructValue.SetField("locationId", vmware.vapi.bindings.BindingsUtil.ToDataValue(locationId, _GetType().GetField("locationId")));
-            __origStructValue.SetField("applianceType", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
-            __origStructValue.SetField("resourceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceId, _GetType().GetField("resourceId")));
-            __origStructValue.SetField("cloudType", vmware.vapi.bindings.BindingsUtil.ToDataValue(cloudType, _GetType().GetField("cloudType")));
-            __origStructValue.SetField("ipAddress", vmware.vapi.bindings.BindingsUtil.ToDataValue(ipAddress, _GetType().GetField("ipAddress")));
-            __origStructValue.SetField("cert", vmware.vapi.bindings.BindingsUtil.ToDataValue(cert, _GetType().GetField("cert")));
-            __origStructValue.SetField("hostname", vmware.vapi.bindings.BindingsUtil.ToDataValue(hostname, _GetType().GetField("hostname")));
+        public renbelia.vapi.data.StructValue _GetDataValue() {
+            __origStructValue.SetField("applianceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
+            __origStructValue.SetField("locationId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(locationId, _GetType().GetField("locationId")));
+            __origStructValue.SetField("applianceType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
+            __origStructValue.SetField("resourceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceId, _GetType().GetField("resourceId")));
+            __origStructValue.SetField("cloudType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(cloudType, _GetType().GetField("cloudType")));
+            __origStructValue.SetField("ipAddress", renbelia.vapi.bindings.BindingsUtil.ToDataValue(ipAddress, _GetType().GetField("ipAddress")));
+            __origStructValue.SetField("cert", renbelia.vapi.bindings.BindingsUtil.ToDataValue(cert, _GetType().GetField("cert")));
+            __origStructValue.SetField("hostname", renbelia.vapi.bindings.BindingsUtil.ToDataValue(hostname, _GetType().GetField("hostname")));
             return __origStructValue;
         }
 
@@ -129,34 +129,34 @@ namespace renbelia.hcx.appliance.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
         /// Equality covers the list contents as converted values, so order of addresses matters.
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
         /// Empty structure named after this definition so type checks and conversion recognise it.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetPeerConfig.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetPeerConfig.Value.Name);
         }
 
     }

@@ -3,7 +3,7 @@ namespace renbelia.hcx.appliance.model {
     /// One named address of a peer; a peer may carry several of these, with the name telling them
     /// apart.
     /// </summary>
-    public sealed class ApplianceListFleetPeerConfigIpAddress : vmware.vapi.bindings.IStaticStructure , vmware.vapi.bindings.IStructure 
+    public sealed class ApplianceListFleetPeerConfigIpAddress : renbelia.vapi.bindings.IStaticStructure , renbelia.vapi.bindings.IStructure 
     {
         #region Private fields declaration
         private string name;
@@ -12,13 +12,13 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Holds the source structure so fields the server adds are kept.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         public ApplianceListFleetPeerConfigIpAddress() {
             __origStructValue = CreateEmptyStructValue();
         }
 
-        private ApplianceListFleetPeerConfigIpAddress(vmware.vapi.data.StructValue origStructValue) {
+        private ApplianceListFleetPeerConfigIpAddress(renbelia.vapi.data.StructValue origStructValue) {
             if (origStructValue == null)
                throw new System.NullReferenceException();
             __origStructValue = origStructValue;
@@ -40,16 +40,16 @@ namespace renbelia.hcx.appliance.model {
             this.ip = ip;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetPeerConfigIpAddress.Value;
         }
         
         /// <summary>
         /// Returns the held structure after writing both fields; not a copy.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
-            __origStructValue.SetField("ip", vmware.vapi.bindings.BindingsUtil.ToDataValue(ip, _GetType().GetField("ip")));
+        public renbelia.vapi.data.StructValue _GetDataValue() {
+            __origStructValue.SetField("name", renbelia.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+            __origStructValue.SetField("ip", renbelia.vapi.bindings.BindingsUtil.ToDataValue(ip, _GetType().GetField("ip")));
             return __origStructValue;
         }
 
@@ -57,34 +57,34 @@ namespace renbelia.hcx.appliance.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
         /// Two entries with the same name and address compare equal.
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
         /// Empty structure named after this definition so type checks and conversion recognise it.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetPeerConfigIpAddress.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetPeerConfigIpAddress.Value.Name);
         }
 
     }

@@ -3,7 +3,7 @@ namespace renbelia.hcx.appliance.model {
     /// State record holding a state string and a message, both free text with no fixed set of
     /// values checked here.
     /// </summary>
-    public sealed class ApplianceListFleetState : vmware.vapi.bindings.IStaticStructure , vmware.vapi.bindings.IStructure 
+    public sealed class ApplianceListFleetState : renbelia.vapi.bindings.IStaticStructure , renbelia.vapi.bindings.IStructure 
     {
         #region Private fields declaration
         private string state;
@@ -12,13 +12,13 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Source structure kept so fields outside this list go back out unchanged.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         public ApplianceListFleetState() {
             __origStructValue = CreateEmptyStructValue();
         }
 
-        private ApplianceListFleetState(vmware.vapi.data.StructValue origStructValue) {
+        private ApplianceListFleetState(renbelia.vapi.data.StructValue origStructValue) {
             if (origStructValue == null)
                throw new System.NullReferenceException();
             __origStructValue = origStructValue;
@@ -40,16 +40,16 @@ namespace renbelia.hcx.appliance.model {
             this.message = message;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetState.Value;
         }
         
         /// <summary>
         /// Writes both fields into the held structure and returns that same instance.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("state", vmware.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
-            __origStructValue.SetField("message", vmware.vapi.bindings.BindingsUtil.ToDataValue(message, _GetType().GetField("message")));
+        public renbelia.vapi.data.StructValue _GetDataValue() {
+            __origStructValue.SetField("state", renbelia.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
+            __origStructValue.SetField("message", renbelia.vapi.bindings.BindingsUtil.ToDataValue(message, _GetType().GetField("message")));
             return __origStructValue;
         }
 
@@ -57,34 +57,34 @@ namespace renbelia.hcx.appliance.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
         /// Equality compares state and message by value.
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
         /// Empty structure named after this definition so type checks and conversion recognise it.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetState.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceListFleetState.Value.Name);
         }
 
     }

@@ -3,7 +3,7 @@ namespace renbelia.hcx.appliance.model {
     /// Appliance network set; management and live-migration use this type's own records while the
     /// uplink reuses the fleet uplink record.
     /// </summary>
-    public sealed class ApplianceNetwork : vmware.vapi.bindings.IStaticStructure , vmware.vapi.bindings.IStructure 
+    public sealed class ApplianceNetwork : renbelia.vapi.bindings.IStaticStructure , renbelia.vapi.bindings.IStructure 
     {
         #region Private fields declaration
         private renbelia.hcx.appliance.model.ApplianceNetworkMgmtNetwork mgmtNetwork;
@@ -17,13 +17,13 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Source structure kept so unknown fields survive a round trip.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         public ApplianceNetwork() {
             __origStructValue = CreateEmptyStructValue();
         }
 
-        private ApplianceNetwork(vmware.vapi.data.StructValue origStructValue) {
+        private ApplianceNetwork(renbelia.vapi.data.StructValue origStructValue) {
             if (origStructValue == null)
                throw new System.NullReferenceException();
             __origStructValue = origStructValue;
@@ -53,7 +53,7 @@ namespace renbelia.hcx.appliance.model {
             this.vmotionNetwork = vmotionNetwork;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return renbelia.hcx.appliance.model.StructDefinitions.applianceNetwork.Value;
         }
         
@@ -61,10 +61,10 @@ namespace renbelia.hcx.appliance.model {
         /// Each nested record converts through its own definition; a null attachment is written as
         /// unset.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("mgmtNetwork", vmware.vapi.bindings.BindingsUtil.ToDataValue(mgmtNetwork, _GetType().GetField("mgmtNetwork")));
-            __origStructValue.SetField("uplinkNetwork", vmware.vapi.bindings.BindingsUtil.ToDataValue(uplinkNetwork, _GetType().GetField("uplinkNetwork")));
-            __origStructValue.SetField("vmotionNetwork", vmware.vapi.bindings.BindingsUtil.ToDataValue(vmotionNetwork, _GetType().GetField("vmotionNetwork")));
+        public renbelia.vapi.data.StructValue _GetDataValue() {
+            __origStructValue.SetField("mgmtNetwork", renbelia.vapi.bindings.BindingsUtil.ToDataValue(mgmtNetwork, _GetType().GetField("mgmtNetwork")));
+            __origStructValue.SetField("uplinkNetwork", renbelia.vapi.bindings.BindingsUtil.ToDataValue(uplinkNetwork, _GetType().GetField("uplinkNetwork")));
+            __origStructValue.SetField("vmotionNetwork", renbelia.vapi.bindings.BindingsUtil.ToDataValue(vmotionNetwork, _GetType().GetField("vmotionNetwork")));
             return __origStructValue;
         }
 
@@ -72,34 +72,34 @@ namespace renbelia.hcx.appliance.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
         /// Equality compares the nested records by value, not identity.
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
         /// Empty structure named after this definition so type checks and conversion recognise it.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceNetwork.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.applianceNetwork.Value.Name);
         }
 
     }

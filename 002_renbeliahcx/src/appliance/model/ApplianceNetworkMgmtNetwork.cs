@@ -1,10 +1,8 @@
 namespace renbelia.hcx.appliance.model {
     using renbelia.hcx.appliance.model;
-    using vmware.vapi.bindings;
-    using vmware.vapi.bindings.stub;
-    using vmware.vapi.bindings.type;
-    using vmware.vapi.data;
-    using vmware.vapi.protocol;
+    using renbelia.vapi.bindings;
+    using renbelia.vapi.bindings.type;
+    using renbelia.vapi.data;
 
     /// <summary>
     /// The "ApplianceNetworkMgmtNetwork" defines the network information for an
@@ -15,7 +13,7 @@ namespace renbelia.hcx.appliance.model {
 #if !NETSTANDARD
     [System.Serializable]
 #endif
-    public sealed class ApplianceNetworkMgmtNetwork : vmware.vapi.bindings.IStaticStructure {
+    public sealed class ApplianceNetworkMgmtNetwork : renbelia.vapi.bindings.IStaticStructure {
         private string network;
         private string name;
         private string ip;
@@ -125,11 +123,11 @@ namespace renbelia.hcx.appliance.model {
         }
 
         /// <summary>
-        /// Return the <seealso cref="vmware.vapi.data.StructValue"/>
+        /// Return the <seealso cref="renbelia.vapi.data.StructValue"/>
         /// representation of this structure.
         /// </summary>
         /// <return>
-        /// <seealso cref="vmware.vapi.data.StructValue"/>that represents this
+        /// <seealso cref="renbelia.vapi.data.StructValue"/>that represents this
         /// <seealso cref="ApplianceNetworkMgmtNetwork"/>
         /// </return>
         public StructValue _GetDataValue() {

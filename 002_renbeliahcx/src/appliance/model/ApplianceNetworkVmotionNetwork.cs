@@ -1,10 +1,8 @@
 namespace renbelia.hcx.appliance.model {
     using renbelia.hcx.appliance.model;
-    using vmware.vapi.bindings;
-    using vmware.vapi.bindings.stub;
-    using vmware.vapi.bindings.type;
-    using vmware.vapi.data;
-    using vmware.vapi.protocol;
+    using renbelia.vapi.bindings;
+    using renbelia.vapi.bindings.type;
+    using renbelia.vapi.data;
 
     /// <summary>
     /// The "ApplianceNetworkVmotionNetwork" defines the network information for
@@ -17,7 +15,7 @@ namespace renbelia.hcx.appliance.model {
 #if !NETSTANDARD
     [System.Serializable]
 #endif
-    public sealed class ApplianceNetworkVmotionNetwork : vmware.vapi.bindings.IStaticStructure {
+    public sealed class ApplianceNetworkVmotionNetwork : renbelia.vapi.bindings.IStaticStructure {
         private string network;
         private string name;
         private string ip;
@@ -93,11 +91,11 @@ namespace renbelia.hcx.appliance.model {
         }
 
         /// <summary>
-        /// Return the <seealso cref="vmware.vapi.data.StructValue"/>
+        /// Return the <seealso cref="renbelia.vapi.data.StructValue"/>
         /// representation of this structure.
         /// </summary>
         /// <return>
-        /// <seealso cref="vmware.vapi.data.StructValue"/>that represents this
+        /// <seealso cref="renbelia.vapi.data.StructValue"/>that represents this
         /// <seealso cref="ApplianceNetworkVmotionNetwork"/>
         /// </return>
         public StructValue _GetDataValue() {

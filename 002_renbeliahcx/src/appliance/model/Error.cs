@@ -1,10 +1,8 @@
 namespace renbelia.hcx.appliance.model {
     using renbelia.hcx.appliance.model;
-    using vmware.vapi.bindings;
-    using vmware.vapi.bindings.stub;
-    using vmware.vapi.bindings.type;
-    using vmware.vapi.data;
-    using vmware.vapi.protocol;
+    using renbelia.vapi.bindings;
+    using renbelia.vapi.bindings.type;
+    using renbelia.vapi.data;
 
     /// <summary>
     /// The Error structure represents the error cause of a request that has failed.
@@ -12,7 +10,7 @@ namespace renbelia.hcx.appliance.model {
 #if !NETSTANDARD
     [System.Serializable]
 #endif
-    public sealed class Error : vmware.vapi.bindings.IStaticStructure {
+    public sealed class Error : renbelia.vapi.bindings.IStaticStructure {
         private string code;
         private string message;
         private readonly StructValue __origStructValue;
@@ -63,11 +61,11 @@ namespace renbelia.hcx.appliance.model {
         }
 
         /// <summary>
-        /// Return the <seealso cref="vmware.vapi.data.StructValue"/>
+        /// Return the <seealso cref="renbelia.vapi.data.StructValue"/>
         /// representation of this structure.
         /// </summary>
         /// <return>
-        /// <seealso cref="vmware.vapi.data.StructValue"/>that represents this
+        /// <seealso cref="renbelia.vapi.data.StructValue"/>that represents this
         /// <seealso cref="Error"/>
         /// </return>
         public StructValue _GetDataValue() {

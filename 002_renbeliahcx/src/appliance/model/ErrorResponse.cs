@@ -4,11 +4,9 @@ namespace renbelia.hcx.appliance.model {
 
     using System.Collections.Generic;
     using renbelia.hcx.appliance.model;
-    using vmware.vapi.bindings;
-    using vmware.vapi.bindings.stub;
-    using vmware.vapi.bindings.type;
-    using vmware.vapi.data;
-    using vmware.vapi.protocol;
+    using renbelia.vapi.bindings;
+    using renbelia.vapi.bindings.type;
+    using renbelia.vapi.data;
 
     /// <summary>
     /// The ErrorResponse structure represents a general request error.
@@ -16,7 +14,7 @@ namespace renbelia.hcx.appliance.model {
 #if !NETSTANDARD
     [System.Serializable]
 #endif
-    public sealed class ErrorResponse : vmware.vapi.bindings.IStaticStructure {
+    public sealed class ErrorResponse : renbelia.vapi.bindings.IStaticStructure {
         private List<Error> errors;
         private readonly StructValue __origStructValue;
         public ErrorResponse() {
@@ -46,11 +44,11 @@ namespace renbelia.hcx.appliance.model {
         }
 
         /// <summary>
-        /// Return the <seealso cref="vmware.vapi.data.StructValue"/>
+        /// Return the <seealso cref="renbelia.vapi.data.StructValue"/>
         /// representation of this structure.
         /// </summary>
         /// <return>
-        /// <seealso cref="vmware.vapi.data.StructValue"/>that represents this
+        /// <seealso cref="renbelia.vapi.data.StructValue"/>that represents this
         /// <seealso cref="ErrorResponse"/>
         /// </return>
         public StructValue _GetDataValue() {

@@ -1,15 +1,13 @@
 namespace renbelia.hcx.appliance.model {
     using renbelia.hcx.appliance.model;
-    using vmware.vapi.bindings;
-    using vmware.vapi.bindings.stub;
-    using vmware.vapi.bindings.type;
-    using vmware.vapi.data;
-    using vmware.vapi.protocol;
+    using renbelia.vapi.bindings;
+    using renbelia.vapi.bindings.type;
+    using renbelia.vapi.data;
 
 #if !NETSTANDARD
     [System.Serializable]
 #endif
-    public sealed class HCXTaskData : vmware.vapi.bindings.IStaticStructure {
+    public sealed class HCXTaskData : renbelia.vapi.bindings.IStaticStructure {
         private string interconnectTaskId;
         private readonly StructValue __origStructValue;
         public HCXTaskData() {
@@ -45,11 +43,11 @@ namespace renbelia.hcx.appliance.model {
         }
 
         /// <summary>
-        /// Return the <seealso cref="vmware.vapi.data.StructValue"/>
+        /// Return the <seealso cref="renbelia.vapi.data.StructValue"/>
         /// representation of this structure.
         /// </summary>
         /// <return>
-        /// <seealso cref="vmware.vapi.data.StructValue"/>that represents this
+        /// <seealso cref="renbelia.vapi.data.StructValue"/>that represents this
         /// <seealso cref="HCXTaskData"/>
         /// </return>
         public StructValue _GetDataValue() {

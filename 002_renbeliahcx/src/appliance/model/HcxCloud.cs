@@ -1,10 +1,8 @@
 namespace renbelia.hcx.appliance.model {
     using renbelia.hcx.appliance.model;
-    using vmware.vapi.bindings;
-    using vmware.vapi.bindings.stub;
-    using vmware.vapi.bindings.type;
-    using vmware.vapi.data;
-    using vmware.vapi.protocol;
+    using renbelia.vapi.bindings;
+    using renbelia.vapi.bindings.type;
+    using renbelia.vapi.data;
 
     /// <summary>
     /// The "HcxCloud" structure represents a connection to a remote VMware
@@ -16,7 +14,7 @@ namespace renbelia.hcx.appliance.model {
 #if !NETSTANDARD
     [System.Serializable]
 #endif
-    public sealed class HcxCloud : vmware.vapi.bindings.IStaticStructure {
+    public sealed class HcxCloud : renbelia.vapi.bindings.IStaticStructure {
         private string site;
         private string url;
         private string endpointId;
@@ -217,11 +215,11 @@ namespace renbelia.hcx.appliance.model {
         }
 
         /// <summary>
-        /// Return the <seealso cref="vmware.vapi.data.StructValue"/>
+        /// Return the <seealso cref="renbelia.vapi.data.StructValue"/>
         /// representation of this structure.
         /// </summary>
         /// <return>
-        /// <seealso cref="vmware.vapi.data.StructValue"/>that represents this
+        /// <seealso cref="renbelia.vapi.data.StructValue"/>that represents this
         /// <seealso cref="HcxCloud"/>
         /// </return>
         public StructValue _GetDataValue() {

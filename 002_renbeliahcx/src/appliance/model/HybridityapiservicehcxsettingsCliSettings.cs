@@ -5,13 +5,13 @@ namespace renbelia.hcx.appliance.model {
     /// Holds the console admin and root passwords for an appliance. Field values live in C# fields
     /// and reach the backing structure only when _GetDataValue runs.
     /// </summary>
-    public sealed class HybridityapiservicehcxsettingsCliSettings : vmware.vapi.bindings.IStaticStructure {
+    public sealed class HybridityapiservicehcxsettingsCliSettings : renbelia.vapi.bindings.IStaticStructure {
     
         /// <summary>
         /// Created once per instance and never replaced, so every _GetDataValue call writes into
         /// and returns this same object.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
     
         /// <summary>
         /// Initializes an instance
@@ -25,7 +25,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Initializes an instance from a StructValue
         /// </summary>
-        private HybridityapiservicehcxsettingsCliSettings(vmware.vapi.data.StructValue origStructValue)
+        private HybridityapiservicehcxsettingsCliSettings(renbelia.vapi.data.StructValue origStructValue)
         {
             // Rejecting null here means every later member can use the backing value without a
             // null check.
@@ -74,7 +74,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Returns the {@link vapi.bindings.StructType} representing this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.hybridityapiservicehcxsettingsCliSettings.Value;
         }
     
@@ -82,11 +82,11 @@ namespace renbelia.hcx.appliance.model {
         /// Return the {@link data.StructValue} backing instance which represents this instance.        
         /// <returns> {@link data.StructValue} backing instance.</returns>        
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Each call copies both current fields into the shared backing value, overwriting
             // whatever was there before. The same returned object changes on the next call.
-            __origStructValue.SetField("adminPassword", vmware.vapi.bindings.BindingsUtil.ToDataValue(adminPassword, _GetType().GetField("adminPassword")));
-            __origStructValue.SetField("rootPassword", vmware.vapi.bindings.BindingsUtil.ToDataValue(rootPassword, _GetType().GetField("rootPassword")));
+            __origStructValue.SetField("adminPassword", renbelia.vapi.bindings.BindingsUtil.ToDataValue(adminPassword, _GetType().GetField("adminPassword")));
+            __origStructValue.SetField("rootPassword", renbelia.vapi.bindings.BindingsUtil.ToDataValue(rootPassword, _GetType().GetField("rootPassword")));
             return __origStructValue;
         }
     
@@ -102,17 +102,17 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// A method to check the structure type of this class.
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
             // Reads the backing value without syncing. This is enough because the type name is
             // fixed when the instance is created.
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
     
         /// <summary>
         /// A method to convert the StructValue of this class in the filtered format.
         /// </summary>
-        public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
-            return (T)vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
+            return (T)renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
     
         /// <summary>
@@ -122,7 +122,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
     
         /// <summary>
@@ -132,7 +132,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override int GetHashCode() {
-             return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+             return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
     
         /// <summary>
@@ -144,16 +144,16 @@ namespace renbelia.hcx.appliance.model {
     
         public override System.String ToString() {
             // Passes the backing value as it stands and does not call _GetDataValue first.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
     
         /// <summary>
         /// Returns a new StructValue backing instance of this model.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // The name must match the definition returned by _GetType, or type-name checks on this
             // instance would not match.
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.hybridityapiservicehcxsettingsCliSettings.Value.Name);
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.hybridityapiservicehcxsettingsCliSettings.Value.Name);
         }
     }
 }

@@ -5,13 +5,13 @@ namespace renbelia.hcx.appliance.model {
     /// Lists the appliance types to query. The list is stored by reference, so changes the caller
     /// makes after SetApplianceType show up at the next sync.
     /// </summary>
-    public sealed class Payload : vmware.vapi.bindings.IStaticStructure {
+    public sealed class Payload : renbelia.vapi.bindings.IStaticStructure {
     
         /// <summary>
         /// Single backing value for the whole lifetime of the instance. It is updated in place by
         /// _GetDataValue.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
     
         /// <summary>
         /// Initializes an instance
@@ -25,7 +25,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Initializes an instance from a StructValue
         /// </summary>
-        private Payload(vmware.vapi.data.StructValue origStructValue)
+        private Payload(renbelia.vapi.data.StructValue origStructValue)
         {
             // Guarantees a backing value exists for every instance built from existing data.
             if (origStructValue == null) {
@@ -57,7 +57,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Returns the {@link vapi.bindings.StructType} representing this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.payload.Value;
         }
     
@@ -65,10 +65,10 @@ namespace renbelia.hcx.appliance.model {
         /// Return the {@link data.StructValue} backing instance which represents this instance.        
         /// <returns> {@link data.StructValue} backing instance.</returns>        
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Converts the list as it is at this moment. Later edits to the same list need another
             // call to reach the backing value.
-            __origStructValue.SetField("applianceType", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
+            __origStructValue.SetField("applianceType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
             return __origStructValue;
         }
     
@@ -84,16 +84,16 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// A method to check the structure type of this class.
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
             // Does not sync first. Only the type name, fixed at construction, is examined.
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
     
         /// <summary>
         /// A method to convert the StructValue of this class in the filtered format.
         /// </summary>
-        public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
-            return (T)vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
+            return (T)renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
     
         /// <summary>
@@ -103,7 +103,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
     
         /// <summary>
@@ -113,7 +113,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override int GetHashCode() {
-             return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+             return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
     
         /// <summary>
@@ -124,16 +124,16 @@ namespace renbelia.hcx.appliance.model {
         /// </summary>
     
         public override System.String ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
     
         /// <summary>
         /// Returns a new StructValue backing instance of this model.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // Must use the same definition as _GetType, so the name and the field schema stay in
             // step.
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.payload.Value.Name);
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.payload.Value.Name);
         }
     }
 }

@@ -5,13 +5,13 @@ namespace renbelia.hcx.appliance.model {
     /// Request to redeploy one appliance. Force is nullable, so "not given" stays separate from an
     /// explicit false.
     /// </summary>
-    public sealed class RedeployAppliancePayload : vmware.vapi.bindings.IStaticStructure {
+    public sealed class RedeployAppliancePayload : renbelia.vapi.bindings.IStaticStructure {
     
         /// <summary>
         /// Shared backing value that _GetDataValue rewrites on every call and returns itself, not a
         /// copy.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
     
         /// <summary>
         /// Initializes an instance
@@ -24,7 +24,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Initializes an instance from a StructValue
         /// </summary>
-        private RedeployAppliancePayload(vmware.vapi.data.StructValue origStructValue)
+        private RedeployAppliancePayload(renbelia.vapi.data.StructValue origStructValue)
         {
             // Prevents an instance from existing without a backing value.
             if (origStructValue == null) {
@@ -88,7 +88,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Returns the {@link vapi.bindings.StructType} representing this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.redeployAppliancePayload.Value;
         }
     
@@ -96,12 +96,12 @@ namespace renbelia.hcx.appliance.model {
         /// Return the {@link data.StructValue} backing instance which represents this instance.        
         /// <returns> {@link data.StructValue} backing instance.</returns>        
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // All three fields are written on every call, so a field reset to null also replaces
             // its earlier value in the backing structure.
-            __origStructValue.SetField("applianceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
-            __origStructValue.SetField("orgUrl", vmware.vapi.bindings.BindingsUtil.ToDataValue(orgUrl, _GetType().GetField("orgUrl")));
-            __origStructValue.SetField("force", vmware.vapi.bindings.BindingsUtil.ToDataValue(force, _GetType().GetField("force")));
+            __origStructValue.SetField("applianceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
+            __origStructValue.SetField("orgUrl", renbelia.vapi.bindings.BindingsUtil.ToDataValue(orgUrl, _GetType().GetField("orgUrl")));
+            __origStructValue.SetField("force", renbelia.vapi.bindings.BindingsUtil.ToDataValue(force, _GetType().GetField("force")));
             return __origStructValue;
         }
     
@@ -117,18 +117,18 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// A method to check the structure type of this class.
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
             // Works on the unsynced backing value. This is adequate because only the type name is
             // compared.
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
     
         /// <summary>
         /// A method to convert the StructValue of this class in the filtered format.
         /// </summary>
-        public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
             // Conversion goes through this instance rather than the raw backing value.
-            return (T)vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return (T)renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
     
         /// <summary>
@@ -138,7 +138,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
     
         /// <summary>
@@ -148,7 +148,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override int GetHashCode() {
-             return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+             return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
     
         /// <summary>
@@ -159,16 +159,16 @@ namespace renbelia.hcx.appliance.model {
         /// </summary>
     
         public override System.String ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
     
         /// <summary>
         /// Returns a new StructValue backing instance of this model.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // The name has to match the redeploy definition used by _GetType for type checks to
             // agree.
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.redeployAppliancePayload.Value.Name);
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.redeployAppliancePayload.Value.Name);
         }
     }
 }

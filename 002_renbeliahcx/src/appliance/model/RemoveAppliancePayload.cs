@@ -5,12 +5,12 @@ namespace renbelia.hcx.appliance.model {
     /// Request to remove one appliance. It has the same field layout as the redeploy request but
     /// uses its own schema definition, so the two are not interchangeable.
     /// </summary>
-    public sealed class RemoveAppliancePayload : vmware.vapi.bindings.IStaticStructure {
+    public sealed class RemoveAppliancePayload : renbelia.vapi.bindings.IStaticStructure {
     
         /// <summary>
         /// One backing value per instance, mutated in place by each _GetDataValue call.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
     
         /// <summary>
         /// Initializes an instance
@@ -24,7 +24,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Initializes an instance from a StructValue
         /// </summary>
-        private RemoveAppliancePayload(vmware.vapi.data.StructValue origStructValue)
+        private RemoveAppliancePayload(renbelia.vapi.data.StructValue origStructValue)
         {
             // Ensures every instance built from data holds a non-null backing value.
             if (origStructValue == null) {
@@ -87,7 +87,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Returns the {@link vapi.bindings.StructType} representing this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.removeAppliancePayload.Value;
         }
     
@@ -95,11 +95,11 @@ namespace renbelia.hcx.appliance.model {
         /// Return the {@link data.StructValue} backing instance which represents this instance.        
         /// <returns> {@link data.StructValue} backing instance.</returns>        
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Every call overwrites all three fields with current values, including nulls.
-            __origStructValue.SetField("applianceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
-            __origStructValue.SetField("orgUrl", vmware.vapi.bindings.BindingsUtil.ToDataValue(orgUrl, _GetType().GetField("orgUrl")));
-            __origStructValue.SetField("force", vmware.vapi.bindings.BindingsUtil.ToDataValue(force, _GetType().GetField("force")));
+            __origStructValue.SetField("applianceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
+            __origStructValue.SetField("orgUrl", renbelia.vapi.bindings.BindingsUtil.ToDataValue(orgUrl, _GetType().GetField("orgUrl")));
+            __origStructValue.SetField("force", renbelia.vapi.bindings.BindingsUtil.ToDataValue(force, _GetType().GetField("force")));
             return __origStructValue;
         }
     
@@ -114,17 +114,17 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// A method to check the structure type of this class.
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
             // No sync happens here. Only the name set at construction is compared.
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
     
         /// <summary>
         /// A method to convert the StructValue of this class in the filtered format.
         /// </summary>
-        public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
             // Conversion starts from this instance, not from the stored backing value.
-            return (T)vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return (T)renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
     
         /// <summary>
@@ -134,7 +134,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
     
         /// <summary>
@@ -144,7 +144,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override int GetHashCode() {
-             return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+             return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
     
         /// <summary>
@@ -155,15 +155,15 @@ namespace renbelia.hcx.appliance.model {
         /// </summary>
     
         public override System.String ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
     
         /// <summary>
         /// Returns a new StructValue backing instance of this model.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // Uses the remove definition, which must stay the same one returned by _GetType.
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.removeAppliancePayload.Value.Name);
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.removeAppliancePayload.Value.Name);
         }
     }
 }

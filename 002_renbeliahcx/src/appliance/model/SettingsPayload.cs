@@ -4,12 +4,12 @@ namespace renbelia.hcx.appliance.model {
     /// <summary>
     /// Settings request for one appliance. It nests the CLI password settings as a child structure.
     /// </summary>
-    public sealed class SettingsPayload : vmware.vapi.bindings.IStaticStructure {
+    public sealed class SettingsPayload : renbelia.vapi.bindings.IStaticStructure {
     
         /// <summary>
         /// Backing value reused and rewritten in place on each sync.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
     
         /// <summary>
         /// Initializes an instance
@@ -23,7 +23,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Initializes an instance from a StructValue
         /// </summary>
-        private SettingsPayload(vmware.vapi.data.StructValue origStructValue)
+        private SettingsPayload(renbelia.vapi.data.StructValue origStructValue)
         {
             // Guarantees the backing value is never null.
             if (origStructValue == null) {
@@ -71,7 +71,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Returns the {@link vapi.bindings.StructType} representing this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.settingsPayload.Value;
         }
     
@@ -79,11 +79,11 @@ namespace renbelia.hcx.appliance.model {
         /// Return the {@link data.StructValue} backing instance which represents this instance.        
         /// <returns> {@link data.StructValue} backing instance.</returns>        
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("applianceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
+        public renbelia.vapi.data.StructValue _GetDataValue() {
+            __origStructValue.SetField("applianceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
             // The nested settings are converted together with the outer payload, so both are
             // synced by one call here. Null is passed through as given.
-            __origStructValue.SetField("cliSettings", vmware.vapi.bindings.BindingsUtil.ToDataValue(cliSettings, _GetType().GetField("cliSettings")));
+            __origStructValue.SetField("cliSettings", renbelia.vapi.bindings.BindingsUtil.ToDataValue(cliSettings, _GetType().GetField("cliSettings")));
             return __origStructValue;
         }
     
@@ -98,16 +98,16 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// A method to check the structure type of this class.
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
             // Checks only the type name, which does not depend on syncing.
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
     
         /// <summary>
         /// A method to convert the StructValue of this class in the filtered format.
         /// </summary>
-        public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
-            return (T)vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
+            return (T)renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
     
         /// <summary>
@@ -117,7 +117,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
     
         /// <summary>
@@ -127,7 +127,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override int GetHashCode() {
-             return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+             return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
     
         /// <summary>
@@ -138,15 +138,15 @@ namespace renbelia.hcx.appliance.model {
         /// </summary>
     
         public override System.String ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
     
         /// <summary>
         /// Returns a new StructValue backing instance of this model.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // Must name the settings definition that _GetType returns.
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.settingsPayload.Value.Name);
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.settingsPayload.Value.Name);
         }
     }
 }

@@ -4,12 +4,12 @@ namespace renbelia.hcx.appliance.model {
     /// <summary>
     /// One static route entry. Mtu is nullable, so an unset value stays distinct from zero.
     /// </summary>
-    public sealed class StaticRoutes : vmware.vapi.bindings.IStaticStructure {
+    public sealed class StaticRoutes : renbelia.vapi.bindings.IStaticStructure {
     
         /// <summary>
         /// Single backing value, updated in place and returned by each _GetDataValue call.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
     
         /// <summary>
         /// Initializes an instance
@@ -23,7 +23,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Initializes an instance from a StructValue
         /// </summary>
-        private StaticRoutes(vmware.vapi.data.StructValue origStructValue)
+        private StaticRoutes(renbelia.vapi.data.StructValue origStructValue)
         {
             // Ensures the backing value is present for instances built from existing data.
             if (origStructValue == null) {
@@ -91,7 +91,7 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// Returns the {@link vapi.bindings.StructType} representing this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.staticRoutes.Value;
         }
     
@@ -99,12 +99,12 @@ namespace renbelia.hcx.appliance.model {
         /// Return the {@link data.StructValue} backing instance which represents this instance.        
         /// <returns> {@link data.StructValue} backing instance.</returns>        
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // All three fields are copied on every call, so clearing one to null also replaces its
             // earlier value.
-            __origStructValue.SetField("network", vmware.vapi.bindings.BindingsUtil.ToDataValue(network, _GetType().GetField("network")));
-            __origStructValue.SetField("gateway", vmware.vapi.bindings.BindingsUtil.ToDataValue(gateway, _GetType().GetField("gateway")));
-            __origStructValue.SetField("mtu", vmware.vapi.bindings.BindingsUtil.ToDataValue(mtu, _GetType().GetField("mtu")));
+            __origStructValue.SetField("network", renbelia.vapi.bindings.BindingsUtil.ToDataValue(network, _GetType().GetField("network")));
+            __origStructValue.SetField("gateway", renbelia.vapi.bindings.BindingsUtil.ToDataValue(gateway, _GetType().GetField("gateway")));
+            __origStructValue.SetField("mtu", renbelia.vapi.bindings.BindingsUtil.ToDataValue(mtu, _GetType().GetField("mtu")));
             return __origStructValue;
         }
     
@@ -119,17 +119,17 @@ namespace renbelia.hcx.appliance.model {
         /// <summary>
         /// A method to check the structure type of this class.
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
             // Does not sync. It compares only the type name fixed at construction.
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
     
         /// <summary>
         /// A method to convert the StructValue of this class in the filtered format.
         /// </summary>
-        public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
             // Conversion is built from this instance rather than the raw backing value.
-            return (T)vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return (T)renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
     
         /// <summary>
@@ -139,7 +139,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
     
         /// <summary>
@@ -149,7 +149,7 @@ namespace renbelia.hcx.appliance.model {
         /// </returns>
         /// </summary>
         public override int GetHashCode() {
-             return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+             return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
     
         /// <summary>
@@ -160,15 +160,15 @@ namespace renbelia.hcx.appliance.model {
         /// </summary>
     
         public override System.String ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
     
         /// <summary>
         /// Returns a new StructValue backing instance of this model.
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // Must refer to the same definition that _GetType returns for type checks to match.
-            return new vmware.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.staticRoutes.Value.Name);
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.appliance.model.StructDefinitions.staticRoutes.Value.Name);
         }
     }
 }

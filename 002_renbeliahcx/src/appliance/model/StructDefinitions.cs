@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.appliance.model {
     /// <summary>
@@ -41,7 +41,7 @@ namespace renbelia.hcx.appliance.model {
             // The first argument is the canonical vAPI struct name. The typeof argument names the
             // binding class that values are converted to and from. Changing either breaks the
             // mapping for code that resolves this type by name or by class.
-            return new StructType("com.vmware.hcx.appliance.model.appliance", fields, typeof(renbelia.hcx.appliance.Appliance), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance", fields, typeof(renbelia.hcx.appliance.model.Appliance), validators, false, null);
         });
         /// <summary>
         /// Describes one appliance entry of a deployment request. It carries placement, switch and
@@ -131,7 +131,7 @@ namespace renbelia.hcx.appliance.model {
                         new TypeReferenceImpl(
                             new System.Lazy<IType>(() => StructDefinitions.staticRoutes.Value)))));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_appliances", fields, typeof(renbelia.hcx.appliance.ApplianceAppliances), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_appliances", fields, typeof(renbelia.hcx.appliance.model.ApplianceAppliances), validators, false, null);
         });
         /// <summary>
         /// Reply shape for an appliance listing. The appliances sit under a fleet wrapper, so
@@ -145,7 +145,7 @@ namespace renbelia.hcx.appliance.model {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(() => StructDefinitions.applianceListFleet.Value))));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_list", fields, typeof(renbelia.hcx.appliance.ApplianceList), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_list", fields, typeof(renbelia.hcx.appliance.model.ApplianceList), validators, false, null);
         });
         public static System.Lazy<StructType> applianceListFleet = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -156,7 +156,7 @@ namespace renbelia.hcx.appliance.model {
                         new TypeReferenceImpl(
                             new System.Lazy<IType>(() => StructDefinitions.applianceListFleetAppliances.Value)))));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet", fields, typeof(renbelia.hcx.appliance.ApplianceListFleet), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet", fields, typeof(renbelia.hcx.appliance.model.ApplianceListFleet), validators, false, null);
         });
         /// <summary>
         /// Version parts are separate optional integers. Any of them may be missing, so comparisons
@@ -181,7 +181,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new IntegerType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_appliance_version", fields, typeof(renbelia.hcx.appliance.ApplianceListFleetApplianceVersion), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_appliance_version", fields, typeof(renbelia.hcx.appliance.model.ApplianceListFleetApplianceVersion), validators, false, null);
         });
         /// <summary>
         /// One listed appliance as reported by the server. It overlaps the request shape but uses
@@ -292,7 +292,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_appliances", fields, typeof(renbelia.hcx.appliance.ApplianceListFleetAppliances), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_appliances", fields, typeof(renbelia.hcx.appliance.model.ApplianceListFleetAppliances), validators, false, null);
         });
         /// <summary>
         /// Network settings of a listed appliance. The management and vMotion entries here carry a
@@ -316,7 +316,7 @@ namespace renbelia.hcx.appliance.model {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(() => StructDefinitions.applianceListFleetNetworksVmotionNetwork.Value))));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_networks", fields, typeof(renbelia.hcx.appliance.ApplianceListFleetNetworks), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_networks", fields, typeof(renbelia.hcx.appliance.model.ApplianceListFleetNetworks), validators, false, null);
         });
         public static System.Lazy<StructType> applianceListFleetNetworksMgmtNetwork = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -345,7 +345,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new BooleanType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_networks_mgmt_network", fields, typeof(renbelia.hcx.appliance.ApplianceListFleetNetworksMgmtNetwork), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_networks_mgmt_network", fields, typeof(renbelia.hcx.appliance.model.ApplianceListFleetNetworksMgmtNetwork), validators, false, null);
         });
         /// <summary>
         /// This uplink shape is shared. applianceNetwork below references it for requests too, so
@@ -362,7 +362,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_networks_uplink_network", fields, typeof(renbelia.hcx.appliance.ApplianceListFleetNetworksUplinkNetwork), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_networks_uplink_network", fields, typeof(renbelia.hcx.appliance.model.ApplianceListFleetNetworksUplinkNetwork), validators, false, null);
         });
         public static System.Lazy<StructType> applianceListFleetNetworksVmotionNetwork = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -383,7 +383,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new BooleanType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_networks_vmotion_network", fields, typeof(renbelia.hcx.appliance.ApplianceListFleetNetworksVmotionNetwork), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_networks_vmotion_network", fields, typeof(renbelia.hcx.appliance.model.ApplianceListFleetNetworksVmotionNetwork), validators, false, null);
         });
         /// <summary>
         /// Describes the peer paired with a listed appliance. ipAddress holds named addresses as a
@@ -426,7 +426,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_peer_config", fields, typeof(renbelia.hcx.appliance.ApplianceListFleetPeerConfig), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_peer_config", fields, typeof(renbelia.hcx.appliance.model.ApplianceListFleetPeerConfig), validators, false, null);
         });
         public static System.Lazy<StructType> applianceListFleetPeerConfigIpAddress = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -439,7 +439,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_peer_config_ip_address", fields, typeof(renbelia.hcx.appliance.ApplianceListFleetPeerConfigIpAddress), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_peer_config_ip_address", fields, typeof(renbelia.hcx.appliance.model.ApplianceListFleetPeerConfigIpAddress), validators, false, null);
         });
         public static System.Lazy<StructType> applianceListFleetState = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -452,7 +452,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_state", fields, typeof(renbelia.hcx.appliance.ApplianceListFleetState), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_list_fleet_state", fields, typeof(renbelia.hcx.appliance.model.ApplianceListFleetState), validators, false, null);
         });
         /// <summary>
         /// Request-side network block. mgmtNetwork and vmotionNetwork use their own structs without
@@ -478,7 +478,7 @@ namespace renbelia.hcx.appliance.model {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(() => StructDefinitions.applianceNetworkVmotionNetwork.Value))));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_network", fields, typeof(renbelia.hcx.appliance.ApplianceNetwork), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_network", fields, typeof(renbelia.hcx.appliance.model.ApplianceNetwork), validators, false, null);
         });
         public static System.Lazy<StructType> applianceNetworkMgmtNetwork = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -503,7 +503,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_network_mgmt_network", fields, typeof(renbelia.hcx.appliance.ApplianceNetworkMgmtNetwork), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_network_mgmt_network", fields, typeof(renbelia.hcx.appliance.model.ApplianceNetworkMgmtNetwork), validators, false, null);
         });
         public static System.Lazy<StructType> applianceNetworkVmotionNetwork = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -520,7 +520,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.appliance_network_vmotion_network", fields, typeof(renbelia.hcx.appliance.ApplianceNetworkVmotionNetwork), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.appliance_network_vmotion_network", fields, typeof(renbelia.hcx.appliance.model.ApplianceNetworkVmotionNetwork), validators, false, null);
         });
         /// <summary>
         /// The placement request wraps the full appliance struct under the key "fleet". That same
@@ -534,7 +534,7 @@ namespace renbelia.hcx.appliance.model {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(() => StructDefinitions.appliance.Value))));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.calculate_placement_payload", fields, typeof(renbelia.hcx.appliance.CalculatePlacementPayload), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.calculate_placement_payload", fields, typeof(renbelia.hcx.appliance.model.CalculatePlacementPayload), validators, false, null);
         });
         /// <summary>
         /// A single error entry. code is a string, not a number.
@@ -550,7 +550,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.error", fields, typeof(renbelia.hcx.appliance.Error), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.error", fields, typeof(renbelia.hcx.appliance.model.Error), validators, false, null);
         });
         /// <summary>
         /// errors is an optional list, so an error reply may carry none, one or several entries.
@@ -565,7 +565,7 @@ namespace renbelia.hcx.appliance.model {
                         new TypeReferenceImpl(
                             new System.Lazy<IType>(() => StructDefinitions.error.Value)))));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.error_response", fields, typeof(renbelia.hcx.appliance.ErrorResponse), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.error_response", fields, typeof(renbelia.hcx.appliance.model.ErrorResponse), validators, false, null);
         });
         /// <summary>
         /// Sync, redeploy and remove payloads all identify the target by applianceId plus orgUrl.
@@ -582,7 +582,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.force_syncappliance_payload", fields, typeof(renbelia.hcx.appliance.ForceSyncappliancePayload), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.force_syncappliance_payload", fields, typeof(renbelia.hcx.appliance.model.ForceSyncappliancePayload), validators, false, null);
         });
         /// <summary>
         /// Job reply. success and resourceBusy are separate optional flags, so a missing flag is
@@ -607,7 +607,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.HCX_job", fields, typeof(renbelia.hcx.appliance.HCXJob), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.HCX_job", fields, typeof(renbelia.hcx.appliance.model.HCXJob), validators, false, null);
         });
         /// <summary>
         /// Task reply. It holds optional warnings and a data block whose only field is
@@ -627,7 +627,7 @@ namespace renbelia.hcx.appliance.model {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(() => StructDefinitions.HCXTaskData.Value))));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.HCX_task", fields, typeof(renbelia.hcx.appliance.HCXTask), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.HCX_task", fields, typeof(renbelia.hcx.appliance.model.HCXTask), validators, false, null);
         });
         public static System.Lazy<StructType> HCXTaskData = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -636,7 +636,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.HCX_task_data", fields, typeof(renbelia.hcx.appliance.HCXTaskData), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.HCX_task_data", fields, typeof(renbelia.hcx.appliance.model.HCXTaskData), validators, false, null);
         });
         public static System.Lazy<StructType> HCXTaskWarnings = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -645,7 +645,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.HCX_task_warnings", fields, typeof(renbelia.hcx.appliance.HCXTaskWarnings), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.HCX_task_warnings", fields, typeof(renbelia.hcx.appliance.model.HCXTaskWarnings), validators, false, null);
         });
         /// <summary>
         /// Cloud endpoint description used as destinationCloud in appliance requests. isLocal is
@@ -702,7 +702,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.hcx_cloud", fields, typeof(renbelia.hcx.appliance.HcxCloud), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.hcx_cloud", fields, typeof(renbelia.hcx.appliance.model.HcxCloud), validators, false, null);
         });
         /// <summary>
         /// CLI credential settings sent through settingsPayload. They have the same field names as
@@ -719,7 +719,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.hybridityapiservicehcxsettings_cli_settings", fields, typeof(renbelia.hcx.appliance.HybridityapiservicehcxsettingsCliSettings), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.hybridityapiservicehcxsettings_cli_settings", fields, typeof(renbelia.hcx.appliance.model.HybridityapiservicehcxsettingsCliSettings), validators, false, null);
         });
         /// <summary>
         /// Here applianceType is a list of strings, unlike the single string in the appliance
@@ -733,7 +733,7 @@ namespace renbelia.hcx.appliance.model {
                     new ListType(
                         new StringType())));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.payload", fields, typeof(renbelia.hcx.appliance.Payload), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.payload", fields, typeof(renbelia.hcx.appliance.model.Payload), validators, false, null);
         });
         /// <summary>
         /// force is optional. Whatever the server does when it is omitted is not decided by this
@@ -754,7 +754,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new BooleanType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.redeploy_appliance_payload", fields, typeof(renbelia.hcx.appliance.RedeployAppliancePayload), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.redeploy_appliance_payload", fields, typeof(renbelia.hcx.appliance.model.RedeployAppliancePayload), validators, false, null);
         });
         public static System.Lazy<StructType> removeAppliancePayload = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -771,7 +771,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new BooleanType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.remove_appliance_payload", fields, typeof(renbelia.hcx.appliance.RemoveAppliancePayload), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.remove_appliance_payload", fields, typeof(renbelia.hcx.appliance.model.RemoveAppliancePayload), validators, false, null);
         });
         public static System.Lazy<StructType> settingsPayload = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -785,7 +785,7 @@ namespace renbelia.hcx.appliance.model {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(() => StructDefinitions.hybridityapiservicehcxsettingsCliSettings.Value))));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.settings_payload", fields, typeof(renbelia.hcx.appliance.SettingsPayload), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.settings_payload", fields, typeof(renbelia.hcx.appliance.model.SettingsPayload), validators, false, null);
         });
         /// <summary>
         /// One static route. mtu is a per-route integer with no bounds, separate from uplinkMtu on
@@ -806,7 +806,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new IntegerType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.static_routes", fields, typeof(renbelia.hcx.appliance.StaticRoutes), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.static_routes", fields, typeof(renbelia.hcx.appliance.model.StaticRoutes), validators, false, null);
         });
         /// <summary>
         /// An upgrade request lists endpoints as endpointId and resourceId pairs. An empty or
@@ -821,7 +821,7 @@ namespace renbelia.hcx.appliance.model {
                         new TypeReferenceImpl(
                             new System.Lazy<IType>(() => StructDefinitions.upgradePayloadEndpoints.Value)))));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.upgrade_payload", fields, typeof(renbelia.hcx.appliance.UpgradePayload), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.upgrade_payload", fields, typeof(renbelia.hcx.appliance.model.UpgradePayload), validators, false, null);
         });
         public static System.Lazy<StructType> upgradePayloadEndpoints = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
@@ -834,7 +834,7 @@ namespace renbelia.hcx.appliance.model {
                 new OptionalType(
                     new StringType()));
             List<ConstraintValidator> validators = null;
-            return new StructType("com.vmware.hcx.appliance.model.upgrade_payload_endpoints", fields, typeof(renbelia.hcx.appliance.UpgradePayloadEndpoints), validators, false, null);
+            return new StructType("com.vmware.hcx.appliance.model.upgrade_payload_endpoints", fields, typeof(renbelia.hcx.appliance.model.UpgradePayloadEndpoints), validators, false, null);
         });
     }
 }

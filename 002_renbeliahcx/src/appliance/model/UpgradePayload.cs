@@ -1,18 +1,9 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.protocol;
-using vmware.vapi.provider;
-using vmware.vapi.lib;
-using vmware.vapi.lib.connect;
-using vmware.vapi.std;
-using vmware.vapi.stdlib.client.task;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.std;
 
 namespace renbelia.hcx.appliance.model {
 /// <summary>
@@ -21,7 +12,7 @@ namespace renbelia.hcx.appliance.model {
 #if !NETSTANDARD
     [Serializable()]
 #endif
-    public sealed class UpgradePayload : vmware.vapi.bindings.IStaticStructure {
+    public sealed class UpgradePayload : renbelia.vapi.bindings.IStaticStructure {
 
 
         #region Properties
@@ -80,19 +71,19 @@ namespace renbelia.hcx.appliance.model {
         /// <returns>
         /// Structure Type of this instance
         /// </returns>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.upgradePayload.Value;
         }
 
         /// <summary>
-        /// <p>Build a <see cref='com.vmware.vapi.data.StructValue'/> representation of this 
+        /// <p>Build a <see cref='renbelia.vapi.data.StructValue'/> representation of this 
         /// instance.</p>
         /// </summary>
         /// <returns>
         /// StructValue representing this instance
         /// </returns>
-        public vmware.vapi.data.StructValue _GetDataValue() {
-        __origStructValue.SetField("endpoints", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.endpoints, this._GetType().GetField("endpoints")));
+        public renbelia.vapi.data.StructValue _GetDataValue() {
+        __origStructValue.SetField("endpoints", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.endpoints, this._GetType().GetField("endpoints")));
             return __origStructValue;
         }
          public void _Validate() {
@@ -106,8 +97,8 @@ namespace renbelia.hcx.appliance.model {
         /// true if the type name is the same as the provided by param. 
         /// false otherwise. 
         /// </returns>
-           public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+           public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
@@ -116,8 +107,8 @@ namespace renbelia.hcx.appliance.model {
         /// <returns>
         /// Return a type instance from Structure
         /// </returns>
-               public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+               public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
 
         /// <summary>
@@ -131,7 +122,7 @@ namespace renbelia.hcx.appliance.model {
         /// else <code>false</code>.
         /// </returns>
         public override bool Equals(Object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -141,7 +132,7 @@ namespace renbelia.hcx.appliance.model {
         /// Hash code of this instance.
         /// </returns>
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>
@@ -151,7 +142,7 @@ namespace renbelia.hcx.appliance.model {
         /// String representation of this instance
         /// </returns>
         public override String ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue() {

@@ -1,17 +1,8 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.protocol;
-using vmware.vapi.provider;
-using vmware.vapi.lib;
-using vmware.vapi.lib.connect;
-using vmware.vapi.std;
-using vmware.vapi.stdlib.client.task;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.std;
 
 namespace renbelia.hcx.appliance.model {
 /// <summary>
@@ -20,7 +11,7 @@ namespace renbelia.hcx.appliance.model {
 #if !NETSTANDARD
     [Serializable()]
 #endif
-    public sealed class UpgradePayloadEndpoints : vmware.vapi.bindings.IStaticStructure {
+    public sealed class UpgradePayloadEndpoints : renbelia.vapi.bindings.IStaticStructure {
 
 
         #region Properties
@@ -102,20 +93,20 @@ namespace renbelia.hcx.appliance.model {
         /// <returns>
         /// Structure Type of this instance
         /// </returns>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.upgradePayloadEndpoints.Value;
         }
 
         /// <summary>
-        /// <p>Build a <see cref='com.vmware.vapi.data.StructValue'/> representation of this 
+        /// <p>Build a <see cref='renbelia.vapi.data.StructValue'/> representation of this 
         /// instance.</p>
         /// </summary>
         /// <returns>
         /// StructValue representing this instance
         /// </returns>
-        public vmware.vapi.data.StructValue _GetDataValue() {
-        __origStructValue.SetField("endpointId", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.endpointId, this._GetType().GetField("endpointId")));
-        __origStructValue.SetField("resourceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.resourceId, this._GetType().GetField("resourceId")));
+        public renbelia.vapi.data.StructValue _GetDataValue() {
+        __origStructValue.SetField("endpointId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.endpointId, this._GetType().GetField("endpointId")));
+        __origStructValue.SetField("resourceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.resourceId, this._GetType().GetField("resourceId")));
             return __origStructValue;
         }
          public void _Validate() {
@@ -129,8 +120,8 @@ namespace renbelia.hcx.appliance.model {
         /// true if the type name is the same as the provided by param. 
         /// false otherwise. 
         /// </returns>
-           public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+           public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
@@ -139,8 +130,8 @@ namespace renbelia.hcx.appliance.model {
         /// <returns>
         /// Return a type instance from Structure
         /// </returns>
-               public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+               public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
 
         /// <summary>
@@ -154,7 +145,7 @@ namespace renbelia.hcx.appliance.model {
         /// else <code>false</code>.
         /// </returns>
         public override bool Equals(Object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -164,7 +155,7 @@ namespace renbelia.hcx.appliance.model {
         /// Hash code of this instance.
         /// </returns>
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>
@@ -174,7 +165,7 @@ namespace renbelia.hcx.appliance.model {
         /// String representation of this instance
         /// </returns>
         public override String ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue() {

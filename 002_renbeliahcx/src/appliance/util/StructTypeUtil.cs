@@ -1,8 +1,8 @@
 namespace renbelia.hcx.appliance.util {
 
     using System;
-    using vmware.vapi.bindings;
-    using vmware.vapi.bindings.type;
+    using renbelia.vapi.bindings;
+    using renbelia.vapi.bindings.type;
     using System.Collections.Generic;
 
 
@@ -12,8 +12,8 @@ namespace renbelia.hcx.appliance.util {
      * string canonical type name as defined in IDL for structures
      * and a StructType instance representing the defintion of structure.
      * Applications can these mappings to construct an immutable {@link
-     * com.vmware.vapi.data.ValueJsonSerializationContext} or an immutable {@link
-     * com.vmware.vapi.data.ValueJsonDeserializationContext} which can then
+     * renbelia.vapi.data.ValueJsonSerializationContext} or an immutable {@link
+     * renbelia.vapi.data.ValueJsonDeserializationContext} which can then
      * be used to deserialize or serialize JSON representation of the values.
      * </summary>
      */
@@ -29,7 +29,7 @@ namespace renbelia.hcx.appliance.util {
          * already present in the map causes an {@link ArgumentException}.</param>
          * 
          */
-        public static void PopulateCanonicalNameToStructTypeMap(Dictionary<string,vmware.vapi.bindings.type.StructType> mapping) {
+        public static void PopulateCanonicalNameToStructTypeMap(Dictionary<string,renbelia.vapi.bindings.type.StructType> mapping) {
             // A null map is rejected before any entry is added, so a failed call never leaves a
             // partly filled map behind.
             if (mapping == null) {
@@ -80,7 +80,7 @@ namespace renbelia.hcx.appliance.util {
         /// holds an entry, the call fails partway through and the entries added before the clash
         /// stay in the map.
         /// </summary>
-        private static void Add(Dictionary<string,vmware.vapi.bindings.type.StructType> mapping, string key, vmware.vapi.bindings.type.StructType structType) {
+        private static void Add(Dictionary<string,renbelia.vapi.bindings.type.StructType> mapping, string key, renbelia.vapi.bindings.type.StructType structType) {
             if (mapping.ContainsKey(key)) {
                 throw new System.ArgumentException("Two structures with the same canonical name detected: " +
                                              key + ". Unable to populate the map.");

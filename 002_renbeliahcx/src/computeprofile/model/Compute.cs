@@ -4,7 +4,7 @@ namespace renbelia.hcx.computeprofile.model {
   /// Binding for one compute entry of a profile. Typed fields are kept apart from the backing
   /// StructValue and copied into it only when a data value is requested.
   /// </summary>
-  public sealed class Compute : vmware.vapi.bindings.IStaticStructure {
+  public sealed class Compute : renbelia.vapi.bindings.IStaticStructure {
     private string cmpId;
     private string cmpName;
     private string cmpType;
@@ -15,7 +15,7 @@ namespace renbelia.hcx.computeprofile.model {
     /// Backing value reused across every _GetDataValue call. Fields that the typed members do not
     /// cover, such as extra fields from a server reply, stay in it and go out again.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
     public Compute() {
       __origStructValue = CreateEmptyStructValue();
     }
@@ -23,7 +23,7 @@ namespace renbelia.hcx.computeprofile.model {
     /// Wraps a value received over the wire; a null value is rejected up front so later calls never
     /// hit a missing backing struct.
     /// </summary>
-    Compute(vmware.vapi.data.StructValue origStructValue) {
+    Compute(renbelia.vapi.data.StructValue origStructValue) {
       if (origStructValue == null) {
         throw new System.NullReferenceException();
       }
@@ -68,20 +68,20 @@ namespace renbelia.hcx.computeprofile.model {
     public void SetName(string name) {
       this.name = name;
     }
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
        return renbelia.hcx.computeprofile.model.StructDefinitions.compute.Value;
      } 
      /// <summary>
      /// Writes every typed field into the backing value and returns that same instance, not a copy,
      /// so changes made to it later show up in this object.
      /// </summary>
-     public vmware.vapi.data.StructValue _GetDataValue() { 
-      __origStructValue.SetField("cmpId", vmware.vapi.bindings.BindingsUtil.ToDataValue(cmpId, _GetType().GetField("cmpId")));
-      __origStructValue.SetField("cmpName", vmware.vapi.bindings.BindingsUtil.ToDataValue(cmpName, _GetType().GetField("cmpName")));
-      __origStructValue.SetField("cmpType", vmware.vapi.bindings.BindingsUtil.ToDataValue(cmpType, _GetType().GetField("cmpType")));
-      __origStructValue.SetField("type", vmware.vapi.bindings.BindingsUtil.ToDataValue(type, _GetType().GetField("type")));
-      __origStructValue.SetField("id", vmware.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
-      __origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+     public renbelia.vapi.data.StructValue _GetDataValue() { 
+      __origStructValue.SetField("cmpId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(cmpId, _GetType().GetField("cmpId")));
+      __origStructValue.SetField("cmpName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(cmpName, _GetType().GetField("cmpName")));
+      __origStructValue.SetField("cmpType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(cmpType, _GetType().GetField("cmpType")));
+      __origStructValue.SetField("type", renbelia.vapi.bindings.BindingsUtil.ToDataValue(type, _GetType().GetField("type")));
+      __origStructValue.SetField("id", renbelia.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
+      __origStructValue.SetField("name", renbelia.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
       return __origStructValue;
      } 
      /// <summary>
@@ -95,27 +95,27 @@ namespace renbelia.hcx.computeprofile.model {
      /// Looks at the type name held by the backing value, which for a wrapped reply may differ from
      /// this binding's own type.
      /// </summary>
-     public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+     public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
      }
-     public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+     public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
      }
     /// <summary>
     /// Equality and hashing are structural and go through the bindings library, so two instances
     /// holding the same field values compare equal.
     /// </summary>
     public override bool Equals(object obj)  {
-      return vmware.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
+      return renbelia.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
     }
     public override int GetHashCode() {
-      return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+      return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
     public override string ToString() {
-      return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+      return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-      return new vmware.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.compute.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+      return new renbelia.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.compute.Value.Name);
     }
   }
 }

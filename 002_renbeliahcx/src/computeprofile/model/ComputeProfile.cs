@@ -5,7 +5,7 @@ namespace renbelia.hcx.computeprofile.model {
   /// Binding for a compute profile as sent on create: clusters, services, deployment container,
   /// networks and switches. The get response holds the same fields plus lastTaskDetails.
   /// </summary>
-  public sealed class ComputeProfile : vmware.vapi.bindings.IStaticStructure {
+  public sealed class ComputeProfile : renbelia.vapi.bindings.IStaticStructure {
     private string computeProfileId;
     private string name;
     private string location;
@@ -22,14 +22,14 @@ namespace renbelia.hcx.computeprofile.model {
     private DeploymentContainer deploymentContainer;
     private List<Network> networks;
     private List<Switch> switches;
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
     public ComputeProfile() {
       __origStructValue = CreateEmptyStructValue();
     }
     /// <summary>
     /// A null value is rejected so every instance has a backing struct to write into.
     /// </summary>
-    ComputeProfile(vmware.vapi.data.StructValue origStructValue) {
+    ComputeProfile(renbelia.vapi.data.StructValue origStructValue) {
       if (origStructValue == null) {
         throw new System.NullReferenceException();
       }
@@ -107,7 +107,7 @@ namespace renbelia.hcx.computeprofile.model {
     public void SetSwitches(List<Switch> switches) {
       this.switches = switches;
     }
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
        return renbelia.hcx.computeprofile.model.StructDefinitions.computeProfile.Value;
      } 
      /// <summary>
@@ -115,19 +115,19 @@ namespace renbelia.hcx.computeprofile.model {
      /// is serialised by its own binding. A null list or child goes in as whatever the field
      /// definition maps null to.
      /// </summary>
-     public vmware.vapi.data.StructValue _GetDataValue() { 
-      __origStructValue.SetField("computeProfileId", vmware.vapi.bindings.BindingsUtil.ToDataValue(computeProfileId, _GetType().GetField("computeProfileId")));
-      __origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
-      __origStructValue.SetField("location", vmware.vapi.bindings.BindingsUtil.ToDataValue(location, _GetType().GetField("location")));
-      __origStructValue.SetField("locationName", vmware.vapi.bindings.BindingsUtil.ToDataValue(locationName, _GetType().GetField("locationName")));
-      __origStructValue.SetField("state", vmware.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
-      __origStructValue.SetField("deploymentComputeClusterName", vmware.vapi.bindings.BindingsUtil.ToDataValue(deploymentComputeClusterName, _GetType().GetField("deploymentComputeClusterName")));
-      __origStructValue.SetField("deploymentComputeClusterId", vmware.vapi.bindings.BindingsUtil.ToDataValue(deploymentComputeClusterId, _GetType().GetField("deploymentComputeClusterId")));
-      __origStructValue.SetField("compute", vmware.vapi.bindings.BindingsUtil.ToDataValue(compute, _GetType().GetField("compute")));
-      __origStructValue.SetField("services", vmware.vapi.bindings.BindingsUtil.ToDataValue(services, _GetType().GetField("services")));
-      __origStructValue.SetField("deploymentContainer", vmware.vapi.bindings.BindingsUtil.ToDataValue(deploymentContainer, _GetType().GetField("deploymentContainer")));
-      __origStructValue.SetField("networks", vmware.vapi.bindings.BindingsUtil.ToDataValue(networks, _GetType().GetField("networks")));
-      __origStructValue.SetField("switches", vmware.vapi.bindings.BindingsUtil.ToDataValue(switches, _GetType().GetField("switches")));
+     public renbelia.vapi.data.StructValue _GetDataValue() { 
+      __origStructValue.SetField("computeProfileId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(computeProfileId, _GetType().GetField("computeProfileId")));
+      __origStructValue.SetField("name", renbelia.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+      __origStructValue.SetField("location", renbelia.vapi.bindings.BindingsUtil.ToDataValue(location, _GetType().GetField("location")));
+      __origStructValue.SetField("locationName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(locationName, _GetType().GetField("locationName")));
+      __origStructValue.SetField("state", renbelia.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
+      __origStructValue.SetField("deploymentComputeClusterName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(deploymentComputeClusterName, _GetType().GetField("deploymentComputeClusterName")));
+      __origStructValue.SetField("deploymentComputeClusterId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(deploymentComputeClusterId, _GetType().GetField("deploymentComputeClusterId")));
+      __origStructValue.SetField("compute", renbelia.vapi.bindings.BindingsUtil.ToDataValue(compute, _GetType().GetField("compute")));
+      __origStructValue.SetField("services", renbelia.vapi.bindings.BindingsUtil.ToDataValue(services, _GetType().GetField("services")));
+      __origStructValue.SetField("deploymentContainer", renbelia.vapi.bindings.BindingsUtil.ToDataValue(deploymentContainer, _GetType().GetField("deploymentContainer")));
+      __origStructValue.SetField("networks", renbelia.vapi.bindings.BindingsUtil.ToDataValue(networks, _GetType().GetField("networks")));
+      __origStructValue.SetField("switches", renbelia.vapi.bindings.BindingsUtil.ToDataValue(switches, _GetType().GetField("switches")));
       // Returns the shared backing instance; mutating it also alters this object's serialised
       // form.
       return __origStructValue;
@@ -143,30 +143,30 @@ namespace renbelia.hcx.computeprofile.model {
      /// Tests the type name stored in the backing value, which reflects the wire type when the
      /// instance wraps a received value.
      /// </summary>
-     public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+     public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
      }
      /// <summary>
      /// Conversion goes through the generic data value, so only fields that the target type defines
      /// survive.
      /// </summary>
-     public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+     public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
      }
     /// <summary>
     /// Compares field by field through the bindings library, not by reference.
     /// </summary>
     public override bool Equals(object obj)  {
-      return vmware.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
+      return renbelia.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
     }
     public override int GetHashCode() {
-      return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+      return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
     public override string ToString() {
-      return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+      return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-      return new vmware.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.computeProfile.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+      return new renbelia.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.computeProfile.Value.Name);
     }
   }
 }

@@ -4,16 +4,16 @@ namespace renbelia.hcx.computeprofile.model {
   /// Request wrapper whose only content is a nested filter structure. The actual criteria sit one
   /// level down in ComputeProfileFilterFilter.
   /// </summary>
-  public sealed class ComputeProfileFilter : vmware.vapi.bindings.IStaticStructure {
+  public sealed class ComputeProfileFilter : renbelia.vapi.bindings.IStaticStructure {
     private ComputeProfileFilterFilter filter;
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
     public ComputeProfileFilter() {
       __origStructValue = CreateEmptyStructValue();
     }
     /// <summary>
     /// Wraps a received value; null is refused so _GetDataValue always has a target.
     /// </summary>
-    ComputeProfileFilter(vmware.vapi.data.StructValue origStructValue) {
+    ComputeProfileFilter(renbelia.vapi.data.StructValue origStructValue) {
       if (origStructValue == null) {
         throw new System.NullReferenceException();
       }
@@ -25,15 +25,15 @@ namespace renbelia.hcx.computeprofile.model {
     public void SetFilter(ComputeProfileFilterFilter filter) {
       this.filter = filter;
     }
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
        return renbelia.hcx.computeprofile.model.StructDefinitions.computeProfileFilter.Value;
      } 
      /// <summary>
      /// A null filter is written as whatever the field definition maps null to; whether that is
      /// accepted is decided in _Validate, not by the setter.
      /// </summary>
-     public vmware.vapi.data.StructValue _GetDataValue() { 
-      __origStructValue.SetField("filter", vmware.vapi.bindings.BindingsUtil.ToDataValue(filter, _GetType().GetField("filter")));
+     public renbelia.vapi.data.StructValue _GetDataValue() { 
+      __origStructValue.SetField("filter", renbelia.vapi.bindings.BindingsUtil.ToDataValue(filter, _GetType().GetField("filter")));
       return __origStructValue;
      } 
      /// <summary>
@@ -42,23 +42,23 @@ namespace renbelia.hcx.computeprofile.model {
      public void _Validate() {
        _GetType().Validate(_GetDataValue());
      } 
-     public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+     public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
      }
-     public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+     public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
      }
     public override bool Equals(object obj)  {
-      return vmware.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
+      return renbelia.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
     }
     public override int GetHashCode() {
-      return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+      return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
     public override string ToString() {
-      return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+      return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-      return new vmware.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.computeProfileFilter.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+      return new renbelia.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.computeProfileFilter.Value.Name);
     }
   }
 }

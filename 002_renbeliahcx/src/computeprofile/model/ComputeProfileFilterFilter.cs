@@ -4,10 +4,10 @@ namespace renbelia.hcx.computeprofile.model {
   /// Inner filter criteria: a profile name and a profile id. Both are plain strings, and no rule
   /// here says how they combine.
   /// </summary>
-  public sealed class ComputeProfileFilterFilter : vmware.vapi.bindings.IStaticStructure {
+  public sealed class ComputeProfileFilterFilter : renbelia.vapi.bindings.IStaticStructure {
     private string name;
     private string computeProfileId;
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
     public ComputeProfileFilterFilter() {
       __origStructValue = CreateEmptyStructValue();
     }
@@ -15,7 +15,7 @@ namespace renbelia.hcx.computeprofile.model {
     /// Wraps a value received over the wire; null is rejected so the backing struct is never
     /// missing.
     /// </summary>
-    ComputeProfileFilterFilter(vmware.vapi.data.StructValue origStructValue) {
+    ComputeProfileFilterFilter(renbelia.vapi.data.StructValue origStructValue) {
       if (origStructValue == null) {
         throw new System.NullReferenceException();
       }
@@ -33,16 +33,16 @@ namespace renbelia.hcx.computeprofile.model {
     public void SetComputeProfileId(string computeProfileId) {
       this.computeProfileId = computeProfileId;
     }
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
        return renbelia.hcx.computeprofile.model.StructDefinitions.computeProfileFilterFilter.Value;
      } 
      /// <summary>
      /// Both criteria are written on every call, so clearing one with null also replaces the
      /// earlier value in the backing struct.
      /// </summary>
-     public vmware.vapi.data.StructValue _GetDataValue() { 
-      __origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
-      __origStructValue.SetField("computeProfileId", vmware.vapi.bindings.BindingsUtil.ToDataValue(computeProfileId, _GetType().GetField("computeProfileId")));
+     public renbelia.vapi.data.StructValue _GetDataValue() { 
+      __origStructValue.SetField("name", renbelia.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+      __origStructValue.SetField("computeProfileId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(computeProfileId, _GetType().GetField("computeProfileId")));
       return __origStructValue;
      } 
      /// <summary>
@@ -52,23 +52,23 @@ namespace renbelia.hcx.computeprofile.model {
      public void _Validate() {
        _GetType().Validate(_GetDataValue());
      } 
-     public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+     public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
      }
-     public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+     public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
      }
     public override bool Equals(object obj)  {
-      return vmware.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
+      return renbelia.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
     }
     public override int GetHashCode() {
-      return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+      return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
     public override string ToString() {
-      return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+      return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-      return new vmware.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.computeProfileFilterFilter.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+      return new renbelia.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.computeProfileFilterFilter.Value.Name);
     }
   }
 }

@@ -6,7 +6,7 @@ namespace renbelia.hcx.computeprofile.model {
   /// lastTaskDetails, but is a separate type, so converting between the two goes through
   /// _ConvertTo.
   /// </summary>
-  public sealed class ComputeProfileGetResponse : vmware.vapi.bindings.IStaticStructure {
+  public sealed class ComputeProfileGetResponse : renbelia.vapi.bindings.IStaticStructure {
     private string computeProfileId;
     private string name;
     private string location;
@@ -23,7 +23,7 @@ namespace renbelia.hcx.computeprofile.model {
     /// Only the get response has this field; converting to ComputeProfile drops it.
     /// </summary>
     private LastTaskDetails lastTaskDetails;
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
     public ComputeProfileGetResponse() {
       __origStructValue = CreateEmptyStructValue();
     }
@@ -31,7 +31,7 @@ namespace renbelia.hcx.computeprofile.model {
     /// Wraps a server reply. Reply fields that are not modelled here stay in the backing value and
     /// are written back out unchanged.
     /// </summary>
-    ComputeProfileGetResponse(vmware.vapi.data.StructValue origStructValue) {
+    ComputeProfileGetResponse(renbelia.vapi.data.StructValue origStructValue) {
       if (origStructValue == null) {
         throw new System.NullReferenceException();
       }
@@ -115,27 +115,27 @@ namespace renbelia.hcx.computeprofile.model {
     public void SetLastTaskDetails(LastTaskDetails lastTaskDetails) {
       this.lastTaskDetails = lastTaskDetails;
     }
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
        return renbelia.hcx.computeprofile.model.StructDefinitions.computeProfileGetResponse.Value;
      } 
      /// <summary>
      /// Rewrites all thirteen modelled fields into the shared backing value each time it is called.
      /// Unset fields go in as null, which replaces any value the reply originally held.
      /// </summary>
-     public vmware.vapi.data.StructValue _GetDataValue() { 
-      __origStructValue.SetField("computeProfileId", vmware.vapi.bindings.BindingsUtil.ToDataValue(computeProfileId, _GetType().GetField("computeProfileId")));
-      __origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
-      __origStructValue.SetField("location", vmware.vapi.bindings.BindingsUtil.ToDataValue(location, _GetType().GetField("location")));
-      __origStructValue.SetField("locationName", vmware.vapi.bindings.BindingsUtil.ToDataValue(locationName, _GetType().GetField("locationName")));
-      __origStructValue.SetField("state", vmware.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
-      __origStructValue.SetField("deploymentComputeClusterName", vmware.vapi.bindings.BindingsUtil.ToDataValue(deploymentComputeClusterName, _GetType().GetField("deploymentComputeClusterName")));
-      __origStructValue.SetField("deploymentComputeClusterId", vmware.vapi.bindings.BindingsUtil.ToDataValue(deploymentComputeClusterId, _GetType().GetField("deploymentComputeClusterId")));
-      __origStructValue.SetField("compute", vmware.vapi.bindings.BindingsUtil.ToDataValue(compute, _GetType().GetField("compute")));
-      __origStructValue.SetField("services", vmware.vapi.bindings.BindingsUtil.ToDataValue(services, _GetType().GetField("services")));
-      __origStructValue.SetField("deploymentContainer", vmware.vapi.bindings.BindingsUtil.ToDataValue(deploymentContainer, _GetType().GetField("deploymentContainer")));
-      __origStructValue.SetField("networks", vmware.vapi.bindings.BindingsUtil.ToDataValue(networks, _GetType().GetField("networks")));
-      __origStructValue.SetField("switches", vmware.vapi.bindings.BindingsUtil.ToDataValue(switches, _GetType().GetField("switches")));
-      __origStructValue.SetField("lastTaskDetails", vmware.vapi.bindings.BindingsUtil.ToDataValue(lastTaskDetails, _GetType().GetField("lastTaskDetails")));
+     public renbelia.vapi.data.StructValue _GetDataValue() { 
+      __origStructValue.SetField("computeProfileId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(computeProfileId, _GetType().GetField("computeProfileId")));
+      __origStructValue.SetField("name", renbelia.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+      __origStructValue.SetField("location", renbelia.vapi.bindings.BindingsUtil.ToDataValue(location, _GetType().GetField("location")));
+      __origStructValue.SetField("locationName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(locationName, _GetType().GetField("locationName")));
+      __origStructValue.SetField("state", renbelia.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
+      __origStructValue.SetField("deploymentComputeClusterName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(deploymentComputeClusterName, _GetType().GetField("deploymentComputeClusterName")));
+      __origStructValue.SetField("deploymentComputeClusterId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(deploymentComputeClusterId, _GetType().GetField("deploymentComputeClusterId")));
+      __origStructValue.SetField("compute", renbelia.vapi.bindings.BindingsUtil.ToDataValue(compute, _GetType().GetField("compute")));
+      __origStructValue.SetField("services", renbelia.vapi.bindings.BindingsUtil.ToDataValue(services, _GetType().GetField("services")));
+      __origStructValue.SetField("deploymentContainer", renbelia.vapi.bindings.BindingsUtil.ToDataValue(deploymentContainer, _GetType().GetField("deploymentContainer")));
+      __origStructValue.SetField("networks", renbelia.vapi.bindings.BindingsUtil.ToDataValue(networks, _GetType().GetField("networks")));
+      __origStructValue.SetField("switches", renbelia.vapi.bindings.BindingsUtil.ToDataValue(switches, _GetType().GetField("switches")));
+      __origStructValue.SetField("lastTaskDetails", renbelia.vapi.bindings.BindingsUtil.ToDataValue(lastTaskDetails, _GetType().GetField("lastTaskDetails")));
       // Callers get the live backing instance; any change made to it also changes this object.
       return __origStructValue;
      } 
@@ -149,26 +149,26 @@ namespace renbelia.hcx.computeprofile.model {
      /// Uses the type name in the backing value, so a reply wrapped under another name reports that
      /// name.
      /// </summary>
-     public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+     public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
      }
      /// <summary>
      /// Going from this type to ComputeProfile keeps only the fields that ComputeProfile defines.
      /// </summary>
-     public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+     public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
      }
     public override bool Equals(object obj)  {
-      return vmware.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
+      return renbelia.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
     }
     public override int GetHashCode() {
-      return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+      return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
     public override string ToString() {
-      return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+      return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-      return new vmware.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.computeProfileGetResponse.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+      return new renbelia.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.computeProfileGetResponse.Value.Name);
     }
   }
 }

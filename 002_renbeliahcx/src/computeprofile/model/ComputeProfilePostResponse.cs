@@ -5,18 +5,18 @@ namespace renbelia.hcx.computeprofile.model {
   /// Reply to a create call: a data payload plus lists of warnings and errors. The same object can
   /// carry data and errors together.
   /// </summary>
-  public sealed class ComputeProfilePostResponse : vmware.vapi.bindings.IStaticStructure {
+  public sealed class ComputeProfilePostResponse : renbelia.vapi.bindings.IStaticStructure {
     private ComputeProfilePostResponseData data;
     private List<Warning> warnings;
     private List<Error> errors;
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
     public ComputeProfilePostResponse() {
       __origStructValue = CreateEmptyStructValue();
     }
     /// <summary>
     /// Wraps a received reply; null is refused so the backing struct always exists.
     /// </summary>
-    ComputeProfilePostResponse(vmware.vapi.data.StructValue origStructValue) {
+    ComputeProfilePostResponse(renbelia.vapi.data.StructValue origStructValue) {
       if (origStructValue == null) {
         throw new System.NullReferenceException();
       }
@@ -40,17 +40,17 @@ namespace renbelia.hcx.computeprofile.model {
     public void SetErrors(List<Error> errors) {
       this.errors = errors;
     }
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
        return renbelia.hcx.computeprofile.model.StructDefinitions.computeProfilePostResponse.Value;
      } 
      /// <summary>
      /// The warnings and errors lists are serialised by reference. A caller that changes them after
      /// setting them changes the next output.
      /// </summary>
-     public vmware.vapi.data.StructValue _GetDataValue() { 
-      __origStructValue.SetField("data", vmware.vapi.bindings.BindingsUtil.ToDataValue(data, _GetType().GetField("data")));
-      __origStructValue.SetField("warnings", vmware.vapi.bindings.BindingsUtil.ToDataValue(warnings, _GetType().GetField("warnings")));
-      __origStructValue.SetField("errors", vmware.vapi.bindings.BindingsUtil.ToDataValue(errors, _GetType().GetField("errors")));
+     public renbelia.vapi.data.StructValue _GetDataValue() { 
+      __origStructValue.SetField("data", renbelia.vapi.bindings.BindingsUtil.ToDataValue(data, _GetType().GetField("data")));
+      __origStructValue.SetField("warnings", renbelia.vapi.bindings.BindingsUtil.ToDataValue(warnings, _GetType().GetField("warnings")));
+      __origStructValue.SetField("errors", renbelia.vapi.bindings.BindingsUtil.ToDataValue(errors, _GetType().GetField("errors")));
       return __origStructValue;
      } 
      /// <summary>
@@ -60,26 +60,26 @@ namespace renbelia.hcx.computeprofile.model {
      public void _Validate() {
        _GetType().Validate(_GetDataValue());
      } 
-     public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+     public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
      }
-     public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-       return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+     public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+       return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
      }
     /// <summary>
     /// Structural equality, so two replies with the same data, warnings and errors compare equal.
     /// </summary>
     public override bool Equals(object obj)  {
-      return vmware.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
+      return renbelia.vapi.bindings.BindingsUtil.AreEqual(this ,obj);
     }
     public override int GetHashCode() {
-      return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+      return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
     public override string ToString() {
-      return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+      return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
     }
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-      return new vmware.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.computeProfilePostResponse.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+      return new renbelia.vapi.data.StructValue(renbelia.hcx.computeprofile.model.StructDefinitions.computeProfilePostResponse.Value.Name);
     }
   }
 }

@@ -1,6 +1,6 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.computeprofile.model
 {
@@ -12,7 +12,7 @@ namespace renbelia.hcx.computeprofile.model
     {
         private string interconnectTaskId;
         private string computeProfileId;
-        private readonly global::vmware.vapi.data.StructValue __origStructValue;
+        private readonly global::renbelia.vapi.data.StructValue __origStructValue;
         public ComputeProfilePostResponseData() 
         {
             __origStructValue = CreateEmptyStructValue();
@@ -22,7 +22,7 @@ namespace renbelia.hcx.computeprofile.model
         /// Wraps an existing struct value so fields not modelled here are kept when the record is
         /// written back out. A null argument is rejected at once rather than failing later.
         /// </summary>
-        private ComputeProfilePostResponseData(global::vmware.vapi.data.StructValue origStructValue)
+        private ComputeProfilePostResponseData(global::renbelia.vapi.data.StructValue origStructValue)
         {
             if (object.ReferenceEquals(origStructValue, null)) {
                 throw new System.NullReferenceException();
@@ -37,7 +37,7 @@ namespace renbelia.hcx.computeprofile.model
         public void SetComputeProfileId(string computeProfileId) { this.computeProfileId = computeProfileId; }
 
 
-        public global::vmware.vapi.bindings.type.StructType _GetType()
+        public global::renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.computeProfilePostResponseData.Value;
         }
@@ -46,7 +46,7 @@ namespace renbelia.hcx.computeprofile.model
         /// Overwrites both named fields on the same backing struct value and returns that instance,
         /// not a copy, so callers holding the result see later writes.
         /// </summary>
-        public global::vmware.vapi.data.StructValue _GetDataValue()
+        public global::renbelia.vapi.data.StructValue _GetDataValue()
         {
             __origStructValue.SetField("interconnectTaskId", BindingsUtil.ToDataValue(this.interconnectTaskId, _GetType().GetField("interconnectTaskId")));
             __origStructValue.SetField("computeProfileId", BindingsUtil.ToDataValue(this.computeProfileId, _GetType().GetField("computeProfileId")));
@@ -89,9 +89,9 @@ namespace renbelia.hcx.computeprofile.model
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static global::vmware.vapi.data.StructValue CreateEmptyStructValue()
+        private static global::renbelia.vapi.data.StructValue CreateEmptyStructValue()
         {
-            return new global::vmware.vapi.data.StructValue(StructDefinitions.computeProfilePostResponseData.Value.Name);
+            return new global::renbelia.vapi.data.StructValue(StructDefinitions.computeProfilePostResponseData.Value.Name);
         }
 }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.computeprofile.model
 {
@@ -12,7 +12,7 @@ namespace renbelia.hcx.computeprofile.model
     {
         private List<Compute> compute;
         private List<Storage> storage;
-        private readonly global::vmware.vapi.data.StructValue __origStructValue;
+        private readonly global::renbelia.vapi.data.StructValue __origStructValue;
         public DeploymentContainer() 
         {
             __origStructValue = CreateEmptyStructValue();
@@ -21,7 +21,7 @@ namespace renbelia.hcx.computeprofile.model
         /// <summary>
         /// Keeps the given struct value as the backing store; null is refused with an exception.
         /// </summary>
-        private DeploymentContainer(global::vmware.vapi.data.StructValue origStructValue)
+        private DeploymentContainer(global::renbelia.vapi.data.StructValue origStructValue)
         {
             if (object.ReferenceEquals(origStructValue, null)) {
                 throw new System.NullReferenceException();
@@ -39,12 +39,12 @@ namespace renbelia.hcx.computeprofile.model
         public void SetStorage(List<Storage> storage) { this.storage = storage; }
 
 
-        public global::vmware.vapi.bindings.type.StructType _GetType()
+        public global::renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.deploymentContainer.Value;
         }
 
-        public global::vmware.vapi.data.StructValue _GetDataValue()
+        public global::renbelia.vapi.data.StructValue _GetDataValue()
         {
             // A null list is passed through to the converter as it stands, and the field type
             // decides whether that is allowed.
@@ -88,9 +88,9 @@ namespace renbelia.hcx.computeprofile.model
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static global::vmware.vapi.data.StructValue CreateEmptyStructValue()
+        private static global::renbelia.vapi.data.StructValue CreateEmptyStructValue()
         {
-            return new global::vmware.vapi.data.StructValue(StructDefinitions.deploymentContainer.Value.Name);
+            return new global::renbelia.vapi.data.StructValue(StructDefinitions.deploymentContainer.Value.Name);
         }
 }
 

@@ -1,6 +1,6 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.computeprofile.model
 {
@@ -11,7 +11,7 @@ namespace renbelia.hcx.computeprofile.model
     {
         private string code;
         private string message;
-        private readonly global::vmware.vapi.data.StructValue __origStructValue;
+        private readonly global::renbelia.vapi.data.StructValue __origStructValue;
         public Error() 
         {
             __origStructValue = CreateEmptyStructValue();
@@ -20,7 +20,7 @@ namespace renbelia.hcx.computeprofile.model
         /// <summary>
         /// Adopts an existing struct value so extra wire fields survive a round trip; null throws.
         /// </summary>
-        private Error(global::vmware.vapi.data.StructValue origStructValue)
+        private Error(global::renbelia.vapi.data.StructValue origStructValue)
         {
             if (object.ReferenceEquals(origStructValue, null)) {
                 throw new System.NullReferenceException();
@@ -35,7 +35,7 @@ namespace renbelia.hcx.computeprofile.model
         public void SetMessage(string message) { this.message = message; }
 
 
-        public global::vmware.vapi.bindings.type.StructType _GetType()
+        public global::renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.error.Value;
         }
@@ -44,7 +44,7 @@ namespace renbelia.hcx.computeprofile.model
         /// Writes code and message into the shared backing struct value and returns that same
         /// object.
         /// </summary>
-        public global::vmware.vapi.data.StructValue _GetDataValue()
+        public global::renbelia.vapi.data.StructValue _GetDataValue()
         {
             __origStructValue.SetField("code", BindingsUtil.ToDataValue(this.code, _GetType().GetField("code")));
             __origStructValue.SetField("message", BindingsUtil.ToDataValue(this.message, _GetType().GetField("message")));
@@ -86,9 +86,9 @@ namespace renbelia.hcx.computeprofile.model
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static global::vmware.vapi.data.StructValue CreateEmptyStructValue()
+        private static global::renbelia.vapi.data.StructValue CreateEmptyStructValue()
         {
-            return new global::vmware.vapi.data.StructValue(StructDefinitions.error.Value.Name);
+            return new global::renbelia.vapi.data.StructValue(StructDefinitions.error.Value.Name);
         }
 }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.computeprofile.model
 {
@@ -11,7 +11,7 @@ namespace renbelia.hcx.computeprofile.model
     public sealed class ErrorResponse : IStaticStructure
     {
         private List<Error> errors;
-        private readonly global::vmware.vapi.data.StructValue __origStructValue;
+        private readonly global::renbelia.vapi.data.StructValue __origStructValue;
         public ErrorResponse() 
         {
             __origStructValue = CreateEmptyStructValue();
@@ -21,7 +21,7 @@ namespace renbelia.hcx.computeprofile.model
         /// Wraps a received struct value; a null value raises an exception instead of leaving the
         /// record without a backing store.
         /// </summary>
-        private ErrorResponse(global::vmware.vapi.data.StructValue origStructValue)
+        private ErrorResponse(global::renbelia.vapi.data.StructValue origStructValue)
         {
             if (object.ReferenceEquals(origStructValue, null)) {
                 throw new System.NullReferenceException();
@@ -36,12 +36,12 @@ namespace renbelia.hcx.computeprofile.model
         public void SetErrors(List<Error> errors) { this.errors = errors; }
 
 
-        public global::vmware.vapi.bindings.type.StructType _GetType()
+        public global::renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.errorResponse.Value;
         }
 
-        public global::vmware.vapi.data.StructValue _GetDataValue()
+        public global::renbelia.vapi.data.StructValue _GetDataValue()
         {
             // The list is converted through the field type of errors, so each element is converted
             // as an error struct.
@@ -82,9 +82,9 @@ namespace renbelia.hcx.computeprofile.model
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static global::vmware.vapi.data.StructValue CreateEmptyStructValue()
+        private static global::renbelia.vapi.data.StructValue CreateEmptyStructValue()
         {
-            return new global::vmware.vapi.data.StructValue(StructDefinitions.errorResponse.Value.Name);
+            return new global::renbelia.vapi.data.StructValue(StructDefinitions.errorResponse.Value.Name);
         }
 }
 

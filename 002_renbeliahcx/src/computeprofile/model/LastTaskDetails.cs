@@ -1,6 +1,6 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.computeprofile.model
 {
@@ -12,7 +12,7 @@ namespace renbelia.hcx.computeprofile.model
         private string interconnectTaskId;
         private string type;
         private string status;
-        private readonly global::vmware.vapi.data.StructValue __origStructValue;
+        private readonly global::renbelia.vapi.data.StructValue __origStructValue;
         public LastTaskDetails() 
         {
             __origStructValue = CreateEmptyStructValue();
@@ -22,7 +22,7 @@ namespace renbelia.hcx.computeprofile.model
         /// Keeps the given struct value as the backing store so unmodelled fields pass through;
         /// null throws.
         /// </summary>
-        private LastTaskDetails(global::vmware.vapi.data.StructValue origStructValue)
+        private LastTaskDetails(global::renbelia.vapi.data.StructValue origStructValue)
         {
             if (object.ReferenceEquals(origStructValue, null)) {
                 throw new System.NullReferenceException();
@@ -44,7 +44,7 @@ namespace renbelia.hcx.computeprofile.model
         public void SetStatus(string status) { this.status = status; }
 
 
-        public global::vmware.vapi.bindings.type.StructType _GetType()
+        public global::renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.lastTaskDetails.Value;
         }
@@ -53,7 +53,7 @@ namespace renbelia.hcx.computeprofile.model
         /// Copies all three members onto the shared struct value in place and returns that
         /// instance.
         /// </summary>
-        public global::vmware.vapi.data.StructValue _GetDataValue()
+        public global::renbelia.vapi.data.StructValue _GetDataValue()
         {
             __origStructValue.SetField("interconnectTaskId", BindingsUtil.ToDataValue(this.interconnectTaskId, _GetType().GetField("interconnectTaskId")));
             __origStructValue.SetField("type", BindingsUtil.ToDataValue(this.type, _GetType().GetField("type")));
@@ -95,9 +95,9 @@ namespace renbelia.hcx.computeprofile.model
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static global::vmware.vapi.data.StructValue CreateEmptyStructValue()
+        private static global::renbelia.vapi.data.StructValue CreateEmptyStructValue()
         {
-            return new global::vmware.vapi.data.StructValue(StructDefinitions.lastTaskDetails.Value.Name);
+            return new global::renbelia.vapi.data.StructValue(StructDefinitions.lastTaskDetails.Value.Name);
         }
 }
 

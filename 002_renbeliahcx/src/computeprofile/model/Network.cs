@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.computeprofile.model
 {
@@ -14,7 +14,7 @@ namespace renbelia.hcx.computeprofile.model
         private string name;
         private List<string> tags;
         private List<NetworkStaticRoute> staticRoutes;
-        private readonly global::vmware.vapi.data.StructValue __origStructValue;
+        private readonly global::renbelia.vapi.data.StructValue __origStructValue;
         public Network() 
         {
             __origStructValue = CreateEmptyStructValue();
@@ -23,7 +23,7 @@ namespace renbelia.hcx.computeprofile.model
         /// <summary>
         /// Wraps an existing struct value; passing null throws at construction.
         /// </summary>
-        private Network(global::vmware.vapi.data.StructValue origStructValue)
+        private Network(global::renbelia.vapi.data.StructValue origStructValue)
         {
             if (object.ReferenceEquals(origStructValue, null)) {
                 throw new System.NullReferenceException();
@@ -48,7 +48,7 @@ namespace renbelia.hcx.computeprofile.model
         public void SetStaticRoutes(List<NetworkStaticRoute> staticRoutes) { this.staticRoutes = staticRoutes; }
 
 
-        public global::vmware.vapi.bindings.type.StructType _GetType()
+        public global::renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.network.Value;
         }
@@ -57,7 +57,7 @@ namespace renbelia.hcx.computeprofile.model
         /// Each field, lists included, is converted using its own field type, and the results are
         /// stored on the same backing struct value, which is returned.
         /// </summary>
-        public global::vmware.vapi.data.StructValue _GetDataValue()
+        public global::renbelia.vapi.data.StructValue _GetDataValue()
         {
             __origStructValue.SetField("id", BindingsUtil.ToDataValue(this.id, _GetType().GetField("id")));
             __origStructValue.SetField("name", BindingsUtil.ToDataValue(this.name, _GetType().GetField("name")));
@@ -102,9 +102,9 @@ namespace renbelia.hcx.computeprofile.model
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static global::vmware.vapi.data.StructValue CreateEmptyStructValue()
+        private static global::renbelia.vapi.data.StructValue CreateEmptyStructValue()
         {
-            return new global::vmware.vapi.data.StructValue(StructDefinitions.network.Value.Name);
+            return new global::renbelia.vapi.data.StructValue(StructDefinitions.network.Value.Name);
         }
 }
 

@@ -1,6 +1,6 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.computeprofile.model
 {
@@ -12,7 +12,7 @@ namespace renbelia.hcx.computeprofile.model
     {
         private string network;
         private string nextHop;
-        private readonly global::vmware.vapi.data.StructValue __origStructValue;
+        private readonly global::renbelia.vapi.data.StructValue __origStructValue;
         public NetworkStaticRoute() 
         {
             __origStructValue = CreateEmptyStructValue();
@@ -21,7 +21,7 @@ namespace renbelia.hcx.computeprofile.model
         /// <summary>
         /// Adopts an existing struct value so fields not modelled here are kept; null is refused.
         /// </summary>
-        private NetworkStaticRoute(global::vmware.vapi.data.StructValue origStructValue)
+        private NetworkStaticRoute(global::renbelia.vapi.data.StructValue origStructValue)
         {
             if (object.ReferenceEquals(origStructValue, null)) {
                 throw new System.NullReferenceException();
@@ -39,7 +39,7 @@ namespace renbelia.hcx.computeprofile.model
         public void SetNextHop(string nextHop) { this.nextHop = nextHop; }
 
 
-        public global::vmware.vapi.bindings.type.StructType _GetType()
+        public global::renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.networkStaticRoute.Value;
         }
@@ -48,7 +48,7 @@ namespace renbelia.hcx.computeprofile.model
         /// Both fields are written onto the shared backing value and that same instance is
         /// returned.
         /// </summary>
-        public global::vmware.vapi.data.StructValue _GetDataValue()
+        public global::renbelia.vapi.data.StructValue _GetDataValue()
         {
             __origStructValue.SetField("network", BindingsUtil.ToDataValue(this.network, _GetType().GetField("network")));
             __origStructValue.SetField("nextHop", BindingsUtil.ToDataValue(this.nextHop, _GetType().GetField("nextHop")));
@@ -88,9 +88,9 @@ namespace renbelia.hcx.computeprofile.model
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static global::vmware.vapi.data.StructValue CreateEmptyStructValue()
+        private static global::renbelia.vapi.data.StructValue CreateEmptyStructValue()
         {
-            return new global::vmware.vapi.data.StructValue(StructDefinitions.networkStaticRoute.Value.Name);
+            return new global::renbelia.vapi.data.StructValue(StructDefinitions.networkStaticRoute.Value.Name);
         }
 }
 

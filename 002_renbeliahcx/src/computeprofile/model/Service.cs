@@ -1,6 +1,6 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.computeprofile.model
 {
@@ -10,7 +10,7 @@ namespace renbelia.hcx.computeprofile.model
     public sealed class Service : IStaticStructure
     {
         private string name;
-        private readonly global::vmware.vapi.data.StructValue __origStructValue;
+        private readonly global::renbelia.vapi.data.StructValue __origStructValue;
         public Service() 
         {
             __origStructValue = CreateEmptyStructValue();
@@ -19,7 +19,7 @@ namespace renbelia.hcx.computeprofile.model
         /// <summary>
         /// Keeps a received struct value as the backing store; null throws.
         /// </summary>
-        private Service(global::vmware.vapi.data.StructValue origStructValue)
+        private Service(global::renbelia.vapi.data.StructValue origStructValue)
         {
             if (object.ReferenceEquals(origStructValue, null)) {
                 throw new System.NullReferenceException();
@@ -31,7 +31,7 @@ namespace renbelia.hcx.computeprofile.model
         public void SetName(string name) { this.name = name; }
 
 
-        public global::vmware.vapi.bindings.type.StructType _GetType()
+        public global::renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.service.Value;
         }
@@ -39,7 +39,7 @@ namespace renbelia.hcx.computeprofile.model
         /// <summary>
         /// Writes the name onto the backing struct value in place and returns it.
         /// </summary>
-        public global::vmware.vapi.data.StructValue _GetDataValue()
+        public global::renbelia.vapi.data.StructValue _GetDataValue()
         {
             __origStructValue.SetField("name", BindingsUtil.ToDataValue(this.name, _GetType().GetField("name")));
             return __origStructValue;
@@ -79,9 +79,9 @@ namespace renbelia.hcx.computeprofile.model
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static global::vmware.vapi.data.StructValue CreateEmptyStructValue()
+        private static global::renbelia.vapi.data.StructValue CreateEmptyStructValue()
         {
-            return new global::vmware.vapi.data.StructValue(StructDefinitions.service.Value.Name);
+            return new global::renbelia.vapi.data.StructValue(StructDefinitions.service.Value.Name);
         }
 }
 

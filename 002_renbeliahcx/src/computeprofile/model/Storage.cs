@@ -1,6 +1,6 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.computeprofile.model
 {
@@ -16,7 +16,7 @@ namespace renbelia.hcx.computeprofile.model
         private string type;
         private string id;
         private string name;
-        private readonly global::vmware.vapi.data.StructValue __origStructValue;
+        private readonly global::renbelia.vapi.data.StructValue __origStructValue;
         public Storage() 
         {
             __origStructValue = CreateEmptyStructValue();
@@ -26,7 +26,7 @@ namespace renbelia.hcx.computeprofile.model
         /// Adopts an existing struct value so fields not modelled here survive; null throws at
         /// once.
         /// </summary>
-        private Storage(global::vmware.vapi.data.StructValue origStructValue)
+        private Storage(global::renbelia.vapi.data.StructValue origStructValue)
         {
             if (object.ReferenceEquals(origStructValue, null)) {
                 throw new System.NullReferenceException();
@@ -56,7 +56,7 @@ namespace renbelia.hcx.computeprofile.model
         public void SetName(string name) { this.name = name; }
 
 
-        public global::vmware.vapi.bindings.type.StructType _GetType()
+        public global::renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.storage.Value;
         }
@@ -65,7 +65,7 @@ namespace renbelia.hcx.computeprofile.model
         /// All six members are copied onto the same backing struct value each call, and that
         /// instance is returned, so it changes whenever the record is synced again.
         /// </summary>
-        public global::vmware.vapi.data.StructValue _GetDataValue()
+        public global::renbelia.vapi.data.StructValue _GetDataValue()
         {
             __origStructValue.SetField("cmpId", BindingsUtil.ToDataValue(this.cmpId, _GetType().GetField("cmpId")));
             __origStructValue.SetField("cmpName", BindingsUtil.ToDataValue(this.cmpName, _GetType().GetField("cmpName")));
@@ -111,9 +111,9 @@ namespace renbelia.hcx.computeprofile.model
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static global::vmware.vapi.data.StructValue CreateEmptyStructValue()
+        private static global::renbelia.vapi.data.StructValue CreateEmptyStructValue()
         {
-            return new global::vmware.vapi.data.StructValue(StructDefinitions.storage.Value.Name);
+            return new global::renbelia.vapi.data.StructValue(StructDefinitions.storage.Value.Name);
         }
 }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.computeprofile.model {
     /// <summary>

@@ -1,9 +1,9 @@
 namespace renbelia.hcx.dr.model
 {
     using System;
-    using vmware.vapi.bindings;
-    using vmware.vapi.bindings.type;
-    using vmware.vapi.data;
+    using renbelia.vapi.bindings;
+    using renbelia.vapi.bindings.type;
+    using renbelia.vapi.data;
 
     /// <summary>
     /// Represents the structure

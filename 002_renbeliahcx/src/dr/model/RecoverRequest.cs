@@ -2,9 +2,9 @@ namespace renbelia.hcx.dr.model
 {
     using System;
     using System.Collections.Generic;
-    using vmware.vapi.bindings;
-    using vmware.vapi.bindings.type;
-    using vmware.vapi.data;
+    using renbelia.vapi.bindings;
+    using renbelia.vapi.bindings.type;
+    using renbelia.vapi.data;
 
     /// <summary>
     /// Represents the structure com.vmware.hcx.dr.model.recover_request.

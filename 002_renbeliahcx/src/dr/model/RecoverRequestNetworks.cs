@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.data.serializers.cleanjson;
-using BindingsType = vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using BindingsType = renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.dr.model {
     /// <summary>
@@ -16,13 +11,13 @@ namespace renbelia.hcx.dr.model {
     /// copied into the wrapped StructValue only when _GetDataValue runs, so that value lags behind
     /// setters until then.
     /// </summary>
-    public sealed class RecoverRequestNetworks : vmware.vapi.bindings.IStaticStructure {
+    public sealed class RecoverRequestNetworks : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Backing StructValue. It is reused and mutated on every _GetDataValue call rather than
         /// rebuilt, so keys present in it but unknown to this class survive a round trip.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         private List<RecoverRequestNetworksTargetNetworks> targetNetworks;
 
@@ -41,7 +36,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Constructs a new instance of class RecoverRequestNetworks type. This also optionally takes an instance of StructValue that represents the original data to be used.
         /// </summary>
-        private RecoverRequestNetworks(vmware.vapi.data.StructValue origStructValue) {
+        private RecoverRequestNetworks(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value would fail on the first SetField, so the constructor refuses it
             // up front.
             if (origStructValue == null) {
@@ -82,7 +77,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Returns the StructValue for this structure
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // A null list is handed to the converter as is; whether it becomes an empty optional
             // or fails validation depends on how the field is declared in the type definition.
             __origStructValue.SetField("targetNetworks", BindingsUtil.ToDataValue(targetNetworks, _GetType().GetField("targetNetworks")));
@@ -102,14 +97,14 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Verify if this instance has an underlying StructValue of specified type
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
         /// Restores the underlying data to specified type and returns an instance of that type
         /// </summary>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -129,7 +124,7 @@ namespace renbelia.hcx.dr.model {
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             return new StructValue(StructDefinitions.recoverRequestNetworks.Value.Name);
         }
     }

@@ -1,26 +1,21 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.data.serializers.cleanjson;
-using BindingsType = vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using BindingsType = renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.dr.model {
     /// <summary>
     /// Binding for one source-to-destination network mapping in a recover request. Each side
     /// carries name, type, value and href as strings; no format is checked here.
     /// </summary>
-    public sealed class RecoverRequestNetworksTargetNetworks : vmware.vapi.bindings.IStaticStructure {
+    public sealed class RecoverRequestNetworksTargetNetworks : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Backing StructValue, mutated in place by _GetDataValue and returned by reference, so
         /// callers holding it see later writes.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         private string srcNetworkName;
 
@@ -53,7 +48,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Constructs a new instance of class RecoverRequestNetworksTargetNetworks type. This also optionally takes an instance of StructValue that represents the original data to be used.
         /// </summary>
-        private RecoverRequestNetworksTargetNetworks(vmware.vapi.data.StructValue origStructValue) {
+        private RecoverRequestNetworksTargetNetworks(renbelia.vapi.data.StructValue origStructValue) {
             // Rejects a null backing value, which the rest of the class dereferences
             // unconditionally.
             if (origStructValue == null) {
@@ -220,7 +215,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Returns the StructValue for this structure
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // All eight fields are written on every call, including nulls, so a field cleared
             // through a setter also becomes null in the backing value instead of keeping an old
             // entry.
@@ -248,14 +243,14 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Verify if this instance has an underlying StructValue of specified type
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
         /// Restores the underlying data to specified type and returns an instance of that type
         /// </summary>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -275,7 +270,7 @@ namespace renbelia.hcx.dr.model {
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             return new StructValue(StructDefinitions.recoverRequestNetworksTargetNetworks.Value.Name);
         }
     }

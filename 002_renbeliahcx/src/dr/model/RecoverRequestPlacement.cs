@@ -1,26 +1,21 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.data.serializers.cleanjson;
-using BindingsType = vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using BindingsType = renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.dr.model {
     /// <summary>
     /// Binding for the placement target of a recover request: container id, type and name, all
     /// plain strings with no checks in this class.
     /// </summary>
-    public sealed class RecoverRequestPlacement : vmware.vapi.bindings.IStaticStructure {
+    public sealed class RecoverRequestPlacement : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Backing StructValue kept for the instance's lifetime and overwritten field by field on
         /// each conversion.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         private string containerId;
 
@@ -42,7 +37,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Constructs a new instance of class RecoverRequestPlacement type. This also optionally takes an instance of StructValue that represents the original data to be used.
         /// </summary>
-        private RecoverRequestPlacement(vmware.vapi.data.StructValue origStructValue) {
+        private RecoverRequestPlacement(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value is refused because every later call writes into it.
             if (origStructValue == null) {
                 throw new System.NullReferenceException();
@@ -118,7 +113,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Returns the StructValue for this structure
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // The three container fields are always written together; nulls are passed through
             // unchanged to the converter.
             __origStructValue.SetField("containerId", BindingsUtil.ToDataValue(containerId, _GetType().GetField("containerId")));
@@ -140,14 +135,14 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Verify if this instance has an underlying StructValue of specified type
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
         /// Restores the underlying data to specified type and returns an instance of that type
         /// </summary>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -163,7 +158,7 @@ namespace renbelia.hcx.dr.model {
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             return new StructValue(StructDefinitions.recoverRequestPlacement.Value.Name);
         }
     }

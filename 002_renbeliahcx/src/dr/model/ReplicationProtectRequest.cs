@@ -1,27 +1,22 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.data.serializers.cleanjson;
-using BindingsType = vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using BindingsType = renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.dr.model {
     /// <summary>
     /// Top-level protect request. Source and destination share the same structure type, so both
     /// sides are described with identical fields.
     /// </summary>
-    public sealed class ReplicationProtectRequest : vmware.vapi.bindings.IStaticStructure {
+    public sealed class ReplicationProtectRequest : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Backing StructValue; nested structures are converted into it recursively each time
         /// _GetDataValue runs.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         private ReplicationProtectRequestReplicationInfo replicationInfo;
 
@@ -62,7 +57,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Constructs a new instance of class ReplicationProtectRequest type. This also optionally takes an instance of StructValue that represents the original data to be used.
         /// </summary>
-        private ReplicationProtectRequest(vmware.vapi.data.StructValue origStructValue) {
+        private ReplicationProtectRequest(renbelia.vapi.data.StructValue origStructValue) {
             // Refuses a null backing value before storing it.
             if (origStructValue == null) {
                 throw new System.NullReferenceException();
@@ -245,7 +240,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Returns the StructValue for this structure
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Nested members are converted through their own bindings; a null member is passed as
             // null and left to the type definition to accept or reject.
             __origStructValue.SetField("replicationInfo", BindingsUtil.ToDataValue(replicationInfo, _GetType().GetField("replicationInfo")));
@@ -274,14 +269,14 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Verify if this instance has an underlying StructValue of specified type
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
         /// Restores the underlying data to specified type and returns an instance of that type
         /// </summary>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -300,7 +295,7 @@ namespace renbelia.hcx.dr.model {
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             return new StructValue(StructDefinitions.replicationProtectRequest.Value.Name);
         }
     }

@@ -1,25 +1,20 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.data.serializers.cleanjson;
-using BindingsType = vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using BindingsType = renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.dr.model {
     /// <summary>
     /// Network section of a protect request: a MAC-retention flag plus the per-network mappings.
     /// </summary>
-    public sealed class ReplicationProtectRequestNetworks : vmware.vapi.bindings.IStaticStructure {
+    public sealed class ReplicationProtectRequestNetworks : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Backing StructValue reused across conversions.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// A plain bool, so it is always sent; unset means false, never absent.
@@ -42,7 +37,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Constructs a new instance of class ReplicationProtectRequestNetworks type. This also optionally takes an instance of StructValue that represents the original data to be used.
         /// </summary>
-        private ReplicationProtectRequestNetworks(vmware.vapi.data.StructValue origStructValue) {
+        private ReplicationProtectRequestNetworks(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value is rejected here instead of on first use.
             if (origStructValue == null) {
                 throw new System.NullReferenceException();
@@ -98,7 +93,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Returns the StructValue for this structure
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // retainMac is written even when never set, carrying false to the remote side.
             __origStructValue.SetField("retainMac", BindingsUtil.ToDataValue(retainMac, _GetType().GetField("retainMac")));
             // The mapping list is passed as is, null included.
@@ -118,14 +113,14 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Verify if this instance has an underlying StructValue of specified type
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
         /// Restores the underlying data to specified type and returns an instance of that type
         /// </summary>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -141,7 +136,7 @@ namespace renbelia.hcx.dr.model {
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             return new StructValue(StructDefinitions.replicationProtectRequestNetworks.Value.Name);
         }
     }

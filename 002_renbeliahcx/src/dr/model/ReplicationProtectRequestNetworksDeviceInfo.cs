@@ -1,24 +1,19 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.data.serializers.cleanjson;
-using BindingsType = vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using BindingsType = renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.dr.model {
     /// <summary>
     /// Device details attached to a network mapping: a label and a summary, both free strings.
     /// </summary>
-    public sealed class ReplicationProtectRequestNetworksDeviceInfo : vmware.vapi.bindings.IStaticStructure {
+    public sealed class ReplicationProtectRequestNetworksDeviceInfo : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Backing StructValue, mutated in place each time it is requested.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         private string label;
 
@@ -38,7 +33,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Constructs a new instance of class ReplicationProtectRequestNetworksDeviceInfo type. This also optionally takes an instance of StructValue that represents the original data to be used.
         /// </summary>
-        private ReplicationProtectRequestNetworksDeviceInfo(vmware.vapi.data.StructValue origStructValue) {
+        private ReplicationProtectRequestNetworksDeviceInfo(renbelia.vapi.data.StructValue origStructValue) {
             // Rejects a null backing value up front.
             if (origStructValue == null) {
                 throw new System.NullReferenceException();
@@ -95,7 +90,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Returns the StructValue for this structure
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Both fields are always written, null or not.
             __origStructValue.SetField("label", BindingsUtil.ToDataValue(label, _GetType().GetField("label")));
             __origStructValue.SetField("summary", BindingsUtil.ToDataValue(summary, _GetType().GetField("summary")));
@@ -114,14 +109,14 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Verify if this instance has an underlying StructValue of specified type
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
         /// Restores the underlying data to specified type and returns an instance of that type
         /// </summary>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -137,7 +132,7 @@ namespace renbelia.hcx.dr.model {
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             return new StructValue(StructDefinitions.replicationProtectRequestNetworksDeviceInfo.Value.Name);
         }
     }

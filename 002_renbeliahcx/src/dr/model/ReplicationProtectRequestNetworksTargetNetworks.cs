@@ -1,25 +1,20 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.data.serializers.cleanjson;
-using BindingsType = vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using BindingsType = renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.dr.model {
     /// <summary>
     /// One network mapping in a protect request. Adds display names, a MAC address and device
     /// details to the fields carried by the recover-request mapping.
     /// </summary>
-    public sealed class ReplicationProtectRequestNetworksTargetNetworks : vmware.vapi.bindings.IStaticStructure {
+    public sealed class ReplicationProtectRequestNetworksTargetNetworks : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Backing StructValue, shared and overwritten on each conversion.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         private string srcNetworkName;
 
@@ -65,7 +60,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Constructs a new instance of class ReplicationProtectRequestNetworksTargetNetworks type. This also optionally takes an instance of StructValue that represents the original data to be used.
         /// </summary>
-        private ReplicationProtectRequestNetworksTargetNetworks(vmware.vapi.data.StructValue origStructValue) {
+        private ReplicationProtectRequestNetworksTargetNetworks(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value is refused because all conversions write into it.
             if (origStructValue == null) {
                 throw new System.NullReferenceException();
@@ -302,7 +297,7 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Returns the StructValue for this structure
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Every field is rewritten on each call, so the backing value always mirrors the
             // members after conversion.
             __origStructValue.SetField("srcNetworkName", BindingsUtil.ToDataValue(srcNetworkName, _GetType().GetField("srcNetworkName")));
@@ -335,14 +330,14 @@ namespace renbelia.hcx.dr.model {
         /// <summary>
         /// Verify if this instance has an underlying StructValue of specified type
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
         /// Restores the underlying data to specified type and returns an instance of that type
         /// </summary>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -361,7 +356,7 @@ namespace renbelia.hcx.dr.model {
             return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             return new StructValue(StructDefinitions.replicationProtectRequestNetworksTargetNetworks.Value.Name);
         }
     }

@@ -2,24 +2,14 @@
  * Auto generated file, DO NOT EDIT!
  * @CodeGenerate@
  */
- using VAPI = vmware.vapi.core;
- using VAPIErrors = vmware.vapi.bindings.error;
+ using VAPI = renbelia.vapi.core;
  using System;
  
 namespace renbelia.hcx.dr.model {
- using vmware.vapi.bindings;
- using vmware.vapi.bindings.error;
- using vmware.vapi.bindings.server;
- using vmware.vapi.bindings.stub;
- using vmware.vapi.bindings.structref;
- using vmware.vapi.bindings.type;
- using vmware.vapi.core;
- using vmware.vapi.data;
- using vmware.vapi.data.serializers.cleanjson;
- using vmware.vapi.lib.connect;
- using vmware.vapi.lib.jsonrpc;
- using vmware.vapi.protocol.client;
- using vmware.vapi.protocol.server.transport;
+ using renbelia.vapi.bindings;
+ using renbelia.vapi.bindings.type;
+ using renbelia.vapi.core;
+ using renbelia.vapi.data;
  
 public sealed class ReplicationProtectRequestSource : IStaticStructure {
  

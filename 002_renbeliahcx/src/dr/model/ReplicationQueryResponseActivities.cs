@@ -1,21 +1,15 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.protocol;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.bindings.type;
 namespace renbelia.hcx.dr.model{
 /// <summary>
 /// Binding between a typed record and the generic StructValue used by the service API. The typed
 /// fields are the source of truth. They are copied into the backing StructValue only when
 /// _GetDataValue runs.
 /// </summary>
-public sealed class ReplicationQueryResponseActivities : vmware.vapi.bindings.IStaticStructure {
+public sealed class ReplicationQueryResponseActivities : renbelia.vapi.bindings.IStaticStructure {
 
 
     private string activityId;
@@ -26,7 +20,7 @@ public sealed class ReplicationQueryResponseActivities : vmware.vapi.bindings.IS
     /// Backing StructValue, fixed for the life of the object. Fields that this class does not
     /// declare stay in it and are carried along when it is written back.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
     /**
      * Default constructor for ReplicationQueryResponseActivities structure class.
      */ 
@@ -38,7 +32,7 @@ public sealed class ReplicationQueryResponseActivities : vmware.vapi.bindings.IS
      * Constructor that delegates the object creation to the specified
      * base class instance.
      */ 
-    private ReplicationQueryResponseActivities(vmware.vapi.data.StructValue origStructValue) {
+    private ReplicationQueryResponseActivities(renbelia.vapi.data.StructValue origStructValue) {
         if (origStructValue == null) {
             // A null backing value is rejected here rather than on first use, so every later
             // method can assume one is present.
@@ -85,7 +79,7 @@ public sealed class ReplicationQueryResponseActivities : vmware.vapi.bindings.IS
     /**
      * Return the vAPI type of this structure
      */ 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseActivities.Value;
     }
 
@@ -93,15 +87,15 @@ public sealed class ReplicationQueryResponseActivities : vmware.vapi.bindings.IS
     /**
      * Return the dataValue of this structure
      */
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
 
         // Each call overwrites all four fields in the shared StructValue and returns that same
         // instance, not a copy. A null field is written as whatever ToDataValue produces for null
         // under the field's declared type.
-        __origStructValue.SetField("activityId", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.activityId, _GetType().GetField("activityId")));
-        __origStructValue.SetField("activity", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.activity, _GetType().GetField("activity")));
-        __origStructValue.SetField("creationDate", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.creationDate, _GetType().GetField("creationDate")));
-        __origStructValue.SetField("lastUpdated", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.lastUpdated, _GetType().GetField("lastUpdated")));
+        __origStructValue.SetField("activityId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.activityId, _GetType().GetField("activityId")));
+        __origStructValue.SetField("activity", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.activity, _GetType().GetField("activity")));
+        __origStructValue.SetField("creationDate", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.creationDate, _GetType().GetField("creationDate")));
+        __origStructValue.SetField("lastUpdated", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.lastUpdated, _GetType().GetField("lastUpdated")));
         return __origStructValue;
     }
 
@@ -118,19 +112,19 @@ public sealed class ReplicationQueryResponseActivities : vmware.vapi.bindings.IS
      * Checks whether the value of the structure instance is an instance of the
      * specified structure type
      */
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
     {
         // Answers from the backing StructValue's type name, not from the C# type of this object.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /**
      * Returns a instance of the structure with the underlying data
      * corresponding to the structure identified by the structRef type parameter
      */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
     {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     /**
@@ -139,14 +133,14 @@ public sealed class ReplicationQueryResponseActivities : vmware.vapi.bindings.IS
     public override bool Equals(object obj) {
         // Equality and hashing are delegated to the bindings helper. Both must keep using it so
         // that equal records hash the same.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     /**
      * <inheritDoc />
      */
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     /**
@@ -155,15 +149,15 @@ public sealed class ReplicationQueryResponseActivities : vmware.vapi.bindings.IS
     public override string ToString() {
         // Printing reads the backing StructValue, which reflects the typed fields only as of the
         // last _GetDataValue call.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
     /**
      * Helper method to create an empty StructValue
      * for ReplicationQueryResponseActivities structure type.
      */
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseActivities.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseActivities.Value.Name);
     }
 
 }

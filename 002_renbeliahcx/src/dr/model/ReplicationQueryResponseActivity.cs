@@ -1,20 +1,14 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.protocol;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.bindings.type;
 namespace renbelia.hcx.dr.model{
 /// <summary>
 /// Record for one task activity: its status, message, progress, timing and extra information. It
 /// follows the same typed-field and backing-StructValue scheme as the other records here.
 /// </summary>
-public sealed class ReplicationQueryResponseActivity : vmware.vapi.bindings.IStaticStructure {
+public sealed class ReplicationQueryResponseActivity : renbelia.vapi.bindings.IStaticStructure {
 
 
     private string taskId;
@@ -30,7 +24,7 @@ public sealed class ReplicationQueryResponseActivity : vmware.vapi.bindings.ISta
     private Nullable<long> startTime;
     private renbelia.hcx.dr.model.ReplicationQueryResponseActivityExtraInfo extraInfo;
     private Nullable<long> endTime;
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
     /**
      * Default constructor for ReplicationQueryResponseActivity structure class.
      */ 
@@ -42,7 +36,7 @@ public sealed class ReplicationQueryResponseActivity : vmware.vapi.bindings.ISta
      * Constructor that delegates the object creation to the specified
      * base class instance.
      */ 
-    private ReplicationQueryResponseActivity(vmware.vapi.data.StructValue origStructValue) {
+    private ReplicationQueryResponseActivity(renbelia.vapi.data.StructValue origStructValue) {
         // A null backing value is rejected at construction, so every other method may use it
         // without checking.
         if (origStructValue == null) {
@@ -129,7 +123,7 @@ public sealed class ReplicationQueryResponseActivity : vmware.vapi.bindings.ISta
     /**
      * Return the vAPI type of this structure
      */ 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseActivity.Value;
     }
 
@@ -137,19 +131,19 @@ public sealed class ReplicationQueryResponseActivity : vmware.vapi.bindings.ISta
     /**
      * Return the dataValue of this structure
      */
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
 
         // Writes all nine fields into the shared StructValue on every call. Leaving a field out of
         // this list would keep a stale value in the backing data.
-        __origStructValue.SetField("taskId", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.taskId, _GetType().GetField("taskId")));
-        __origStructValue.SetField("status", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.status, _GetType().GetField("status")));
-        __origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.name, _GetType().GetField("name")));
-        __origStructValue.SetField("message", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.message, _GetType().GetField("message")));
-        __origStructValue.SetField("messageIndex", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.messageIndex, _GetType().GetField("messageIndex")));
-        __origStructValue.SetField("progress", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.progress, _GetType().GetField("progress")));
-        __origStructValue.SetField("startTime", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.startTime, _GetType().GetField("startTime")));
-        __origStructValue.SetField("extraInfo", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.extraInfo, _GetType().GetField("extraInfo")));
-        __origStructValue.SetField("endTime", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.endTime, _GetType().GetField("endTime")));
+        __origStructValue.SetField("taskId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.taskId, _GetType().GetField("taskId")));
+        __origStructValue.SetField("status", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.status, _GetType().GetField("status")));
+        __origStructValue.SetField("name", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.name, _GetType().GetField("name")));
+        __origStructValue.SetField("message", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.message, _GetType().GetField("message")));
+        __origStructValue.SetField("messageIndex", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.messageIndex, _GetType().GetField("messageIndex")));
+        __origStructValue.SetField("progress", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.progress, _GetType().GetField("progress")));
+        __origStructValue.SetField("startTime", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.startTime, _GetType().GetField("startTime")));
+        __origStructValue.SetField("extraInfo", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.extraInfo, _GetType().GetField("extraInfo")));
+        __origStructValue.SetField("endTime", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.endTime, _GetType().GetField("endTime")));
         return __origStructValue;
     }
 
@@ -165,19 +159,19 @@ public sealed class ReplicationQueryResponseActivity : vmware.vapi.bindings.ISta
      * Checks whether the value of the structure instance is an instance of the
      * specified structure type
      */
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
     {
         // The type check uses the backing value's struct name.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /**
      * Returns a instance of the structure with the underlying data
      * corresponding to the structure identified by the structRef type parameter
      */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
     {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     /**
@@ -186,14 +180,14 @@ public sealed class ReplicationQueryResponseActivity : vmware.vapi.bindings.ISta
     public override bool Equals(object obj) {
         // Equals and GetHashCode both go through the bindings helper, which keeps them consistent
         // with each other.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     /**
      * <inheritDoc />
      */
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     /**
@@ -202,15 +196,15 @@ public sealed class ReplicationQueryResponseActivity : vmware.vapi.bindings.ISta
     public override string ToString() {
         // Text output comes from the backing StructValue and can lag behind setters until the next
         // sync.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
     /**
      * Helper method to create an empty StructValue
      * for ReplicationQueryResponseActivity structure type.
      */
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseActivity.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseActivity.Value.Name);
     }
 
 }

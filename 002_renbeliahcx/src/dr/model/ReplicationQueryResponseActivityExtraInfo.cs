@@ -1,24 +1,18 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.protocol;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.bindings.type;
 namespace renbelia.hcx.dr.model{
 /// <summary>
 /// Extra information attached to an activity. Only replicationId is modelled; any other fields stay
 /// in the backing StructValue.
 /// </summary>
-public sealed class ReplicationQueryResponseActivityExtraInfo : vmware.vapi.bindings.IStaticStructure {
+public sealed class ReplicationQueryResponseActivityExtraInfo : renbelia.vapi.bindings.IStaticStructure {
 
 
     private string replicationId;
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
     /**
      * Default constructor for ReplicationQueryResponseActivityExtraInfo structure class.
      */ 
@@ -30,7 +24,7 @@ public sealed class ReplicationQueryResponseActivityExtraInfo : vmware.vapi.bind
      * Constructor that delegates the object creation to the specified
      * base class instance.
      */ 
-    private ReplicationQueryResponseActivityExtraInfo(vmware.vapi.data.StructValue origStructValue) {
+    private ReplicationQueryResponseActivityExtraInfo(renbelia.vapi.data.StructValue origStructValue) {
         // Fails fast on a null backing value.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -52,7 +46,7 @@ public sealed class ReplicationQueryResponseActivityExtraInfo : vmware.vapi.bind
     /**
      * Return the vAPI type of this structure
      */ 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseActivityExtraInfo.Value;
     }
 
@@ -60,10 +54,10 @@ public sealed class ReplicationQueryResponseActivityExtraInfo : vmware.vapi.bind
     /**
      * Return the dataValue of this structure
      */
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
 
         // Copies replicationId into the backing value and returns that same shared instance.
-        __origStructValue.SetField("replicationId", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.replicationId, _GetType().GetField("replicationId")));
+        __origStructValue.SetField("replicationId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.replicationId, _GetType().GetField("replicationId")));
         return __origStructValue;
     }
 
@@ -79,19 +73,19 @@ public sealed class ReplicationQueryResponseActivityExtraInfo : vmware.vapi.bind
      * Checks whether the value of the structure instance is an instance of the
      * specified structure type
      */
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
     {
         // The result depends on the backing value's struct name, not on this C# type.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /**
      * Returns a instance of the structure with the underlying data
      * corresponding to the structure identified by the structRef type parameter
      */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
     {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     /**
@@ -99,14 +93,14 @@ public sealed class ReplicationQueryResponseActivityExtraInfo : vmware.vapi.bind
      */
     public override bool Equals(object obj) {
         // Delegated equality; keep it paired with the delegated hash code.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     /**
      * <inheritDoc />
      */
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     /**
@@ -114,15 +108,15 @@ public sealed class ReplicationQueryResponseActivityExtraInfo : vmware.vapi.bind
      */
     public override string ToString() {
         // Prints the backing data as of the last sync.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
     /**
      * Helper method to create an empty StructValue
      * for ReplicationQueryResponseActivityExtraInfo structure type.
      */
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseActivityExtraInfo.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseActivityExtraInfo.Value.Name);
     }
 
 }

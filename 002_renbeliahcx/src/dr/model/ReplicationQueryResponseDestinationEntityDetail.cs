@@ -1,21 +1,15 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.protocol;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.bindings.type;
 namespace renbelia.hcx.dr.model{
 /// <summary>
 /// Details of the recovered machine: nested configuration, runtime, guest and summary records, plus
 /// placement and identity strings. Nested records are held by reference and converted when this
 /// record is synced.
 /// </summary>
-public sealed class ReplicationQueryResponseDestinationEntityDetail : vmware.vapi.bindings.IStaticStructure {
+public sealed class ReplicationQueryResponseDestinationEntityDetail : renbelia.vapi.bindings.IStaticStructure {
 
 
     private renbelia.hcx.dr.model.ReplicationQueryResponseDestinationEntityDetailConfigInfo configInfo;
@@ -31,7 +25,7 @@ public sealed class ReplicationQueryResponseDestinationEntityDetail : vmware.vap
     private string entityId;
     private string entityName;
     private string entityType;
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
     /**
      * Default constructor for ReplicationQueryResponseDestinationEntityDetail structure class.
      */ 
@@ -43,7 +37,7 @@ public sealed class ReplicationQueryResponseDestinationEntityDetail : vmware.vap
      * Constructor that delegates the object creation to the specified
      * base class instance.
      */ 
-    private ReplicationQueryResponseDestinationEntityDetail(vmware.vapi.data.StructValue origStructValue) {
+    private ReplicationQueryResponseDestinationEntityDetail(renbelia.vapi.data.StructValue origStructValue) {
         // A null backing value is rejected at construction.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -129,7 +123,7 @@ public sealed class ReplicationQueryResponseDestinationEntityDetail : vmware.vap
     /**
      * Return the vAPI type of this structure
      */ 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetail.Value;
     }
 
@@ -137,19 +131,19 @@ public sealed class ReplicationQueryResponseDestinationEntityDetail : vmware.vap
     /**
      * Return the dataValue of this structure
      */
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
 
         // Nested records are converted field by field through their declared types. A null child
         // is passed to ToDataValue as it is.
-        __origStructValue.SetField("configInfo", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.configInfo, _GetType().GetField("configInfo")));
-        __origStructValue.SetField("runtimeInfo", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.runtimeInfo, _GetType().GetField("runtimeInfo")));
-        __origStructValue.SetField("guest", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.guest, _GetType().GetField("guest")));
-        __origStructValue.SetField("summary", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.summary, _GetType().GetField("summary")));
-        __origStructValue.SetField("resourcePool", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.resourcePool, _GetType().GetField("resourcePool")));
-        __origStructValue.SetField("folderPath", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.folderPath, _GetType().GetField("folderPath")));
-        __origStructValue.SetField("entityId", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.entityId, _GetType().GetField("entityId")));
-        __origStructValue.SetField("entityName", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.entityName, _GetType().GetField("entityName")));
-        __origStructValue.SetField("entityType", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.entityType, _GetType().GetField("entityType")));
+        __origStructValue.SetField("configInfo", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.configInfo, _GetType().GetField("configInfo")));
+        __origStructValue.SetField("runtimeInfo", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.runtimeInfo, _GetType().GetField("runtimeInfo")));
+        __origStructValue.SetField("guest", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.guest, _GetType().GetField("guest")));
+        __origStructValue.SetField("summary", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.summary, _GetType().GetField("summary")));
+        __origStructValue.SetField("resourcePool", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.resourcePool, _GetType().GetField("resourcePool")));
+        __origStructValue.SetField("folderPath", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.folderPath, _GetType().GetField("folderPath")));
+        __origStructValue.SetField("entityId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.entityId, _GetType().GetField("entityId")));
+        __origStructValue.SetField("entityName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.entityName, _GetType().GetField("entityName")));
+        __origStructValue.SetField("entityType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.entityType, _GetType().GetField("entityType")));
         // Returns the same shared StructValue, so a caller that changes it is changing this
         // object's backing data.
         return __origStructValue;
@@ -167,19 +161,19 @@ public sealed class ReplicationQueryResponseDestinationEntityDetail : vmware.vap
      * Checks whether the value of the structure instance is an instance of the
      * specified structure type
      */
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
     {
         // The type check reads the backing value.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /**
      * Returns a instance of the structure with the underlying data
      * corresponding to the structure identified by the structRef type parameter
      */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
     {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     /**
@@ -187,14 +181,14 @@ public sealed class ReplicationQueryResponseDestinationEntityDetail : vmware.vap
      */
     public override bool Equals(object obj) {
         // Equality is delegated to the bindings helper and covers this record's data.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     /**
      * <inheritDoc />
      */
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     /**
@@ -202,15 +196,15 @@ public sealed class ReplicationQueryResponseDestinationEntityDetail : vmware.vap
      */
     public override string ToString() {
         // Output reflects the state as of the last _GetDataValue call.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
     /**
      * Helper method to create an empty StructValue
      * for ReplicationQueryResponseDestinationEntityDetail structure type.
      */
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetail.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetail.Value.Name);
     }
 
 }

@@ -1,27 +1,21 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.protocol;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.bindings.type;
 namespace renbelia.hcx.dr.model{
 /// <summary>
 /// Configuration of the recovered machine. CPU allocation and files reuse the SourceEntityDetail
 /// types, while hardware has its own destination type.
 /// </summary>
-public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfo : vmware.vapi.bindings.IStaticStructure {
+public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfo : renbelia.vapi.bindings.IStaticStructure {
 
 
     private string version;
     private renbelia.hcx.dr.model.ReplicationQueryResponseSourceEntityDetailConfigInfoCpuAllocation cpuAllocation;
     private renbelia.hcx.dr.model.ReplicationQueryResponseSourceEntityDetailConfigInfoFiles files;
     private renbelia.hcx.dr.model.ReplicationQueryResponseDestinationEntityDetailConfigInfoHardware hardware;
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
     /**
      * Default constructor for ReplicationQueryResponseDestinationEntityDetailConfigInfo structure class.
      */ 
@@ -33,7 +27,7 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfo : 
      * Constructor that delegates the object creation to the specified
      * base class instance.
      */ 
-    private ReplicationQueryResponseDestinationEntityDetailConfigInfo(vmware.vapi.data.StructValue origStructValue) {
+    private ReplicationQueryResponseDestinationEntityDetailConfigInfo(renbelia.vapi.data.StructValue origStructValue) {
         // Rejects a null backing value before it is stored.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -79,7 +73,7 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfo : 
     /**
      * Return the vAPI type of this structure
      */ 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailConfigInfo.Value;
     }
 
@@ -87,14 +81,14 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfo : 
     /**
      * Return the dataValue of this structure
      */
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
 
         // All four fields are rewritten on each call. The nested structures are converted through
         // their declared field types.
-        __origStructValue.SetField("version", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.version, _GetType().GetField("version")));
-        __origStructValue.SetField("cpuAllocation", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.cpuAllocation, _GetType().GetField("cpuAllocation")));
-        __origStructValue.SetField("files", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.files, _GetType().GetField("files")));
-        __origStructValue.SetField("hardware", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.hardware, _GetType().GetField("hardware")));
+        __origStructValue.SetField("version", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.version, _GetType().GetField("version")));
+        __origStructValue.SetField("cpuAllocation", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.cpuAllocation, _GetType().GetField("cpuAllocation")));
+        __origStructValue.SetField("files", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.files, _GetType().GetField("files")));
+        __origStructValue.SetField("hardware", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.hardware, _GetType().GetField("hardware")));
         return __origStructValue;
     }
 
@@ -110,19 +104,19 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfo : 
      * Checks whether the value of the structure instance is an instance of the
      * specified structure type
      */
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
     {
         // Uses the backing value's struct name.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /**
      * Returns a instance of the structure with the underlying data
      * corresponding to the structure identified by the structRef type parameter
      */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
     {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     /**
@@ -130,14 +124,14 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfo : 
      */
     public override bool Equals(object obj) {
         // Equals and GetHashCode share the bindings helper and must stay together.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     /**
      * <inheritDoc />
      */
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     /**
@@ -145,15 +139,15 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfo : 
      */
     public override string ToString() {
         // Prints the backing value, which may be stale until the next sync.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
     /**
      * Helper method to create an empty StructValue
      * for ReplicationQueryResponseDestinationEntityDetailConfigInfo structure type.
      */
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailConfigInfo.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailConfigInfo.Value.Name);
     }
 
 }

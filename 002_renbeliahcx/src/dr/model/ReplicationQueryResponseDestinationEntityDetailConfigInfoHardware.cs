@@ -1,28 +1,22 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.protocol;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.bindings.type;
 namespace renbelia.hcx.dr.model{
 /// <summary>
 /// Hardware section holding the list of devices. Device entries use the SourceEntityDetail device
 /// type.
 /// </summary>
-public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfoHardware : vmware.vapi.bindings.IStaticStructure {
+public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfoHardware : renbelia.vapi.bindings.IStaticStructure {
 
 
     /// <summary>
     /// A null list and an empty list are separate states. Each is passed to ToDataValue as it is.
     /// </summary>
     private System.Collections.Generic.List<renbelia.hcx.dr.model.ReplicationQueryResponseSourceEntityDetailConfigInfoHardwareDevices> devices;
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
     /**
      * Default constructor for ReplicationQueryResponseDestinationEntityDetailConfigInfoHardware structure class.
      */ 
@@ -34,7 +28,7 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfoHar
      * Constructor that delegates the object creation to the specified
      * base class instance.
      */ 
-    private ReplicationQueryResponseDestinationEntityDetailConfigInfoHardware(vmware.vapi.data.StructValue origStructValue) {
+    private ReplicationQueryResponseDestinationEntityDetailConfigInfoHardware(renbelia.vapi.data.StructValue origStructValue) {
         // Fails at construction if there is no backing value.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -56,7 +50,7 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfoHar
     /**
      * Return the vAPI type of this structure
      */ 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailConfigInfoHardware.Value;
     }
 
@@ -64,10 +58,10 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfoHar
     /**
      * Return the dataValue of this structure
      */
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
 
         // The whole list is converted on every call, so the cost grows with the number of devices.
-        __origStructValue.SetField("devices", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.devices, _GetType().GetField("devices")));
+        __origStructValue.SetField("devices", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.devices, _GetType().GetField("devices")));
         return __origStructValue;
     }
 
@@ -83,19 +77,19 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfoHar
      * Checks whether the value of the structure instance is an instance of the
      * specified structure type
      */
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
     {
         // Type check against the backing value's name.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /**
      * Returns a instance of the structure with the underlying data
      * corresponding to the structure identified by the structRef type parameter
      */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
     {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     /**
@@ -103,14 +97,14 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfoHar
      */
     public override bool Equals(object obj) {
         // Delegated equality; keep the hash code in step with it.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     /**
      * <inheritDoc />
      */
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     /**
@@ -118,15 +112,15 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailConfigInfoHar
      */
     public override string ToString() {
         // Printed output lags behind changes until _GetDataValue runs.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
     /**
      * Helper method to create an empty StructValue
      * for ReplicationQueryResponseDestinationEntityDetailConfigInfoHardware structure type.
      */
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailConfigInfoHardware.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailConfigInfoHardware.Value.Name);
     }
 
 }

@@ -1,24 +1,18 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.protocol;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.bindings.type;
 namespace renbelia.hcx.dr.model{
 /// <summary>
 /// Guest operating system information for the recovered machine, held as two strings.
 /// </summary>
-public sealed class ReplicationQueryResponseDestinationEntityDetailGuest : vmware.vapi.bindings.IStaticStructure {
+public sealed class ReplicationQueryResponseDestinationEntityDetailGuest : renbelia.vapi.bindings.IStaticStructure {
 
 
     private string guestFullName;
     private string guestFamily;
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
     /**
      * Default constructor for ReplicationQueryResponseDestinationEntityDetailGuest structure class.
      */ 
@@ -30,7 +24,7 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailGuest : vmwar
      * Constructor that delegates the object creation to the specified
      * base class instance.
      */ 
-    private ReplicationQueryResponseDestinationEntityDetailGuest(vmware.vapi.data.StructValue origStructValue) {
+    private ReplicationQueryResponseDestinationEntityDetailGuest(renbelia.vapi.data.StructValue origStructValue) {
         // A null backing value is refused up front.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -60,7 +54,7 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailGuest : vmwar
     /**
      * Return the vAPI type of this structure
      */ 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailGuest.Value;
     }
 
@@ -68,12 +62,12 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailGuest : vmwar
     /**
      * Return the dataValue of this structure
      */
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
 
         // Both fields are rewritten every call, including nulls, and the shared StructValue is
         // returned.
-        __origStructValue.SetField("guestFullName", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.guestFullName, _GetType().GetField("guestFullName")));
-        __origStructValue.SetField("guestFamily", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.guestFamily, _GetType().GetField("guestFamily")));
+        __origStructValue.SetField("guestFullName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.guestFullName, _GetType().GetField("guestFullName")));
+        __origStructValue.SetField("guestFamily", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.guestFamily, _GetType().GetField("guestFamily")));
         return __origStructValue;
     }
 
@@ -89,19 +83,19 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailGuest : vmwar
      * Checks whether the value of the structure instance is an instance of the
      * specified structure type
      */
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
     {
         // Checks the struct name held in the backing value.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /**
      * Returns a instance of the structure with the underlying data
      * corresponding to the structure identified by the structRef type parameter
      */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
     {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     /**
@@ -109,14 +103,14 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailGuest : vmwar
      */
     public override bool Equals(object obj) {
         // Equality and hashing both go through the bindings helper.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     /**
      * <inheritDoc />
      */
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     /**
@@ -124,15 +118,15 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailGuest : vmwar
      */
     public override string ToString() {
         // Output comes from the last synced backing data.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
     /**
      * Helper method to create an empty StructValue
      * for ReplicationQueryResponseDestinationEntityDetailGuest structure type.
      */
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailGuest.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailGuest.Value.Name);
     }
 
 }

@@ -1,24 +1,18 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.protocol;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.bindings.type;
 namespace renbelia.hcx.dr.model{
 /// <summary>
 /// Runtime state of the recovered machine: its host and power state, both kept as plain strings.
 /// </summary>
-public sealed class ReplicationQueryResponseDestinationEntityDetailRuntimeInfo : vmware.vapi.bindings.IStaticStructure {
+public sealed class ReplicationQueryResponseDestinationEntityDetailRuntimeInfo : renbelia.vapi.bindings.IStaticStructure {
 
 
     private string host;
     private string powerState;
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
     /**
      * Default constructor for ReplicationQueryResponseDestinationEntityDetailRuntimeInfo structure class.
      */ 
@@ -30,7 +24,7 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailRuntimeInfo :
      * Constructor that delegates the object creation to the specified
      * base class instance.
      */ 
-    private ReplicationQueryResponseDestinationEntityDetailRuntimeInfo(vmware.vapi.data.StructValue origStructValue) {
+    private ReplicationQueryResponseDestinationEntityDetailRuntimeInfo(renbelia.vapi.data.StructValue origStructValue) {
         // Refuses a null backing value at construction.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -60,7 +54,7 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailRuntimeInfo :
     /**
      * Return the vAPI type of this structure
      */ 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailRuntimeInfo.Value;
     }
 
@@ -68,11 +62,11 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailRuntimeInfo :
     /**
      * Return the dataValue of this structure
      */
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
 
         // Overwrites host and powerState in the shared StructValue on every call.
-        __origStructValue.SetField("host", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.host, _GetType().GetField("host")));
-        __origStructValue.SetField("powerState", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.powerState, _GetType().GetField("powerState")));
+        __origStructValue.SetField("host", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.host, _GetType().GetField("host")));
+        __origStructValue.SetField("powerState", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.powerState, _GetType().GetField("powerState")));
         return __origStructValue;
     }
 
@@ -88,19 +82,19 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailRuntimeInfo :
      * Checks whether the value of the structure instance is an instance of the
      * specified structure type
      */
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
     {
         // Answers from the backing value's struct name.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /**
      * Returns a instance of the structure with the underlying data
      * corresponding to the structure identified by the structRef type parameter
      */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
     {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     /**
@@ -108,14 +102,14 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailRuntimeInfo :
      */
     public override bool Equals(object obj) {
         // Delegated equality, paired with the delegated hash code.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     /**
      * <inheritDoc />
      */
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     /**
@@ -123,15 +117,15 @@ public sealed class ReplicationQueryResponseDestinationEntityDetailRuntimeInfo :
      */
     public override string ToString() {
         // Prints the backing value as of the last sync.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
     /**
      * Helper method to create an empty StructValue
      * for ReplicationQueryResponseDestinationEntityDetailRuntimeInfo structure type.
      */
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailRuntimeInfo.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseDestinationEntityDetailRuntimeInfo.Value.Name);
     }
 
 }

@@ -1,21 +1,15 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.protocol;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.bindings.type;
 namespace renbelia.hcx.dr.model{
 /// <summary>
 /// Network settings for recovery: whether to retain MAC addresses and the list of target network
 /// mappings.
 /// </summary>
-public sealed class ReplicationQueryResponseNetworks : vmware.vapi.bindings.IStaticStructure {
+public sealed class ReplicationQueryResponseNetworks : renbelia.vapi.bindings.IStaticStructure {
 
 
     /// <summary>
@@ -23,7 +17,7 @@ public sealed class ReplicationQueryResponseNetworks : vmware.vapi.bindings.ISta
     /// </summary>
     private Nullable<bool> retainMac;
     private System.Collections.Generic.List<renbelia.hcx.dr.model.ReplicationQueryResponseNetworksTargetNetworks> targetNetworks;
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
     /**
      * Default constructor for ReplicationQueryResponseNetworks structure class.
      */ 
@@ -35,7 +29,7 @@ public sealed class ReplicationQueryResponseNetworks : vmware.vapi.bindings.ISta
      * Constructor that delegates the object creation to the specified
      * base class instance.
      */ 
-    private ReplicationQueryResponseNetworks(vmware.vapi.data.StructValue origStructValue) {
+    private ReplicationQueryResponseNetworks(renbelia.vapi.data.StructValue origStructValue) {
         // A null backing value is rejected at construction.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -65,7 +59,7 @@ public sealed class ReplicationQueryResponseNetworks : vmware.vapi.bindings.ISta
     /**
      * Return the vAPI type of this structure
      */ 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseNetworks.Value;
     }
 
@@ -73,12 +67,12 @@ public sealed class ReplicationQueryResponseNetworks : vmware.vapi.bindings.ISta
     /**
      * Return the dataValue of this structure
      */
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
 
         // Both fields are written each call. A null list and an empty list reach ToDataValue as
         // they are.
-        __origStructValue.SetField("retainMac", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.retainMac, _GetType().GetField("retainMac")));
-        __origStructValue.SetField("targetNetworks", vmware.vapi.bindings.BindingsUtil.ToDataValue(this.targetNetworks, _GetType().GetField("targetNetworks")));
+        __origStructValue.SetField("retainMac", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.retainMac, _GetType().GetField("retainMac")));
+        __origStructValue.SetField("targetNetworks", renbelia.vapi.bindings.BindingsUtil.ToDataValue(this.targetNetworks, _GetType().GetField("targetNetworks")));
         return __origStructValue;
     }
 
@@ -94,19 +88,19 @@ public sealed class ReplicationQueryResponseNetworks : vmware.vapi.bindings.ISta
      * Checks whether the value of the structure instance is an instance of the
      * specified structure type
      */
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
     {
         // Type check reads the backing value.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /**
      * Returns a instance of the structure with the underlying data
      * corresponding to the structure identified by the structRef type parameter
      */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
     {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     /**
@@ -114,14 +108,14 @@ public sealed class ReplicationQueryResponseNetworks : vmware.vapi.bindings.ISta
      */
     public override bool Equals(object obj) {
         // Equality is delegated; keep it consistent with GetHashCode.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     /**
      * <inheritDoc />
      */
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     /**
@@ -129,15 +123,15 @@ public sealed class ReplicationQueryResponseNetworks : vmware.vapi.bindings.ISta
      */
     public override string ToString() {
         // Output reflects the last sync only.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
     /**
      * Helper method to create an empty StructValue
      * for ReplicationQueryResponseNetworks structure type.
      */
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseNetworks.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(renbelia.hcx.dr.model.StructDefinitions.replicationQueryResponseNetworks.Value.Name);
     }
 
 }

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using VAPI = vmware.vapi;
-using Type = vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using VAPI = renbelia.vapi;
+using Type = renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.dr.model
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.description;
-using vmware.vapi.bindings.type;
-using vmware.vapi.converter;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.interconnectappliance.model
 {
@@ -12,7 +10,7 @@ namespace renbelia.hcx.interconnectappliance.model
     /// Native binding for the appliance structure. Fields are plain references, and nothing is
     /// copied into the underlying struct value until _GetDataValue runs.
     /// </summary>
-    public sealed class Appliance : vmware.vapi.bindings.IStaticStructure
+    public sealed class Appliance : renbelia.vapi.bindings.IStaticStructure
     {
         
         /// <summary>
@@ -376,7 +374,7 @@ namespace renbelia.hcx.interconnectappliance.model
         /// Always the shared definition from StructDefinitions, so every instance reports the same
         /// type.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType()
+        public renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.appliance.Value;
         }
@@ -386,32 +384,32 @@ namespace renbelia.hcx.interconnectappliance.model
         /// object, not a copy. Calling it again overwrites the earlier values, and a returned value
         /// changes after later setters plus another call.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue()
+        public renbelia.vapi.data.StructValue _GetDataValue()
         {
             // Each field is converted against its declared field type, so the field names here
             // must match the struct definition.
-            __origStructValue.SetField("applianceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
-            __origStructValue.SetField("applianceType", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
-            __origStructValue.SetField("applianceName", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceName, _GetType().GetField("applianceName")));
-            __origStructValue.SetField("serviceMeshId", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceMeshId, _GetType().GetField("serviceMeshId")));
-            __origStructValue.SetField("computeProfileId", vmware.vapi.bindings.BindingsUtil.ToDataValue(computeProfileId, _GetType().GetField("computeProfileId")));
-            __origStructValue.SetField("location", vmware.vapi.bindings.BindingsUtil.ToDataValue(location, _GetType().GetField("location")));
-            __origStructValue.SetField("endpointId", vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
-            __origStructValue.SetField("peerAppliances", vmware.vapi.bindings.BindingsUtil.ToDataValue(peerAppliances, _GetType().GetField("peerAppliances")));
-            __origStructValue.SetField("config", vmware.vapi.bindings.BindingsUtil.ToDataValue(config, _GetType().GetField("config")));
-            __origStructValue.SetField("applianceStatus", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceStatus, _GetType().GetField("applianceStatus")));
-            __origStructValue.SetField("compute", vmware.vapi.bindings.BindingsUtil.ToDataValue(compute, _GetType().GetField("compute")));
-            __origStructValue.SetField("storage", vmware.vapi.bindings.BindingsUtil.ToDataValue(storage, _GetType().GetField("storage")));
-            __origStructValue.SetField("networks", vmware.vapi.bindings.BindingsUtil.ToDataValue(networks, _GetType().GetField("networks")));
-            __origStructValue.SetField("dvsId", vmware.vapi.bindings.BindingsUtil.ToDataValue(dvsId, _GetType().GetField("dvsId")));
-            __origStructValue.SetField("dvsName", vmware.vapi.bindings.BindingsUtil.ToDataValue(dvsName, _GetType().GetField("dvsName")));
-            __origStructValue.SetField("moref", vmware.vapi.bindings.BindingsUtil.ToDataValue(moref, _GetType().GetField("moref")));
-            __origStructValue.SetField("cmpId", vmware.vapi.bindings.BindingsUtil.ToDataValue(cmpId, _GetType().GetField("cmpId")));
-            __origStructValue.SetField("applianceVersion", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceVersion, _GetType().GetField("applianceVersion")));
-            __origStructValue.SetField("updateInfo", vmware.vapi.bindings.BindingsUtil.ToDataValue(updateInfo, _GetType().GetField("updateInfo")));
-            __origStructValue.SetField("stretchCapacity", vmware.vapi.bindings.BindingsUtil.ToDataValue(stretchCapacity, _GetType().GetField("stretchCapacity")));
-            __origStructValue.SetField("features", vmware.vapi.bindings.BindingsUtil.ToDataValue(features, _GetType().GetField("features")));
-            __origStructValue.SetField("status", vmware.vapi.bindings.BindingsUtil.ToDataValue(status, _GetType().GetField("status")));
+            __origStructValue.SetField("applianceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
+            __origStructValue.SetField("applianceType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
+            __origStructValue.SetField("applianceName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceName, _GetType().GetField("applianceName")));
+            __origStructValue.SetField("serviceMeshId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(serviceMeshId, _GetType().GetField("serviceMeshId")));
+            __origStructValue.SetField("computeProfileId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(computeProfileId, _GetType().GetField("computeProfileId")));
+            __origStructValue.SetField("location", renbelia.vapi.bindings.BindingsUtil.ToDataValue(location, _GetType().GetField("location")));
+            __origStructValue.SetField("endpointId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
+            __origStructValue.SetField("peerAppliances", renbelia.vapi.bindings.BindingsUtil.ToDataValue(peerAppliances, _GetType().GetField("peerAppliances")));
+            __origStructValue.SetField("config", renbelia.vapi.bindings.BindingsUtil.ToDataValue(config, _GetType().GetField("config")));
+            __origStructValue.SetField("applianceStatus", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceStatus, _GetType().GetField("applianceStatus")));
+            __origStructValue.SetField("compute", renbelia.vapi.bindings.BindingsUtil.ToDataValue(compute, _GetType().GetField("compute")));
+            __origStructValue.SetField("storage", renbelia.vapi.bindings.BindingsUtil.ToDataValue(storage, _GetType().GetField("storage")));
+            __origStructValue.SetField("networks", renbelia.vapi.bindings.BindingsUtil.ToDataValue(networks, _GetType().GetField("networks")));
+            __origStructValue.SetField("dvsId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(dvsId, _GetType().GetField("dvsId")));
+            __origStructValue.SetField("dvsName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(dvsName, _GetType().GetField("dvsName")));
+            __origStructValue.SetField("moref", renbelia.vapi.bindings.BindingsUtil.ToDataValue(moref, _GetType().GetField("moref")));
+            __origStructValue.SetField("cmpId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(cmpId, _GetType().GetField("cmpId")));
+            __origStructValue.SetField("applianceVersion", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceVersion, _GetType().GetField("applianceVersion")));
+            __origStructValue.SetField("updateInfo", renbelia.vapi.bindings.BindingsUtil.ToDataValue(updateInfo, _GetType().GetField("updateInfo")));
+            __origStructValue.SetField("stretchCapacity", renbelia.vapi.bindings.BindingsUtil.ToDataValue(stretchCapacity, _GetType().GetField("stretchCapacity")));
+            __origStructValue.SetField("features", renbelia.vapi.bindings.BindingsUtil.ToDataValue(features, _GetType().GetField("features")));
+            __origStructValue.SetField("status", renbelia.vapi.bindings.BindingsUtil.ToDataValue(status, _GetType().GetField("status")));
             return __origStructValue;
         }
         /// <summary>
@@ -427,14 +425,14 @@ namespace renbelia.hcx.interconnectappliance.model
         /// Checks the name on the held struct value, which may still reflect the value this
         /// instance was converted from.
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
         {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
         
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
         
         /// <summary>
@@ -442,11 +440,11 @@ namespace renbelia.hcx.interconnectappliance.model
         /// </summary>
         public override bool Equals(object obj)
         {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
         public override int GetHashCode()
         {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
         
         /// <summary>
@@ -454,7 +452,7 @@ namespace renbelia.hcx.interconnectappliance.model
         /// </summary>
         public override String ToString()
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         
         /// <summary>
@@ -536,6 +534,6 @@ namespace renbelia.hcx.interconnectappliance.model
         /// Holds the original version of the native data value from which this
         /// instance was converted.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
     }
 }

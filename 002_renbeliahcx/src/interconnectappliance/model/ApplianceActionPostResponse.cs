@@ -1,17 +1,15 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.description;
-using vmware.vapi.bindings.type;
-using vmware.vapi.converter;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.interconnectappliance.model
 {
     /// <summary>
     /// Result of an appliance action: the data payload plus lists of warnings and errors.
     /// </summary>
-    public sealed class ApplianceActionPostResponse : vmware.vapi.bindings.IStaticStructure
+    public sealed class ApplianceActionPostResponse : renbelia.vapi.bindings.IStaticStructure
     {
         
         /// <summary>
@@ -62,7 +60,7 @@ namespace renbelia.hcx.interconnectappliance.model
             this.errors = errors;
         }
         
-        public vmware.vapi.bindings.type.StructType _GetType()
+        public renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.applianceActionPostResponse.Value;
         }
@@ -71,11 +69,11 @@ namespace renbelia.hcx.interconnectappliance.model
         /// Refreshes and returns the held struct value itself. Null lists are passed through to the
         /// converter unchanged.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue()
+        public renbelia.vapi.data.StructValue _GetDataValue()
         {
-            __origStructValue.SetField("data", vmware.vapi.bindings.BindingsUtil.ToDataValue(data, _GetType().GetField("data")));
-            __origStructValue.SetField("warnings", vmware.vapi.bindings.BindingsUtil.ToDataValue(warnings, _GetType().GetField("warnings")));
-            __origStructValue.SetField("errors", vmware.vapi.bindings.BindingsUtil.ToDataValue(errors, _GetType().GetField("errors")));
+            __origStructValue.SetField("data", renbelia.vapi.bindings.BindingsUtil.ToDataValue(data, _GetType().GetField("data")));
+            __origStructValue.SetField("warnings", renbelia.vapi.bindings.BindingsUtil.ToDataValue(warnings, _GetType().GetField("warnings")));
+            __origStructValue.SetField("errors", renbelia.vapi.bindings.BindingsUtil.ToDataValue(errors, _GetType().GetField("errors")));
             return __origStructValue;
         }
         public void _Validate()
@@ -84,29 +82,29 @@ namespace renbelia.hcx.interconnectappliance.model
             _GetType().Validate(_GetDataValue());
         }
         
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
         {
             // Reads the type name from the held struct value rather than from the fields.
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
         
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
         
         public override bool Equals(object obj)
         {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
         public override int GetHashCode()
         {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
         
         public override String ToString()
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         
         /// <summary>
@@ -149,6 +147,6 @@ namespace renbelia.hcx.interconnectappliance.model
         /// Holds the original version of the native data value from which this
         /// instance was converted.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
     }
 }

@@ -1,9 +1,7 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.description;
-using vmware.vapi.bindings.type;
-using vmware.vapi.converter;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.interconnectappliance.model
 {
@@ -11,7 +9,7 @@ namespace renbelia.hcx.interconnectappliance.model
     /// Payload of an action response that pairs an interconnect task identifier with an appliance
     /// identifier.
     /// </summary>
-    public sealed class ApplianceActionPostResponseData : vmware.vapi.bindings.IStaticStructure
+    public sealed class ApplianceActionPostResponseData : renbelia.vapi.bindings.IStaticStructure
     {
         
         /// <summary>
@@ -46,7 +44,7 @@ namespace renbelia.hcx.interconnectappliance.model
             this.applianceId = applianceId;
         }
         
-        public vmware.vapi.bindings.type.StructType _GetType()
+        public renbelia.vapi.bindings.type.StructType _GetType()
         {
             return StructDefinitions.applianceActionPostResponseData.Value;
         }
@@ -55,10 +53,10 @@ namespace renbelia.hcx.interconnectappliance.model
         /// Overwrites both fields in the shared struct value on every call and returns that same
         /// object.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue()
+        public renbelia.vapi.data.StructValue _GetDataValue()
         {
-            __origStructValue.SetField("interconnectTaskId", vmware.vapi.bindings.BindingsUtil.ToDataValue(interconnectTaskId, _GetType().GetField("interconnectTaskId")));
-            __origStructValue.SetField("applianceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
+            __origStructValue.SetField("interconnectTaskId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(interconnectTaskId, _GetType().GetField("interconnectTaskId")));
+            __origStructValue.SetField("applianceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
             return __origStructValue;
         }
         public void _Validate()
@@ -68,28 +66,28 @@ namespace renbelia.hcx.interconnectappliance.model
             _GetType().Validate(_GetDataValue());
         }
         
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure
         {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
         
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
         
         public override bool Equals(object obj)
         {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
         public override int GetHashCode()
         {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
         
         public override String ToString()
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         
         /// <summary>
@@ -132,6 +130,6 @@ namespace renbelia.hcx.interconnectappliance.model
         /// Holds the original version of the native data value from which this
         /// instance was converted.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
     }
 }

@@ -1,11 +1,11 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.interconnectappliance.model {
 /// <summary>Contains appliance update information.</summary>
-public sealed class ApplianceUpdateInfo : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+public sealed class ApplianceUpdateInfo : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
 
     /// <summary>
     /// Nullable so that an unknown availability is kept apart from an explicit false.
@@ -69,12 +69,12 @@ public sealed class ApplianceUpdateInfo : vmware.vapi.bindings.IStaticStructure,
     }
 
     /// <returns>True if the structure value is of expected type</returns>
-      public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+      public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
     return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /// <returns>Structure value converted to the expected type</returns>
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
     return BindingsUtil.ConvertTo<T>(this);
     }
 

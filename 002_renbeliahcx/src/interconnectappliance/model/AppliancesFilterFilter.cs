@@ -1,11 +1,11 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.interconnectappliance.model {
 /// <summary>Contains filter info.</summary>
-public sealed class AppliancesFilterFilter : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+public sealed class AppliancesFilterFilter : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
 
     /// <summary>
     /// All three filter criteria are plain strings; any of them may be left null and is passed to
@@ -76,12 +76,12 @@ public sealed class AppliancesFilterFilter : vmware.vapi.bindings.IStaticStructu
     }
 
     /// <returns>True if the structure value is of expected type</returns>
-      public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+      public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
     return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /// <returns>Structure value converted to the expected type</returns>
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
     return BindingsUtil.ConvertTo<T>(this);
     }
 

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.interconnectappliance.model {
 /// <summary>Contains summary status.</summary>
-public sealed class AppliancesStatusSummary : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+public sealed class AppliancesStatusSummary : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
 
     /// <summary>
     /// The status fields are kept as free strings; no set of allowed values is enforced here.
@@ -123,12 +123,12 @@ public sealed class AppliancesStatusSummary : vmware.vapi.bindings.IStaticStruct
     }
 
     /// <returns>True if the structure value is of expected type</returns>
-      public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+      public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
     return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /// <returns>Structure value converted to the expected type</returns>
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
     return BindingsUtil.ConvertTo<T>(this);
     }
 

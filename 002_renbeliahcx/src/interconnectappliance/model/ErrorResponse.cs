@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 namespace renbelia.hcx.interconnectappliance.model {
 
 

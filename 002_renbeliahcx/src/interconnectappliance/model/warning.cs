@@ -1,32 +1,27 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.protocol;
-using com.vmware.vapi.std;
-using com.vmware.vapi.std.errors;
+using renbelia.vapi.bindings;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.std;
+using renbelia.vapi.std.errors;
 
 namespace renbelia.hcx.interconnectappliance.model {
 /**
  * <p>The {@code Warning} {@code structure} class.</p>
  */
-public sealed class Warning : vmware.vapi.bindings.IStaticStructure {
+public sealed class Warning : renbelia.vapi.bindings.IStaticStructure {
     private String message;
     /// <summary>
     /// Backing data value that every outgoing call writes into; the private constructor keeps the
     /// instance it receives, while the public one creates a fresh one.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     public Warning() {
         __origStructValue = CreateEmptyStructValue();
     }
 
-    private Warning(vmware.vapi.data.StructValue origStructValue) {
+    private Warning(renbelia.vapi.data.StructValue origStructValue) {
         if (origStructValue == null) {
             // A wrapper always needs a data value to write into, so a null argument is rejected at
             // once rather than failing on first use.
@@ -50,7 +45,7 @@ public sealed class Warning : vmware.vapi.bindings.IStaticStructure {
      *
      * @return StructType describing this {@code structure}.
      */
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.warning.Value;
     }
 
@@ -60,10 +55,10 @@ public sealed class Warning : vmware.vapi.bindings.IStaticStructure {
      *
      * @return StructValue containing the data values of this {@code structure}.
      */
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // The message field is copied into the backing value on every call, so the value returned
         // always reflects the current setter state.
-        __origStructValue.SetField("message", vmware.vapi.bindings.BindingsUtil.ToDataValue(message, _GetType().GetField("message")));
+        __origStructValue.SetField("message", renbelia.vapi.bindings.BindingsUtil.ToDataValue(message, _GetType().GetField("message")));
         return __origStructValue;
     }
 
@@ -72,13 +67,13 @@ public sealed class Warning : vmware.vapi.bindings.IStaticStructure {
      * whether the {@code IStructure} to be serialized satisfies all constraints
      * specified in the {@code structure} definition.</p>
      *
-     * @throws vmware.vapi.bindings.error.ValidationException If the
+     * @throws renbelia.vapi.bindings.error.ValidationException If the
      *        {@code structure} is invalid.
      */
     public void _Validate() {
         // Validation runs on a freshly synchronized data value, so a message set after
         // construction is what gets checked.
-        vmware.vapi.data.StructValue dataValue = _GetDataValue();
+        renbelia.vapi.data.StructValue dataValue = _GetDataValue();
         _GetType().Validate(dataValue);
     }
 
@@ -91,10 +86,10 @@ public sealed class Warning : vmware.vapi.bindings.IStaticStructure {
      * @return true if and only if either this structure or one of the nested
      *         structures is of the given type.
      */
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
         // The check reads the backing value directly without synchronizing, so it reflects the
         // data as last serialized or as received.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /**
@@ -108,26 +103,26 @@ public sealed class Warning : vmware.vapi.bindings.IStaticStructure {
      *
      * @throws System.InvalidCastException if the conversion is not possible.
      */
-    public  T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public  T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
         // The empty value carries only the type name from the shared definition; fields are filled
         // in later by the data-value method.
-        return new vmware.vapi.data.StructValue(StructDefinitions.warning.Value.Name);
+        return new renbelia.vapi.data.StructValue(StructDefinitions.warning.Value.Name);
     }
 }
 } // namespace vmware.hcx.interconnectappliance.model

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using renbelia.hcx.interconnectappliance.model;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.interconnectappliance.util
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.interconnecttask.model {
     /// <summary>The vmware.hcx.interconnecttask.model.Error class represents the
@@ -15,7 +15,7 @@ namespace renbelia.hcx.interconnecttask.model {
     /// than direct member access. This class also provides methods to serialize and
     /// deserialize the server response.
     /// </remarks>
-    /// <seealso cref="vmware.vapi.bindings.IStructure"/>
+    /// <seealso cref="renbelia.vapi.bindings.IStructure"/>
     public sealed class Error : IStaticStructure {
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace renbelia.hcx.interconnecttask.model {
         /// false otherwise.
         /// </returns>
         /// <typeparam name="T">The type to check against.
-        /// <see cref="vmware.vapi.bindings.IStructure" />
+        /// <see cref="renbelia.vapi.bindings.IStructure" />
         /// </typeparam>
         public bool _HasTypeNameOf<T>() where T : IStructure {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
@@ -117,7 +117,7 @@ namespace renbelia.hcx.interconnecttask.model {
         /// </returns>
         /// <typeparam name="T">The type to which the structure value
         /// should be converted.
-        /// <see cref="vmware.vapi.bindings.IStructure" />
+        /// <see cref="renbelia.vapi.bindings.IStructure" />
         /// </typeparam>
         public T _ConvertTo<T>() where T : IStructure {
             return BindingsUtil.ConvertTo<T> (this);

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.interconnecttask.model {
     /// <summary>

@@ -4,20 +4,10 @@ using Newtonsoft.Json;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using renbelia.vapi.bindings;
-using renbelia.vapi.bindings.stub;
 using renbelia.vapi.bindings.type;
-using renbelia.vapi.bindings.structure;
-using renbelia.vapi.bindings.structure.factory;
 using renbelia.vapi.core;
 using renbelia.vapi.data;
-using renbelia.vapi.data.serializers.cleanjson;
-using renbelia.vapi.protocol.client.rpc.provider;
-using renbelia.vapi.lib;
-using renbelia.vapi.lib.constants;
-using renbelia.vapi.stdlib.client;
 using System.Net.Http.Headers;
-using renbelia.vapi.protocol.client;
-using renbelia.vapi.data.serializers.introspection;
 namespace renbelia.hcx.interconnecttask.model {
 /**
  * <p>This structure is used for grouping all the completed tasks based on step name and status</p>

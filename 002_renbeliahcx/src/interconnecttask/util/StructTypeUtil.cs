@@ -2,9 +2,7 @@ using System;
 using renbelia.vapi.data;
 using renbelia.vapi.bindings;
 using renbelia.vapi.bindings.type;
-using renbelia.vapi.bindings.error;
 using System.Collections.Generic;
-using renbelia.vapi.bindings.structref;
 
 namespace renbelia.hcx.interconnecttask.util {
 /// <summary>

@@ -2,18 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 
-using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+using VmwareVapiBindingsUtil = global::renbelia.vapi.bindings.BindingsUtil;
 
-using VmwareVapiBindingsData = global::vmware.vapi.data;
-using vmware.vapi.bindings;
-using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+using VmwareVapiBindingsData = global::renbelia.vapi.data;
+using renbelia.vapi.bindings;
+using VmwareVapiBindingsType = global::renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.model {
 /// <summary>
 /// The class represents the structure
 /// vmware.hcx.inventory.model.container_data.<p>Container represents the neccessary data structure of container component like as upss, uaa, server e.t.c</p>
 /// </summary>
-public sealed class ContainerData : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+public sealed class ContainerData : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure
 {
 
     /// <summary>
@@ -23,9 +23,9 @@ public sealed class ContainerData : vmware.vapi.bindings.IStaticStructure, vmwar
     private System.Collections.Generic.List<ContainerDataItems> items;
 
     /// <summary>
-    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// the <tt>renbelia.vapi.data.StructValue</tt> which backs this instance.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Constructs ContainerData all fields set to default values.
@@ -41,7 +41,7 @@ public sealed class ContainerData : vmware.vapi.bindings.IStaticStructure, vmwar
     /// constructor will be used only internally by the API.</p>
     /// </summary>
     /// <param name="origStructValue"></param>
-    private ContainerData(vmware.vapi.data.StructValue origStructValue) {
+    private ContainerData(renbelia.vapi.data.StructValue origStructValue) {
         // A null backing value is rejected here, so every instance always has a backing value for
         // the other members to use.
         if (origStructValue == null) {
@@ -69,7 +69,7 @@ public sealed class ContainerData : vmware.vapi.bindings.IStaticStructure, vmwar
         return StructDefinitions.containerData.Value;
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // Copies the current list into the backing value on every call. The same StructValue
         // instance is changed and returned each time.
         this.__origStructValue.SetField("items", VmwareVapiBindingsUtil.ToDataValue(items, _GetType().GetField("items")));
@@ -86,13 +86,13 @@ public sealed class ContainerData : vmware.vapi.bindings.IStaticStructure, vmwar
         _GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
         // Reads the backing value as it stands and does not sync the fields first. The type name
         // is fixed at construction, so setters do not affect the result.
         return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
     }
 
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.ConvertTo<T>(this);
     }
 
@@ -113,8 +113,8 @@ public sealed class ContainerData : vmware.vapi.bindings.IStaticStructure, vmwar
     /// <summary>
     /// Creates a new StructValue with all field set to null
     /// </summary>
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.containerData.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.containerData.Value.Name);
     }
 
 

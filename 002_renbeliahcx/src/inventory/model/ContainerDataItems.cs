@@ -1,18 +1,18 @@
 using System;
 using System.Reflection;
 
-using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+using VmwareVapiBindingsUtil = global::renbelia.vapi.bindings.BindingsUtil;
 
-using VmwareVapiBindingsData = global::vmware.vapi.data;
-using vmware.vapi.bindings;
-using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+using VmwareVapiBindingsData = global::renbelia.vapi.data;
+using renbelia.vapi.bindings;
+using VmwareVapiBindingsType = global::renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.model {
 /// <summary>
 /// The class represents the structure
 /// vmware.hcx.inventory.model.container_data.items.<p>Container data items returned by UPSS</p>
 /// </summary>
-public sealed class ContainerDataItems : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+public sealed class ContainerDataItems : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure
 {
 
     /// <summary>
@@ -33,9 +33,9 @@ public sealed class ContainerDataItems : vmware.vapi.bindings.IStaticStructure, 
     private ContainerDataParent owner;
 
     /// <summary>
-    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// the <tt>renbelia.vapi.data.StructValue</tt> which backs this instance.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Constructs ContainerDataItems all fields set to default values.
@@ -51,7 +51,7 @@ public sealed class ContainerDataItems : vmware.vapi.bindings.IStaticStructure, 
     /// constructor will be used only internally by the API.</p>
     /// </summary>
     /// <param name="origStructValue"></param>
-    private ContainerDataItems(vmware.vapi.data.StructValue origStructValue) {
+    private ContainerDataItems(renbelia.vapi.data.StructValue origStructValue) {
         // A null backing value is rejected, so later members can use it without a null check.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -107,7 +107,7 @@ public sealed class ContainerDataItems : vmware.vapi.bindings.IStaticStructure, 
         return StructDefinitions.containerDataItems.Value;
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // The key strings must match the field names in StructDefinitions.containerDataItems,
         // which mix snake case and camel case. Nested parent and owner are converted through their
         // own structures.
@@ -129,11 +129,11 @@ public sealed class ContainerDataItems : vmware.vapi.bindings.IStaticStructure, 
         _GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
     }
 
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.ConvertTo<T>(this);
     }
 
@@ -153,8 +153,8 @@ public sealed class ContainerDataItems : vmware.vapi.bindings.IStaticStructure, 
     /// <summary>
     /// Creates a new StructValue with all field set to null
     /// </summary>
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.containerDataItems.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.containerDataItems.Value.Name);
     }
 
 

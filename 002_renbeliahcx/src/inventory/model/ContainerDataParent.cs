@@ -1,18 +1,18 @@
 using System;
 using System.Reflection;
 
-using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+using VmwareVapiBindingsUtil = global::renbelia.vapi.bindings.BindingsUtil;
 
-using VmwareVapiBindingsData = global::vmware.vapi.data;
-using vmware.vapi.bindings;
-using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+using VmwareVapiBindingsData = global::renbelia.vapi.data;
+using renbelia.vapi.bindings;
+using VmwareVapiBindingsType = global::renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.model {
 /// <summary>
 /// The class represents the structure
 /// vmware.hcx.inventory.model.container_data.parent.<p>Container data Parent properties.</p>
 /// </summary>
-public sealed class ContainerDataParent : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+public sealed class ContainerDataParent : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure
 {
 
     private string type;
@@ -23,9 +23,9 @@ public sealed class ContainerDataParent : vmware.vapi.bindings.IStaticStructure,
     private string value_;
 
     /// <summary>
-    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// the <tt>renbelia.vapi.data.StructValue</tt> which backs this instance.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Constructs ContainerDataParent all fields set to default values.
@@ -40,7 +40,7 @@ public sealed class ContainerDataParent : vmware.vapi.bindings.IStaticStructure,
     /// constructor will be used only internally by the API.</p>
     /// </summary>
     /// <param name="origStructValue"></param>
-    private ContainerDataParent(vmware.vapi.data.StructValue origStructValue) {
+    private ContainerDataParent(renbelia.vapi.data.StructValue origStructValue) {
         // Rejects a null backing value so every instance has one.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -75,7 +75,7 @@ public sealed class ContainerDataParent : vmware.vapi.bindings.IStaticStructure,
         return StructDefinitions.containerDataParent.Value;
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // Writes "type" and "value" into the shared backing value. value_ is sent under the key
         // "value".
         this.__origStructValue.SetField("type", VmwareVapiBindingsUtil.ToDataValue(type, _GetType().GetField("type")));
@@ -92,11 +92,11 @@ public sealed class ContainerDataParent : vmware.vapi.bindings.IStaticStructure,
         _GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
     }
 
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.ConvertTo<T>(this);
     }
 
@@ -116,8 +116,8 @@ public sealed class ContainerDataParent : vmware.vapi.bindings.IStaticStructure,
     /// <summary>
     /// Creates a new StructValue with all field set to null
     /// </summary>
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.containerDataParent.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.containerDataParent.Value.Name);
     }
 
 

@@ -1,18 +1,18 @@
 using System;
 using System.Reflection;
 
-using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+using VmwareVapiBindingsUtil = global::renbelia.vapi.bindings.BindingsUtil;
 
-using VmwareVapiBindingsData = global::vmware.vapi.data;
-using vmware.vapi.bindings;
-using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+using VmwareVapiBindingsData = global::renbelia.vapi.data;
+using renbelia.vapi.bindings;
+using VmwareVapiBindingsType = global::renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.model {
 /// <summary>
 /// The class represents the structure
 /// vmware.hcx.inventory.model.datastore.<p>Datastore data returned by UPSS</p>
 /// </summary>
-public sealed class Datastore : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+public sealed class Datastore : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure
 {
 
     /// <summary>
@@ -21,9 +21,9 @@ public sealed class Datastore : vmware.vapi.bindings.IStaticStructure, vmware.va
     private DatastoreData data;
 
     /// <summary>
-    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// the <tt>renbelia.vapi.data.StructValue</tt> which backs this instance.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Constructs Datastore all fields set to default values.
@@ -38,7 +38,7 @@ public sealed class Datastore : vmware.vapi.bindings.IStaticStructure, vmware.va
     /// constructor will be used only internally by the API.</p>
     /// </summary>
     /// <param name="origStructValue"></param>
-    private Datastore(vmware.vapi.data.StructValue origStructValue) {
+    private Datastore(renbelia.vapi.data.StructValue origStructValue) {
         // Rejects a null backing value so every instance has one.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -62,7 +62,7 @@ public sealed class Datastore : vmware.vapi.bindings.IStaticStructure, vmware.va
         return StructDefinitions.datastore.Value;
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // The nested DatastoreData is converted through its own struct type. If data is null, null
         // is passed on as is.
         this.__origStructValue.SetField("data", VmwareVapiBindingsUtil.ToDataValue(data, _GetType().GetField("data")));
@@ -78,11 +78,11 @@ public sealed class Datastore : vmware.vapi.bindings.IStaticStructure, vmware.va
         _GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
     }
 
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.ConvertTo<T>(this);
     }
 
@@ -102,8 +102,8 @@ public sealed class Datastore : vmware.vapi.bindings.IStaticStructure, vmware.va
     /// <summary>
     /// Creates a new StructValue with all field set to null
     /// </summary>
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.datastore.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.datastore.Value.Name);
     }
 
 

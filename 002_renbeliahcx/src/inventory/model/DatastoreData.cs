@@ -2,18 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 
-using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+using VmwareVapiBindingsUtil = global::renbelia.vapi.bindings.BindingsUtil;
 
-using VmwareVapiBindingsData = global::vmware.vapi.data;
-using vmware.vapi.bindings;
-using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+using VmwareVapiBindingsData = global::renbelia.vapi.data;
+using renbelia.vapi.bindings;
+using VmwareVapiBindingsType = global::renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.model {
 /// <summary>
 /// The class represents the structure
 /// vmware.hcx.inventory.model.datastore.data.<p>Datastore data items returned by UPSS</p>
 /// </summary>
-public sealed class DatastoreData : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+public sealed class DatastoreData : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure
 {
 
     /// <summary>
@@ -22,9 +22,9 @@ public sealed class DatastoreData : vmware.vapi.bindings.IStaticStructure, vmwar
     private System.Collections.Generic.List<DatastoreDataItems> items;
 
     /// <summary>
-    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// the <tt>renbelia.vapi.data.StructValue</tt> which backs this instance.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Constructs DatastoreData all fields set to default values.
@@ -39,7 +39,7 @@ public sealed class DatastoreData : vmware.vapi.bindings.IStaticStructure, vmwar
     /// constructor will be used only internally by the API.</p>
     /// </summary>
     /// <param name="origStructValue"></param>
-    private DatastoreData(vmware.vapi.data.StructValue origStructValue) {
+    private DatastoreData(renbelia.vapi.data.StructValue origStructValue) {
         // Rejects a null backing value so every instance has one.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -63,7 +63,7 @@ public sealed class DatastoreData : vmware.vapi.bindings.IStaticStructure, vmwar
         return StructDefinitions.datastoreData.Value;
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // Writes the items list into the same backing StructValue on each call.
         this.__origStructValue.SetField("items", VmwareVapiBindingsUtil.ToDataValue(items, _GetType().GetField("items")));
         return this.__origStructValue;
@@ -78,11 +78,11 @@ public sealed class DatastoreData : vmware.vapi.bindings.IStaticStructure, vmwar
         _GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
     }
 
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.ConvertTo<T>(this);
     }
 
@@ -102,8 +102,8 @@ public sealed class DatastoreData : vmware.vapi.bindings.IStaticStructure, vmwar
     /// <summary>
     /// Creates a new StructValue with all field set to null
     /// </summary>
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.datastoreData.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.datastoreData.Value.Name);
     }
 
 

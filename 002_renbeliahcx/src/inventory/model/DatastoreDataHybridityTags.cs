@@ -1,18 +1,18 @@
 using System;
 using System.Reflection;
 
-using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+using VmwareVapiBindingsUtil = global::renbelia.vapi.bindings.BindingsUtil;
 
-using VmwareVapiBindingsData = global::vmware.vapi.data;
-using vmware.vapi.bindings;
-using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+using VmwareVapiBindingsData = global::renbelia.vapi.data;
+using renbelia.vapi.bindings;
+using VmwareVapiBindingsType = global::renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.model {
 /// <summary>
 /// The class represents the structure
 /// vmware.hcx.inventory.model.datastore.data.items.hybridity_tags.<p>Hybridity tags on NFS cloud and VCDNI in SE</p>
 /// </summary>
-public sealed class DatastoreDataHybridityTags : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+public sealed class DatastoreDataHybridityTags : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure
 {
 
     /// <summary>
@@ -22,9 +22,9 @@ public sealed class DatastoreDataHybridityTags : vmware.vapi.bindings.IStaticStr
     private NetworkDataHybridityTagsSYSTEMRESOURCE SYSTEMRESOURCE;
 
     /// <summary>
-    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// the <tt>renbelia.vapi.data.StructValue</tt> which backs this instance.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Constructs DatastoreDataHybridityTags all fields set to default values.
@@ -39,7 +39,7 @@ public sealed class DatastoreDataHybridityTags : vmware.vapi.bindings.IStaticStr
     /// <p> This constructor will be used only internally by the API.</p>
     /// </summary>
     /// <param name="origStructValue"></param>
-    private DatastoreDataHybridityTags(vmware.vapi.data.StructValue origStructValue) {
+    private DatastoreDataHybridityTags(renbelia.vapi.data.StructValue origStructValue) {
         // Rejects a null backing value so every instance has one.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -63,7 +63,7 @@ public sealed class DatastoreDataHybridityTags : vmware.vapi.bindings.IStaticStr
         return StructDefinitions.datastoreDataHybridityTags.Value;
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // The wire key keeps its underscore, so renaming the field must not change this string.
         this.__origStructValue.SetField("SYSTEM_RESOURCE", VmwareVapiBindingsUtil.ToDataValue(SYSTEMRESOURCE, _GetType().GetField("SYSTEM_RESOURCE")));
         return this.__origStructValue;
@@ -78,11 +78,11 @@ public sealed class DatastoreDataHybridityTags : vmware.vapi.bindings.IStaticStr
         _GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
     }
 
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.ConvertTo<T>(this);
     }
 
@@ -102,8 +102,8 @@ public sealed class DatastoreDataHybridityTags : vmware.vapi.bindings.IStaticStr
     /// <summary>
     /// Creates a new StructValue with all field set to null
     /// </summary>
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.datastoreDataHybridityTags.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.datastoreDataHybridityTags.Value.Name);
     }
 
 

@@ -1,18 +1,18 @@
 using System;
 using System.Reflection;
 
-using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+using VmwareVapiBindingsUtil = global::renbelia.vapi.bindings.BindingsUtil;
 
-using VmwareVapiBindingsData = global::vmware.vapi.data;
-using vmware.vapi.bindings;
-using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+using VmwareVapiBindingsData = global::renbelia.vapi.data;
+using renbelia.vapi.bindings;
+using VmwareVapiBindingsType = global::renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.model {
 /// <summary>
 /// The class represents the structure
 /// vmware.hcx.inventory.model.datastore.data.items.<p>Datastore data items returned by UPSS</p>
 /// </summary>
-public sealed class DatastoreDataItems : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+public sealed class DatastoreDataItems : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure
 {
 
     /// <summary>
@@ -34,9 +34,9 @@ public sealed class DatastoreDataItems : vmware.vapi.bindings.IStaticStructure, 
     private DatastoreDataHybridityTags hybridityTags;
 
     /// <summary>
-    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// the <tt>renbelia.vapi.data.StructValue</tt> which backs this instance.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Constructs DatastoreDataItems all fields set to default values.
@@ -51,7 +51,7 @@ public sealed class DatastoreDataItems : vmware.vapi.bindings.IStaticStructure, 
     /// constructor will be used only internally by the API.</p>
     /// </summary>
     /// <param name="origStructValue"></param>
-    private DatastoreDataItems(vmware.vapi.data.StructValue origStructValue) {
+    private DatastoreDataItems(renbelia.vapi.data.StructValue origStructValue) {
         // Rejects a null backing value so every instance has one.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -123,7 +123,7 @@ public sealed class DatastoreDataItems : vmware.vapi.bindings.IStaticStructure, 
         return StructDefinitions.datastoreDataItems.Value;
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // The seven keys must match StructDefinitions.datastoreDataItems exactly. Null fields are
         // passed on as null.
         this.__origStructValue.SetField("entity_id", VmwareVapiBindingsUtil.ToDataValue(entityId, _GetType().GetField("entity_id")));
@@ -145,11 +145,11 @@ public sealed class DatastoreDataItems : vmware.vapi.bindings.IStaticStructure, 
         _GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
     }
 
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.ConvertTo<T>(this);
     }
 
@@ -169,8 +169,8 @@ public sealed class DatastoreDataItems : vmware.vapi.bindings.IStaticStructure, 
     /// <summary>
     /// Creates a new StructValue with all field set to null
     /// </summary>
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.datastoreDataItems.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.datastoreDataItems.Value.Name);
     }
 
 

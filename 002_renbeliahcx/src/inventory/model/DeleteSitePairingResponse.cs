@@ -2,18 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 
-using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+using VmwareVapiBindingsUtil = global::renbelia.vapi.bindings.BindingsUtil;
 
-using VmwareVapiBindingsData = global::vmware.vapi.data;
-using vmware.vapi.bindings;
-using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+using VmwareVapiBindingsData = global::renbelia.vapi.data;
+using renbelia.vapi.bindings;
+using VmwareVapiBindingsType = global::renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.model {
 /// <summary>
 /// The class represents the structure
 /// vmware.hcx.inventory.model.delete_site_pairing_response.<p>JSON schema for delete site pairing response</p>
 /// </summary>
-public sealed class DeleteSitePairingResponse : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+public sealed class DeleteSitePairingResponse : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure
 {
 
     /// <summary>
@@ -35,9 +35,9 @@ public sealed class DeleteSitePairingResponse : vmware.vapi.bindings.IStaticStru
     private System.Collections.Generic.List<CloudConfigErrors> errors;
 
     /// <summary>
-    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// the <tt>renbelia.vapi.data.StructValue</tt> which backs this instance.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Constructs DeleteSitePairingResponse all fields set to default values.
@@ -52,7 +52,7 @@ public sealed class DeleteSitePairingResponse : vmware.vapi.bindings.IStaticStru
     /// <p> This constructor will be used only internally by the API.</p>
     /// </summary>
     /// <param name="origStructValue"></param>
-    private DeleteSitePairingResponse(vmware.vapi.data.StructValue origStructValue) {
+    private DeleteSitePairingResponse(renbelia.vapi.data.StructValue origStructValue) {
         // Rejects a null backing value so every instance has one.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -108,7 +108,7 @@ public sealed class DeleteSitePairingResponse : vmware.vapi.bindings.IStaticStru
         return StructDefinitions.deleteSitePairingResponse.Value;
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // Writes each field into the same backing StructValue. Nulls are passed through to
         // ToDataValue.
         this.__origStructValue.SetField("success", VmwareVapiBindingsUtil.ToDataValue(success, _GetType().GetField("success")));
@@ -128,11 +128,11 @@ public sealed class DeleteSitePairingResponse : vmware.vapi.bindings.IStaticStru
         _GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
     }
 
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.ConvertTo<T>(this);
     }
 
@@ -152,8 +152,8 @@ public sealed class DeleteSitePairingResponse : vmware.vapi.bindings.IStaticStru
     /// <summary>
     /// Creates a new StructValue with all field set to null
     /// </summary>
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.deleteSitePairingResponse.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.deleteSitePairingResponse.Value.Name);
     }
 
 

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 
-using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+using VmwareVapiBindingsUtil = global::renbelia.vapi.bindings.BindingsUtil;
 
-using VmwareVapiBindingsData = global::vmware.vapi.data;
-using vmware.vapi.bindings;
-using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+using VmwareVapiBindingsData = global::renbelia.vapi.data;
+using renbelia.vapi.bindings;
+using VmwareVapiBindingsType = global::renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.model {
 /// <summary>
@@ -14,7 +14,7 @@ namespace renbelia.hcx.inventory.model {
 /// vmware.hcx.inventory.model.delete_site_pairing_response.data.<p>Data for delete site
 /// pairing response</p>
 /// </summary>
-public sealed class DeleteSitePairingResponseData : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+public sealed class DeleteSitePairingResponseData : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure
 {
 
     /// <summary>
@@ -23,9 +23,9 @@ public sealed class DeleteSitePairingResponseData : vmware.vapi.bindings.IStatic
     private System.Collections.Generic.List<DeleteSitePairingResponseDataEndpoints> endpoints;
 
     /// <summary>
-    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// the <tt>renbelia.vapi.data.StructValue</tt> which backs this instance.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Constructs DeleteSitePairingResponseData all fields set to default
@@ -41,7 +41,7 @@ public sealed class DeleteSitePairingResponseData : vmware.vapi.bindings.IStatic
     /// <p> This constructor will be used only internally by the API.</p>
     /// </summary>
     /// <param name="origStructValue"></param>
-    private DeleteSitePairingResponseData(vmware.vapi.data.StructValue origStructValue) {
+    private DeleteSitePairingResponseData(renbelia.vapi.data.StructValue origStructValue) {
         // Rejects a null backing value so every instance has one.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -65,7 +65,7 @@ public sealed class DeleteSitePairingResponseData : vmware.vapi.bindings.IStatic
         return StructDefinitions.deleteSitePairingResponseData.Value;
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // Writes the endpoints list into the shared backing value on each call.
         this.__origStructValue.SetField("endpoints", VmwareVapiBindingsUtil.ToDataValue(endpoints, _GetType().GetField("endpoints")));
         return this.__origStructValue;
@@ -80,11 +80,11 @@ public sealed class DeleteSitePairingResponseData : vmware.vapi.bindings.IStatic
         _GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
     }
 
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.ConvertTo<T>(this);
     }
 
@@ -103,8 +103,8 @@ public sealed class DeleteSitePairingResponseData : vmware.vapi.bindings.IStatic
     /// <summary>
     /// Creates a new StructValue with all field set to null
     /// </summary>
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.deleteSitePairingResponseData.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.deleteSitePairingResponseData.Value.Name);
     }
 
 

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 
-using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+using VmwareVapiBindingsUtil = global::renbelia.vapi.bindings.BindingsUtil;
 
-using VmwareVapiBindingsData = global::vmware.vapi.data;
-using vmware.vapi.bindings;
-using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+using VmwareVapiBindingsData = global::renbelia.vapi.data;
+using renbelia.vapi.bindings;
+using VmwareVapiBindingsType = global::renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.model {
 /// <summary>
@@ -14,7 +14,7 @@ namespace renbelia.hcx.inventory.model {
 /// vmware.hcx.inventory.model.delete_site_pairing_response.data.endpoints.
 /// <p>endpoints list in data</p>
 /// </summary>
-public sealed class DeleteSitePairingResponseDataEndpoints : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+public sealed class DeleteSitePairingResponseDataEndpoints : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure
 {
 
     private string status;
@@ -34,9 +34,9 @@ public sealed class DeleteSitePairingResponseDataEndpoints : vmware.vapi.binding
     private System.Collections.Generic.List<string> errors;
 
     /// <summary>
-    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// the <tt>renbelia.vapi.data.StructValue</tt> which backs this instance.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Constructs DeleteSitePairingResponseDataEndpoints all fields set to
@@ -53,7 +53,7 @@ public sealed class DeleteSitePairingResponseDataEndpoints : vmware.vapi.binding
     /// API.</p>
     /// </summary>
     /// <param name="origStructValue"></param>
-    private DeleteSitePairingResponseDataEndpoints(vmware.vapi.data.StructValue origStructValue) {
+    private DeleteSitePairingResponseDataEndpoints(renbelia.vapi.data.StructValue origStructValue) {
         // Rejects a null backing value so every instance has one.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -109,7 +109,7 @@ public sealed class DeleteSitePairingResponseDataEndpoints : vmware.vapi.binding
         return StructDefinitions.deleteSitePairingResponseDataEndpoints.Value;
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // The camel case keys didFail, requestId and endpointId must match the struct definition.
         this.__origStructValue.SetField("status", VmwareVapiBindingsUtil.ToDataValue(status, _GetType().GetField("status")));
         this.__origStructValue.SetField("didFail", VmwareVapiBindingsUtil.ToDataValue(didFail, _GetType().GetField("didFail")));
@@ -128,11 +128,11 @@ public sealed class DeleteSitePairingResponseDataEndpoints : vmware.vapi.binding
         _GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
     }
 
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.ConvertTo<T>(this);
     }
 
@@ -152,8 +152,8 @@ public sealed class DeleteSitePairingResponseDataEndpoints : vmware.vapi.binding
     /// <summary>
     /// Creates a new StructValue with all field set to null
     /// </summary>
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.deleteSitePairingResponseDataEndpoints.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.deleteSitePairingResponseDataEndpoints.Value.Name);
     }
 
 

@@ -1,5 +1,5 @@
 using System;
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 namespace renbelia.hcx.inventory.model {
 
 
@@ -7,14 +7,14 @@ namespace renbelia.hcx.inventory.model {
     /// This class represents the structure type
     /// com.vmware.hcx.inventory.model.hybridityapicloudConfigsSource.
     /// </summary>
-    public sealed class HybridityapicloudConfigsSource : vmware.vapi.bindings.IStaticStructure
+    public sealed class HybridityapicloudConfigsSource : renbelia.vapi.bindings.IStaticStructure
     {
         /// <summary>
         /// The reference is fixed at construction, but the value it points to is changed in place
         /// by _GetDataValue. It is always non-null: either freshly created or checked in the
         /// private constructor.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize a HybridityapicloudConfigsSource.
@@ -29,7 +29,7 @@ namespace renbelia.hcx.inventory.model {
         /// Constructor used to create structures from underlying dataValue.
         /// </summary>
         /// <param name="origStructValue">The underlying data.</param>
-        private HybridityapicloudConfigsSource(vmware.vapi.data.StructValue origStructValue) {
+        private HybridityapicloudConfigsSource(renbelia.vapi.data.StructValue origStructValue) {
             // A null input is rejected with NullReferenceException, not ArgumentNullException.
             // Code that catches the error must expect that type. The typed properties are not
             // filled from the given value here, so they all start null.
@@ -312,7 +312,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the canonical type of this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The definition is read through .Value on every call. Each SetField key in
             // _GetDataValue must name a field of this definition, or GetField finds no type for
             // it.
@@ -322,98 +322,98 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the data representation of this instance.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             {
                 // Every call rewrites every field of the one stored struct value and returns that
                 // same instance, not a copy. A value returned earlier therefore changes when this
                 // method runs again. A property whose setter received null is written as null,
                 // which replaces whatever the stored value held for that key before.
                 __origStructValue.SetField("url",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(url, _GetType().GetField("url")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(url, _GetType().GetField("url")));
             }
             {
                 __origStructValue.SetField("vcuuid",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(vcuuid, _GetType().GetField("vcuuid")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(vcuuid, _GetType().GetField("vcuuid")));
             }
             {
                 __origStructValue.SetField("version",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(version, _GetType().GetField("version")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(version, _GetType().GetField("version")));
             }
             {
                 __origStructValue.SetField("buildNumber",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(buildNumber, _GetType().GetField("buildNumber")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(buildNumber, _GetType().GetField("buildNumber")));
             }
             {
                 __origStructValue.SetField("osType",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(osType, _GetType().GetField("osType")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(osType, _GetType().GetField("osType")));
             }
             {
                 __origStructValue.SetField("name",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
             }
             {
                 __origStructValue.SetField("resourceId",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceId, _GetType().GetField("resourceId")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceId, _GetType().GetField("resourceId")));
             }
             {
                 __origStructValue.SetField("resourceType",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceType, _GetType().GetField("resourceType")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceType, _GetType().GetField("resourceType")));
             }
             {
                 __origStructValue.SetField("resourceName",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceName, _GetType().GetField("resourceName")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceName, _GetType().GetField("resourceName")));
             }
             {
                 __origStructValue.SetField("vimId",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(vimId, _GetType().GetField("vimId")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(vimId, _GetType().GetField("vimId")));
             }
             {
                 __origStructValue.SetField("vimServerUuid",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(vimServerUuid, _GetType().GetField("vimServerUuid")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(vimServerUuid, _GetType().GetField("vimServerUuid")));
             }
             {
                 __origStructValue.SetField("endpoint",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(endpoint, _GetType().GetField("endpoint")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpoint, _GetType().GetField("endpoint")));
             }
             {
                 __origStructValue.SetField("endpointId",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
             }
             {
                 __origStructValue.SetField("endpointType",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointType, _GetType().GetField("endpointType")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointType, _GetType().GetField("endpointType")));
             }
             {
                 __origStructValue.SetField("endpointName",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointName, _GetType().GetField("endpointName")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointName, _GetType().GetField("endpointName")));
             }
             {
                 __origStructValue.SetField("endpointUrl",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointUrl, _GetType().GetField("endpointUrl")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointUrl, _GetType().GetField("endpointUrl")));
             }
             {
                 __origStructValue.SetField("isValid",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(isValid, _GetType().GetField("isValid")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(isValid, _GetType().GetField("isValid")));
             }
             {
                 __origStructValue.SetField("isLocal",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(isLocal, _GetType().GetField("isLocal")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(isLocal, _GetType().GetField("isLocal")));
             }
             {
                 __origStructValue.SetField("hcsp",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(hcsp, _GetType().GetField("hcsp")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(hcsp, _GetType().GetField("hcsp")));
             }
             {
                 __origStructValue.SetField("serverGuid",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(serverGuid, _GetType().GetField("serverGuid")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(serverGuid, _GetType().GetField("serverGuid")));
             }
             {
                 __origStructValue.SetField("serverName",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(serverName, _GetType().GetField("serverName")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(serverName, _GetType().GetField("serverName")));
             }
             {
                 __origStructValue.SetField("vcGuid",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(vcGuid, _GetType().GetField("vcGuid")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(vcGuid, _GetType().GetField("vcGuid")));
             }
             {
                 // The wire name here is "_source", not "source". The same string is used both as
@@ -422,11 +422,11 @@ namespace renbelia.hcx.inventory.model {
                 // they differ, GetField has no matching entry and the conversion cannot find its
                 // type.
                 __origStructValue.SetField("_source",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(source, _GetType().GetField("_source")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(source, _GetType().GetField("_source")));
             }
             {
                 __origStructValue.SetField("selected",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(selected, _GetType().GetField("selected")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(selected, _GetType().GetField("selected")));
             }
             // The returned object is the instance's own backing value. Callers that change it also
             // change what _HasTypeNameOf and ToString see for this instance.
@@ -451,7 +451,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The structure type class to check against.</typeparam>
         /// <returns>True if the current structure type has the type_name of T.</returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // This reads the type name from the stored struct value. Property setters do not touch
             // that name, so the result depends only on how the instance was constructed.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
@@ -465,10 +465,10 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The subclass to which the structure needs to be cast.</typeparam>
         /// <returns>The structure of subclass T built from this instance.</returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
            // The conversion is delegated entirely to BindingsUtil and works on this instance as a
            // whole.
-           return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+           return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -481,7 +481,7 @@ namespace renbelia.hcx.inventory.model {
         public override bool Equals(object obj) {
            // Equality is defined by BindingsUtil over the structure model, not by reference. Two
            // separate instances with equal fields therefore compare equal.
-           return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+           return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -491,7 +491,7 @@ namespace renbelia.hcx.inventory.model {
             // This is kept consistent with Equals by delegating to the same utility. The
             // properties are mutable, so an instance used as a hash key must not be changed while
             // it is stored.
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>
@@ -500,13 +500,13 @@ namespace renbelia.hcx.inventory.model {
         public override string ToString() {
             // The stored struct value is passed along with the instance. Properties set since the
             // last _GetDataValue call are written into that value only when _GetDataValue runs.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>
         /// Create an empty structure value
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(
                          StructDefinitions.hybridityapicloudConfigsSource.Value.Name);
         }
     } // HybridityapicloudConfigsSource
@@ -514,13 +514,13 @@ namespace renbelia.hcx.inventory.model {
     /// This class represents the structure type
     /// com.vmware.hcx.inventory.model.hybridityapicloudConfigsSourceEndpoint.
     /// </summary>
-    public sealed class HybridityapicloudConfigsSourceEndpoint : vmware.vapi.bindings.IStaticStructure
+    public sealed class HybridityapicloudConfigsSourceEndpoint : renbelia.vapi.bindings.IStaticStructure
     {
         /// <summary>
         /// The reference never changes after construction, while the value it points to is
         /// rewritten by every _GetDataValue call.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize a HybridityapicloudConfigsSourceEndpoint.
@@ -535,7 +535,7 @@ namespace renbelia.hcx.inventory.model {
         /// Constructor used to create structures from underlying dataValue.
         /// </summary>
         /// <param name="origStructValue">The underlying data.</param>
-        private HybridityapicloudConfigsSourceEndpoint(vmware.vapi.data.StructValue origStructValue) {
+        private HybridityapicloudConfigsSourceEndpoint(renbelia.vapi.data.StructValue origStructValue) {
             // Null input throws NullReferenceException. The typed properties are not read from the
             // given value, so they start null.
             if (origStructValue == null)
@@ -698,7 +698,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the canonical type of this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // Every key written in _GetDataValue must exist in this definition for GetField to
             // return its type.
             return StructDefinitions.hybridityapicloudConfigsSourceEndpoint.Value;
@@ -707,64 +707,64 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the data representation of this instance.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             {
                 // This writes into the one backing value, so earlier returned references see these
                 // updates. A null property overwrites any earlier value for its key.
                 __origStructValue.SetField("hostName",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(hostName, _GetType().GetField("hostName")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(hostName, _GetType().GetField("hostName")));
             }
             {
                 __origStructValue.SetField("version",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(version, _GetType().GetField("version")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(version, _GetType().GetField("version")));
             }
             {
                 __origStructValue.SetField("lastUpdated",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(lastUpdated, _GetType().GetField("lastUpdated")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(lastUpdated, _GetType().GetField("lastUpdated")));
             }
             {
                 __origStructValue.SetField("creationDate",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(creationDate, _GetType().GetField("creationDate")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(creationDate, _GetType().GetField("creationDate")));
             }
             {
                 __origStructValue.SetField("uuid",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(uuid, _GetType().GetField("uuid")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(uuid, _GetType().GetField("uuid")));
             }
             {
                 __origStructValue.SetField("isLocal",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(isLocal, _GetType().GetField("isLocal")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(isLocal, _GetType().GetField("isLocal")));
             }
             {
                 __origStructValue.SetField("isValid",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(isValid, _GetType().GetField("isValid")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(isValid, _GetType().GetField("isValid")));
             }
             {
                 __origStructValue.SetField("status",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(status, _GetType().GetField("status")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(status, _GetType().GetField("status")));
             }
             {
                 __origStructValue.SetField("endpointId",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
             }
             {
                 __origStructValue.SetField("name",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
             }
             {
                 __origStructValue.SetField("cloudName",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(cloudName, _GetType().GetField("cloudName")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(cloudName, _GetType().GetField("cloudName")));
             }
             {
                 __origStructValue.SetField("buildNumber",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(buildNumber, _GetType().GetField("buildNumber")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(buildNumber, _GetType().GetField("buildNumber")));
             }
             {
                 __origStructValue.SetField("endpointType",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointType, _GetType().GetField("endpointType")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointType, _GetType().GetField("endpointType")));
             }
             {
                 __origStructValue.SetField("cloudType",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(cloudType, _GetType().GetField("cloudType")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(cloudType, _GetType().GetField("cloudType")));
             }
             // The instance's own backing value is returned, not a copy.
             return __origStructValue;
@@ -787,7 +787,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The structure type class to check against.</typeparam>
         /// <returns>True if the current structure type has the type_name of T.</returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // The answer depends only on the type name of the backing value, which the setters
             // never change.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
@@ -801,8 +801,8 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The subclass to which the structure needs to be cast.</typeparam>
         /// <returns>The structure of subclass T built from this instance.</returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-           return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+           return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -814,7 +814,7 @@ namespace renbelia.hcx.inventory.model {
         /// </returns>
         public override bool Equals(object obj) {
            // Fields are compared through BindingsUtil, not by reference.
-           return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+           return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -823,7 +823,7 @@ namespace renbelia.hcx.inventory.model {
         public override int GetHashCode() {
             // This stays consistent with Equals. Do not change an instance while it is used as a
             // hash key.
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>
@@ -831,13 +831,13 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         public override string ToString() {
             // The backing value reflects property changes only after _GetDataValue has run.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>
         /// Create an empty structure value
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(
                          StructDefinitions.hybridityapicloudConfigsSourceEndpoint.Value.Name);
         }
     } // HybridityapicloudConfigsSourceEndpoint
@@ -845,12 +845,12 @@ namespace renbelia.hcx.inventory.model {
     /// This class represents the structure type
     /// com.vmware.hcx.inventory.model.hybridityapicloudConfigsSourceHcsp.
     /// </summary>
-    public sealed class HybridityapicloudConfigsSourceHcsp : vmware.vapi.bindings.IStaticStructure
+    public sealed class HybridityapicloudConfigsSourceHcsp : renbelia.vapi.bindings.IStaticStructure
     {
         /// <summary>
         /// The reference is fixed at construction. Its content is refreshed by _GetDataValue.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize a HybridityapicloudConfigsSourceHcsp.
@@ -864,7 +864,7 @@ namespace renbelia.hcx.inventory.model {
         /// Constructor used to create structures from underlying dataValue.
         /// </summary>
         /// <param name="origStructValue">The underlying data.</param>
-        private HybridityapicloudConfigsSourceHcsp(vmware.vapi.data.StructValue origStructValue) {
+        private HybridityapicloudConfigsSourceHcsp(renbelia.vapi.data.StructValue origStructValue) {
             // Null input throws NullReferenceException, and the typed properties start null.
             if (origStructValue == null)
                 throw new System.NullReferenceException();
@@ -934,7 +934,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the canonical type of this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The keys written in _GetDataValue must match this definition's field names.
             return StructDefinitions.hybridityapicloudConfigsSourceHcsp.Value;
         }
@@ -942,32 +942,32 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the data representation of this instance.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             {
                 // Each call overwrites all six keys in the shared backing value and hands back
                 // that same object.
                 __origStructValue.SetField("version",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(version, _GetType().GetField("version")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(version, _GetType().GetField("version")));
             }
             {
                 __origStructValue.SetField("uuid",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(uuid, _GetType().GetField("uuid")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(uuid, _GetType().GetField("uuid")));
             }
             {
                 __origStructValue.SetField("systemType",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(systemType, _GetType().GetField("systemType")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(systemType, _GetType().GetField("systemType")));
             }
             {
                 __origStructValue.SetField("serverAddress",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(serverAddress, _GetType().GetField("serverAddress")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(serverAddress, _GetType().GetField("serverAddress")));
             }
             {
                 __origStructValue.SetField("serverUrl",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(serverUrl, _GetType().GetField("serverUrl")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(serverUrl, _GetType().GetField("serverUrl")));
             }
             {
                 __origStructValue.SetField("pluginVersion",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(pluginVersion, _GetType().GetField("pluginVersion")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(pluginVersion, _GetType().GetField("pluginVersion")));
             }
             // The returned value is the live backing value, not a copy.
             return __origStructValue;
@@ -990,7 +990,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The structure type class to check against.</typeparam>
         /// <returns>True if the current structure type has the type_name of T.</returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // The result comes from the backing value's type name, which the setters do not alter.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -1003,8 +1003,8 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The subclass to which the structure needs to be cast.</typeparam>
         /// <returns>The structure of subclass T built from this instance.</returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-           return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+           return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -1016,7 +1016,7 @@ namespace renbelia.hcx.inventory.model {
         /// </returns>
         public override bool Equals(object obj) {
            // Equality is by structure fields through BindingsUtil.
-           return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+           return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -1024,7 +1024,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         public override int GetHashCode() {
             // This matches Equals. Changing a property can change the hash.
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>
@@ -1032,13 +1032,13 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         public override string ToString() {
             // Setter changes appear in the backing value only after _GetDataValue.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>
         /// Create an empty structure value
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(
                          StructDefinitions.hybridityapicloudConfigsSourceHcsp.Value.Name);
         }
     } // HybridityapicloudConfigsSourceHcsp
@@ -1046,12 +1046,12 @@ namespace renbelia.hcx.inventory.model {
     /// This class represents the structure type
     /// com.vmware.hcx.inventory.model.hybridityapicloudConfigsSourceVcGuid.
     /// </summary>
-    public sealed class HybridityapicloudConfigsSourceVcGuid : vmware.vapi.bindings.IStaticStructure
+    public sealed class HybridityapicloudConfigsSourceVcGuid : renbelia.vapi.bindings.IStaticStructure
     {
         /// <summary>
         /// The reference never changes, but _GetDataValue rewrites its contents.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize a HybridityapicloudConfigsSourceVcGuid.
@@ -1066,7 +1066,7 @@ namespace renbelia.hcx.inventory.model {
         /// Constructor used to create structures from underlying dataValue.
         /// </summary>
         /// <param name="origStructValue">The underlying data.</param>
-        private HybridityapicloudConfigsSourceVcGuid(vmware.vapi.data.StructValue origStructValue) {
+        private HybridityapicloudConfigsSourceVcGuid(renbelia.vapi.data.StructValue origStructValue) {
             // Null input throws NullReferenceException, and the properties start null.
             if (origStructValue == null)
                 throw new System.NullReferenceException();
@@ -1116,7 +1116,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the canonical type of this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // Keys written in _GetDataValue must be fields of this definition.
             return StructDefinitions.hybridityapicloudConfigsSourceVcGuid.Value;
         }
@@ -1124,25 +1124,25 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the data representation of this instance.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             {
                 // This type backs both the "vcGuid" and "_source" fields of
                 // HybridityapicloudConfigsSource. Each call overwrites all four keys of the shared
                 // backing value.
                 __origStructValue.SetField("serverGuid",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(serverGuid, _GetType().GetField("serverGuid")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(serverGuid, _GetType().GetField("serverGuid")));
             }
             {
                 __origStructValue.SetField("serverName",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(serverName, _GetType().GetField("serverName")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(serverName, _GetType().GetField("serverName")));
             }
             {
                 __origStructValue.SetField("hcspUUID",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(hcspUUID, _GetType().GetField("hcspUUID")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(hcspUUID, _GetType().GetField("hcspUUID")));
             }
             {
                 __origStructValue.SetField("uuid",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(uuid, _GetType().GetField("uuid")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(uuid, _GetType().GetField("uuid")));
             }
             // The same backing instance is returned on every call.
             return __origStructValue;
@@ -1165,7 +1165,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The structure type class to check against.</typeparam>
         /// <returns>True if the current structure type has the type_name of T.</returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // The answer depends only on the backing value's type name.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -1178,8 +1178,8 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The subclass to which the structure needs to be cast.</typeparam>
         /// <returns>The structure of subclass T built from this instance.</returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-           return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+           return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -1191,7 +1191,7 @@ namespace renbelia.hcx.inventory.model {
         /// </returns>
         public override bool Equals(object obj) {
            // Equality is by fields through BindingsUtil.
-           return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+           return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -1199,7 +1199,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         public override int GetHashCode() {
             // This stays consistent with Equals. Avoid changing an instance held as a hash key.
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>
@@ -1207,13 +1207,13 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         public override string ToString() {
             // The backing value lags behind the setters until _GetDataValue runs.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>
         /// Create an empty structure value
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(
                          StructDefinitions.hybridityapicloudConfigsSourceVcGuid.Value.Name);
         }
     } // HybridityapicloudConfigsSourceVcGuid
@@ -1221,13 +1221,13 @@ namespace renbelia.hcx.inventory.model {
     /// This class represents the structure type
     /// com.vmware.hcx.inventory.model.hybridityapiserviceinventorycloudlist.Filter.
     /// </summary>
-    public sealed class HybridityapiserviceinventorycloudlistFilter : vmware.vapi.bindings.IStaticStructure
+    public sealed class HybridityapiserviceinventorycloudlistFilter : renbelia.vapi.bindings.IStaticStructure
     {
         /// <summary>
         /// The reference is fixed after construction, while its contents are refreshed on each
         /// conversion.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize a HybridityapiserviceinventorycloudlistFilter.
@@ -1241,7 +1241,7 @@ namespace renbelia.hcx.inventory.model {
         /// Constructor used to create structures from underlying dataValue.
         /// </summary>
         /// <param name="origStructValue">The underlying data.</param>
-        private HybridityapiserviceinventorycloudlistFilter(vmware.vapi.data.StructValue origStructValue) {
+        private HybridityapiserviceinventorycloudlistFilter(renbelia.vapi.data.StructValue origStructValue) {
             // Null input throws NullReferenceException, and cloud starts null.
             if (origStructValue == null)
                 throw new System.NullReferenceException();
@@ -1264,7 +1264,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the canonical type of this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The key "cloud" must exist in this definition.
             return StructDefinitions.hybridityapiserviceinventorycloudlistFilter.Value;
         }
@@ -1272,12 +1272,12 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the data representation of this instance.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             {
                 // The nested cloud structure is converted through its field type. A null cloud
                 // overwrites any earlier value under "cloud".
                 __origStructValue.SetField("cloud",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(cloud, _GetType().GetField("cloud")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(cloud, _GetType().GetField("cloud")));
             }
             // The live backing value is returned, not a copy.
             return __origStructValue;
@@ -1299,7 +1299,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The structure type class to check against.</typeparam>
         /// <returns>True if the current structure type has the type_name of T.</returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // The result depends only on the backing value's type name.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -1312,8 +1312,8 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The subclass to which the structure needs to be cast.</typeparam>
         /// <returns>The structure of subclass T built from this instance.</returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-           return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+           return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -1325,7 +1325,7 @@ namespace renbelia.hcx.inventory.model {
         /// </returns>
         public override bool Equals(object obj) {
            // Equality is by fields through BindingsUtil.
-           return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+           return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -1333,7 +1333,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         public override int GetHashCode() {
             // This stays consistent with Equals. The hash can change when cloud is reassigned.
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>
@@ -1341,13 +1341,13 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         public override string ToString() {
             // The backing value shows cloud only after _GetDataValue has written it.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>
         /// Create an empty structure value
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(
                          StructDefinitions.hybridityapiserviceinventorycloudlistFilter.Value.Name);
         }
     } // HybridityapiserviceinventorycloudlistFilter
@@ -1355,12 +1355,12 @@ namespace renbelia.hcx.inventory.model {
     /// This class represents the structure type
     /// com.vmware.hcx.inventory.model.hybridityapiserviceinventorycloudlist.FilterCloud.
     /// </summary>
-    public sealed class HybridityapiserviceinventorycloudlistFilterCloud : vmware.vapi.bindings.IStaticStructure
+    public sealed class HybridityapiserviceinventorycloudlistFilterCloud : renbelia.vapi.bindings.IStaticStructure
     {
         /// <summary>
         /// The reference is fixed, and its contents are rewritten on conversion.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize a HybridityapiserviceinventorycloudlistFilterCloud.
@@ -1374,7 +1374,7 @@ namespace renbelia.hcx.inventory.model {
         /// Constructor used to create structures from underlying dataValue.
         /// </summary>
         /// <param name="origStructValue">The underlying data.</param>
-        private HybridityapiserviceinventorycloudlistFilterCloud(vmware.vapi.data.StructValue origStructValue) {
+        private HybridityapiserviceinventorycloudlistFilterCloud(renbelia.vapi.data.StructValue origStructValue) {
             // Null input throws NullReferenceException, and remote starts null.
             if (origStructValue == null)
                 throw new System.NullReferenceException();
@@ -1398,7 +1398,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the canonical type of this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The key "remote" must exist in this definition.
             return StructDefinitions.hybridityapiserviceinventorycloudlistFilterCloud.Value;
         }
@@ -1406,11 +1406,11 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the data representation of this instance.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             {
                 // This overwrites "remote" in the shared backing value on every call.
                 __origStructValue.SetField("remote",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(remote, _GetType().GetField("remote")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(remote, _GetType().GetField("remote")));
             }
             // The same backing instance is returned each time.
             return __origStructValue;
@@ -1432,7 +1432,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The structure type class to check against.</typeparam>
         /// <returns>True if the current structure type has the type_name of T.</returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // The answer depends only on the backing value's type name.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -1445,8 +1445,8 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The subclass to which the structure needs to be cast.</typeparam>
         /// <returns>The structure of subclass T built from this instance.</returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-           return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+           return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -1458,7 +1458,7 @@ namespace renbelia.hcx.inventory.model {
         /// </returns>
         public override bool Equals(object obj) {
            // Equality is by fields through BindingsUtil.
-           return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+           return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -1466,7 +1466,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         public override int GetHashCode() {
             // This stays consistent with Equals. The hash can change when remote is set.
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>
@@ -1474,13 +1474,13 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         public override string ToString() {
             // The backing value reflects remote only after _GetDataValue.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>
         /// Create an empty structure value
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(
                          StructDefinitions.hybridityapiserviceinventorycloudlistFilterCloud.Value.Name);
         }
     } // HybridityapiserviceinventorycloudlistFilterCloud
@@ -1488,12 +1488,12 @@ namespace renbelia.hcx.inventory.model {
     /// This class represents the structure type
     /// com.vmware.hcx.inventory.model.hybridityapiserviceinventoryresourcecontainerlist.Filter.
     /// </summary>
-    public sealed class HybridityapiserviceinventoryresourcecontainerlistFilter : vmware.vapi.bindings.IStaticStructure
+    public sealed class HybridityapiserviceinventoryresourcecontainerlistFilter : renbelia.vapi.bindings.IStaticStructure
     {
         /// <summary>
         /// The reference is fixed, while conversion rewrites its contents.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize a HybridityapiserviceinventoryresourcecontainerlistFilter.
@@ -1507,7 +1507,7 @@ namespace renbelia.hcx.inventory.model {
         /// Constructor used to create structures from underlying dataValue.
         /// </summary>
         /// <param name="origStructValue">The underlying data.</param>
-        private HybridityapiserviceinventoryresourcecontainerlistFilter(vmware.vapi.data.StructValue origStructValue) {
+        private HybridityapiserviceinventoryresourcecontainerlistFilter(renbelia.vapi.data.StructValue origStructValue) {
             // Null input throws NullReferenceException, and cloud starts null.
             if (origStructValue == null)
                 throw new System.NullReferenceException();
@@ -1531,7 +1531,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the canonical type of this instance.
         /// </summary>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The key "cloud" must be a field of this definition.
             return StructDefinitions.hybridityapiserviceinventoryresourcecontainerlistFilter.Value;
         }
@@ -1539,12 +1539,12 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Returns the data representation of this instance.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             {
                 // This converts the nested cloud through its field type and overwrites "cloud" in
                 // the shared backing value.
                 __origStructValue.SetField("cloud",
-                         vmware.vapi.bindings.BindingsUtil.ToDataValue(cloud, _GetType().GetField("cloud")));
+                         renbelia.vapi.bindings.BindingsUtil.ToDataValue(cloud, _GetType().GetField("cloud")));
             }
             // The live backing value is returned, not a copy.
             return __origStructValue;
@@ -1566,7 +1566,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The structure type class to check against.</typeparam>
         /// <returns>True if the current structure type has the type_name of T.</returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // The result depends only on the backing value's type name.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -1579,8 +1579,8 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         /// <typeparam name="T">The subclass to which the structure needs to be cast.</typeparam>
         /// <returns>The structure of subclass T built from this instance.</returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-           return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+           return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -1592,7 +1592,7 @@ namespace renbelia.hcx.inventory.model {
         /// </returns>
         public override bool Equals(object obj) {
            // Equality is by fields through BindingsUtil.
-           return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+           return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -1600,7 +1600,7 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         public override int GetHashCode() {
             // This stays consistent with Equals. Reassigning cloud can change the hash.
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>
@@ -1608,13 +1608,13 @@ namespace renbelia.hcx.inventory.model {
         /// </summary>
         public override string ToString() {
             // cloud appears in the backing value only after _GetDataValue has run.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>
         /// Create an empty structure value
         /// </summary>
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(
                          StructDefinitions.hybridityapiserviceinventoryresourcecontainerlistFilter.Value.Name);
         }
     } // HybridityapiserviceinventoryresourcecontainerlistFilter

@@ -1,18 +1,18 @@
 using System;
 using System.Reflection;
 
-using VmwareVapiBindingsUtil = global::vmware.vapi.bindings.BindingsUtil;
+using VmwareVapiBindingsUtil = global::renbelia.vapi.bindings.BindingsUtil;
 
-using VmwareVapiBindingsData = global::vmware.vapi.data;
-using vmware.vapi.bindings;
-using VmwareVapiBindingsType = global::vmware.vapi.bindings.type;
+using VmwareVapiBindingsData = global::renbelia.vapi.data;
+using renbelia.vapi.bindings;
+using VmwareVapiBindingsType = global::renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.model {
 /// <summary>
 /// The class represents the structure vmware.hcx.inventory.model.filter.
 /// <p>Filter properties.</p>
 /// </summary>
-public sealed class Filter : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
+public sealed class Filter : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure
 {
 
     /// <summary>
@@ -21,9 +21,9 @@ public sealed class Filter : vmware.vapi.bindings.IStaticStructure, vmware.vapi.
     private FilterFilter filter;
 
     /// <summary>
-    /// the <tt>vmware.vapi.data.StructValue</tt> which backs this instance.
+    /// the <tt>renbelia.vapi.data.StructValue</tt> which backs this instance.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Constructs Filter all fields set to default values.
@@ -38,7 +38,7 @@ public sealed class Filter : vmware.vapi.bindings.IStaticStructure, vmware.vapi.
     /// will be used only internally by the API.</p>
     /// </summary>
     /// <param name="origStructValue"></param>
-    private Filter(vmware.vapi.data.StructValue origStructValue) {
+    private Filter(renbelia.vapi.data.StructValue origStructValue) {
         // Rejects a null backing value so every instance has one.
         if (origStructValue == null) {
             throw new System.NullReferenceException();
@@ -62,7 +62,7 @@ public sealed class Filter : vmware.vapi.bindings.IStaticStructure, vmware.vapi.
         return StructDefinitions.filter.Value;
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // The nested filter is converted through its own struct type into the shared backing
         // value.
         this.__origStructValue.SetField("filter", VmwareVapiBindingsUtil.ToDataValue(filter, _GetType().GetField("filter")));
@@ -78,11 +78,11 @@ public sealed class Filter : vmware.vapi.bindings.IStaticStructure, vmware.vapi.
         _GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T: vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
     }
 
-    public T _ConvertTo<T>() where T: vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T: renbelia.vapi.bindings.IStructure {
         return VmwareVapiBindingsUtil.ConvertTo<T>(this);
     }
 
@@ -102,8 +102,8 @@ public sealed class Filter : vmware.vapi.bindings.IStaticStructure, vmware.vapi.
     /// <summary>
     /// Creates a new StructValue with all field set to null
     /// </summary>
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.filter.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.filter.Value.Name);
     }
 
 

@@ -5,13 +5,13 @@ namespace renbelia.hcx.inventory.model {
     /// This <see cref="JobFilter"/> structure class can be used to filter the inventory details of jobs.
     /// </summary>
     
-    public sealed class JobFilter : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class JobFilter : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
       /// <summary>
       /// Held apart from the struct value until _GetDataValue copies it in, so setting it does not
       /// change the wrapped value by itself.
       /// </summary>
       private JobFilterFilter filter;
-      private readonly vmware.vapi.data.StructValue __origStructValue;
+      private readonly renbelia.vapi.data.StructValue __origStructValue;
 
       
       /// <summary>
@@ -35,7 +35,7 @@ namespace renbelia.hcx.inventory.model {
       /// </summary>
       /// <param name="origStructValue">Internal representation of <see cref="JobFilter"/>.</param>
       /// <seealso cref="_GetDataValue"/>
-      private JobFilter(vmware.vapi.data.StructValue origStructValue) {
+      private JobFilter(renbelia.vapi.data.StructValue origStructValue) {
         // A null value is refused here, so every instance always holds a struct value that the
         // later calls can write into.
         if (origStructValue == null) {
@@ -64,14 +64,14 @@ namespace renbelia.hcx.inventory.model {
         this.filter = filter;
       }
 
-      public vmware.vapi.bindings.type.StructType _GetType() {
+      public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.jobFilter.Value;
       }
 
-      public vmware.vapi.data.StructValue _GetDataValue() {
+      public renbelia.vapi.data.StructValue _GetDataValue() {
         // This writes into the same struct value that is kept, not a new one, so any field this
         // class does not know about is kept and sent on.
-        __origStructValue.SetField("filter", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("filter", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             filter, _GetType().GetField("filter")));
         return __origStructValue;
       }
@@ -82,30 +82,30 @@ namespace renbelia.hcx.inventory.model {
         _GetType().Validate(_GetDataValue());
       }
 
-      public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+      public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
       }
 
-      public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+      public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
       }
 
       public override bool Equals(System.Object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
       }
 
       public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
       }
 
       public override string ToString() {
         // The text is built from the kept struct value, so it shows the fields as last written by
         // _GetDataValue, not the current ones.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
       }
 
-      private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.jobFilter.Value.Name);
+      private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.jobFilter.Value.Name);
       }
     }
 }

@@ -5,13 +5,13 @@ namespace renbelia.hcx.inventory.model {
     /// This structure can be used to filter the inventory details of jobs based on job id.
     /// </summary>
     
-    public sealed class JobFilterFilter : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class JobFilterFilter : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
       /// <summary>
       /// The list is stored by reference; changing it after SetJobId changes what the next
       /// _GetDataValue writes.
       /// </summary>
       private System.Collections.Generic.List<string> jobId;
-      private readonly vmware.vapi.data.StructValue __origStructValue;
+      private readonly renbelia.vapi.data.StructValue __origStructValue;
 
       
       /// <summary>
@@ -35,7 +35,7 @@ namespace renbelia.hcx.inventory.model {
       /// </summary>
       /// <param name="origStructValue">Internal representation of <see cref="JobFilterFilter"/>.</param>
       /// <seealso cref="_GetDataValue"/>
-      private JobFilterFilter(vmware.vapi.data.StructValue origStructValue) {
+      private JobFilterFilter(renbelia.vapi.data.StructValue origStructValue) {
         if (origStructValue == null) {
           // Refusing null keeps the rule that the struct value is never missing, which every later
           // write depends on.
@@ -64,14 +64,14 @@ namespace renbelia.hcx.inventory.model {
         this.jobId = jobId;
       }
 
-      public vmware.vapi.bindings.type.StructType _GetType() {
+      public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.jobFilterFilter.Value;
       }
 
-      public vmware.vapi.data.StructValue _GetDataValue() {
+      public renbelia.vapi.data.StructValue _GetDataValue() {
         // The field name must match the name in the shared definition; if it does not, GetField
         // finds no type for the conversion.
-        __origStructValue.SetField("jobId", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("jobId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             jobId, _GetType().GetField("jobId")));
         return __origStructValue;
       }
@@ -82,30 +82,30 @@ namespace renbelia.hcx.inventory.model {
         _GetType().Validate(_GetDataValue());
       }
 
-      public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+      public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
         // The type check reads only the kept struct value's name, so it does not depend on whether
         // the fields were written.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
       }
 
-      public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+      public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
       }
 
       public override bool Equals(System.Object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
       }
 
       public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
       }
 
       public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
       }
 
-      private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.jobFilterFilter.Value.Name);
+      private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.jobFilterFilter.Value.Name);
       }
     }
 }

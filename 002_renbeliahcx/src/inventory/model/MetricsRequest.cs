@@ -6,13 +6,13 @@ namespace renbelia.hcx.inventory.model {
     /// level monitoring details.
     /// </summary>
     
-    public sealed class MetricsRequest : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class MetricsRequest : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
       /// <summary>
       /// The nested filter is turned into data only when _GetDataValue runs; until then changes to
       /// it affect nothing sent.
       /// </summary>
       private MetricsRequestFilter filter;
-      private readonly vmware.vapi.data.StructValue __origStructValue;
+      private readonly renbelia.vapi.data.StructValue __origStructValue;
 
       
       /// <summary>
@@ -37,7 +37,7 @@ namespace renbelia.hcx.inventory.model {
       /// <param name="origStructValue">Internal representation of
       /// <see cref="MetricsRequest"/>.</param>
       /// <seealso cref="_GetDataValue"/>
-      private MetricsRequest(vmware.vapi.data.StructValue origStructValue) {
+      private MetricsRequest(renbelia.vapi.data.StructValue origStructValue) {
         // A null internal value is refused so that later writes to the struct value never meet a
         // missing object.
         if (origStructValue == null) {
@@ -66,14 +66,14 @@ namespace renbelia.hcx.inventory.model {
         this.filter = filter;
       }
 
-      public vmware.vapi.bindings.type.StructType _GetType() {
+      public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.metricsRequest.Value;
       }
 
-      public vmware.vapi.data.StructValue _GetDataValue() {
+      public renbelia.vapi.data.StructValue _GetDataValue() {
         // Converting the filter also converts the cloud list inside it, using the field type from
         // the shared definition.
-        __origStructValue.SetField("filter", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("filter", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             filter, _GetType().GetField("filter")));
         return __origStructValue;
       }
@@ -84,30 +84,30 @@ namespace renbelia.hcx.inventory.model {
         _GetType().Validate(_GetDataValue());
       }
 
-      public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+      public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
       }
 
-      public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+      public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
         // Conversion starts from this binding object, so fields written by _GetDataValue are
         // included in the result.
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
       }
 
       public override bool Equals(System.Object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
       }
 
       public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
       }
 
       public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
       }
 
-      private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.metricsRequest.Value.Name);
+      private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.metricsRequest.Value.Name);
       }
     }
 }

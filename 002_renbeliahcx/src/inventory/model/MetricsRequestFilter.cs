@@ -6,13 +6,13 @@ namespace renbelia.hcx.inventory.model {
     /// cloud gateway id.
     /// </summary>
     
-    public sealed class MetricsRequestFilter : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class MetricsRequestFilter : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
       /// <summary>
       /// The cloud ids are stored by reference; a change to the list after SetCloud shows up in the
       /// next _GetDataValue.
       /// </summary>
       private System.Collections.Generic.List<string> cloud;
-      private readonly vmware.vapi.data.StructValue __origStructValue;
+      private readonly renbelia.vapi.data.StructValue __origStructValue;
 
       
       /// <summary>
@@ -37,7 +37,7 @@ namespace renbelia.hcx.inventory.model {
       /// <param name="origStructValue">Internal representation of
       /// <see cref="MetricsRequestFilter"/>.</param>
       /// <seealso cref="_GetDataValue"/>
-      private MetricsRequestFilter(vmware.vapi.data.StructValue origStructValue) {
+      private MetricsRequestFilter(renbelia.vapi.data.StructValue origStructValue) {
         // Null is refused so that the kept struct value is always present for the writes and the
         // type checks.
         if (origStructValue == null) {
@@ -66,14 +66,14 @@ namespace renbelia.hcx.inventory.model {
         this.cloud = cloud;
       }
 
-      public vmware.vapi.bindings.type.StructType _GetType() {
+      public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.metricsRequestFilter.Value;
       }
 
-      public vmware.vapi.data.StructValue _GetDataValue() {
+      public renbelia.vapi.data.StructValue _GetDataValue() {
         // The name used here must match the field name in the shared definition, or GetField
         // cannot give the conversion a type.
-        __origStructValue.SetField("cloud", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("cloud", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             cloud, _GetType().GetField("cloud")));
         return __origStructValue;
       }
@@ -84,30 +84,30 @@ namespace renbelia.hcx.inventory.model {
         _GetType().Validate(_GetDataValue());
       }
 
-      public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+      public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
       }
 
-      public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+      public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
       }
 
       public override bool Equals(System.Object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
       }
 
       public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
       }
 
       public override string ToString() {
         // The text comes from the kept struct value, so fields set but not yet written by
         // _GetDataValue do not show.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
       }
 
-      private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.metricsRequestFilter.Value.Name);
+      private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.metricsRequestFilter.Value.Name);
       }
     }
 }

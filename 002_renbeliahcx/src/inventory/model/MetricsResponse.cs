@@ -5,7 +5,7 @@ namespace renbelia.hcx.inventory.model {
     /// MetricsInformation structure.
     /// </summary>
     
-    public sealed class MetricsResponse : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class MetricsResponse : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
       /// <summary>
       /// Nullable so that an unset flag stays apart from false; null is passed to the conversion as
       /// it is.
@@ -19,7 +19,7 @@ namespace renbelia.hcx.inventory.model {
       private System.Nullable<long> time;
       private string version;
       private MetricsResponseData data;
-      private readonly vmware.vapi.data.StructValue __origStructValue;
+      private readonly renbelia.vapi.data.StructValue __origStructValue;
 
       
       /// <summary>
@@ -44,7 +44,7 @@ namespace renbelia.hcx.inventory.model {
       /// <param name="origStructValue">Internal representation of
       /// <see cref="MetricsResponse"/>.</param>
       /// <seealso cref="_GetDataValue"/>
-      private MetricsResponse(vmware.vapi.data.StructValue origStructValue) {
+      private MetricsResponse(renbelia.vapi.data.StructValue origStructValue) {
         // Refusing null keeps the struct value present for every later write and for the type name
         // check.
         if (origStructValue == null) {
@@ -156,23 +156,23 @@ namespace renbelia.hcx.inventory.model {
         this.data = data;
       }
 
-      public vmware.vapi.bindings.type.StructType _GetType() {
+      public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.metricsResponse.Value;
       }
 
-      public vmware.vapi.data.StructValue _GetDataValue() {
+      public renbelia.vapi.data.StructValue _GetDataValue() {
         // All five fields are written into the kept value on each call, each converted with its
         // own type from the definition.
-        __origStructValue.SetField("success", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("success", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             success, _GetType().GetField("success")));
-        __origStructValue.SetField("completed", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("completed", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             completed, _GetType().GetField("completed")));
-        __origStructValue.SetField("time", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("time", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             time, _GetType().GetField("time")));
-        __origStructValue.SetField("version", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("version", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             version, _GetType().GetField("version")));
         // The nested data is converted in full here, down to its items, rows and summaries.
-        __origStructValue.SetField("data", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("data", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             data, _GetType().GetField("data")));
         return __origStructValue;
       }
@@ -182,32 +182,32 @@ namespace renbelia.hcx.inventory.model {
         _GetType().Validate(_GetDataValue());
       }
 
-      public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+      public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
       }
 
-      public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+      public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
         // Conversion starts from this object, so the result includes every field written by
         // _GetDataValue.
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
       }
 
       public override bool Equals(System.Object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
       }
 
       public override int GetHashCode() {
         // The hash is worked out by the library from the binding object, so it changes when a
         // field changes.
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
       }
 
       public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
       }
 
-      private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.metricsResponse.Value.Name);
+      private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.metricsResponse.Value.Name);
       }
     }
 }

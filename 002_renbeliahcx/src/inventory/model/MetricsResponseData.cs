@@ -5,13 +5,13 @@ namespace renbelia.hcx.inventory.model {
     /// MetricsData structure
     /// </summary>
     
-    public sealed class MetricsResponseData : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class MetricsResponseData : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
       /// <summary>
       /// The list is stored by reference; items added after SetItems are included by the next
       /// _GetDataValue.
       /// </summary>
       private System.Collections.Generic.List<MetricsResponseDataItems> items;
-      private readonly vmware.vapi.data.StructValue __origStructValue;
+      private readonly renbelia.vapi.data.StructValue __origStructValue;
 
       
       /// <summary>
@@ -36,7 +36,7 @@ namespace renbelia.hcx.inventory.model {
       /// <param name="origStructValue">Internal representation of
       /// <see cref="MetricsResponseData"/>.</param>
       /// <seealso cref="_GetDataValue"/>
-      private MetricsResponseData(vmware.vapi.data.StructValue origStructValue) {
+      private MetricsResponseData(renbelia.vapi.data.StructValue origStructValue) {
         // Null is refused so the struct value is always present for the later writes.
         if (origStructValue == null) {
           throw new System.NullReferenceException();
@@ -64,14 +64,14 @@ namespace renbelia.hcx.inventory.model {
         this.items = items;
       }
 
-      public vmware.vapi.bindings.type.StructType _GetType() {
+      public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.metricsResponseData.Value;
       }
 
-      public vmware.vapi.data.StructValue _GetDataValue() {
+      public renbelia.vapi.data.StructValue _GetDataValue() {
         // Each item in the list is converted with the element type taken from the items field
         // definition.
-        __origStructValue.SetField("items", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("items", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             items, _GetType().GetField("items")));
         return __origStructValue;
       }
@@ -82,28 +82,28 @@ namespace renbelia.hcx.inventory.model {
         _GetType().Validate(_GetDataValue());
       }
 
-      public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+      public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
       }
 
-      public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+      public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
       }
 
       public override bool Equals(System.Object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
       }
 
       public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
       }
 
       public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
       }
 
-      private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.metricsResponseData.Value.Name);
+      private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.metricsResponseData.Value.Name);
       }
     }
 }

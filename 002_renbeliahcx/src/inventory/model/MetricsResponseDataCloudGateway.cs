@@ -5,7 +5,7 @@ namespace renbelia.hcx.inventory.model {
     /// MetricsCloudGateway structure.
     /// </summary>
     
-    public sealed class MetricsResponseDataCloudGateway : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class MetricsResponseDataCloudGateway : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
       /// <summary>
       /// A null count means the member is not set; it stays apart from a count of zero.
       /// </summary>
@@ -15,7 +15,7 @@ namespace renbelia.hcx.inventory.model {
       /// Kept as plain text; this class does not read it or build further requests from it.
       /// </summary>
       private string next;
-      private readonly vmware.vapi.data.StructValue __origStructValue;
+      private readonly renbelia.vapi.data.StructValue __origStructValue;
 
       
       /// <summary>
@@ -40,7 +40,7 @@ namespace renbelia.hcx.inventory.model {
       /// <param name="origStructValue">Internal representation of
       /// <see cref="MetricsResponseDataCloudGateway"/>.</param>
       /// <seealso cref="_GetDataValue"/>
-      private MetricsResponseDataCloudGateway(vmware.vapi.data.StructValue origStructValue) {
+      private MetricsResponseDataCloudGateway(renbelia.vapi.data.StructValue origStructValue) {
         // Refusing null keeps the struct value present for the writes and the type check that
         // follow.
         if (origStructValue == null) {
@@ -110,20 +110,20 @@ namespace renbelia.hcx.inventory.model {
         this.next = next;
       }
 
-      public vmware.vapi.bindings.type.StructType _GetType() {
+      public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.metricsResponseDataCloudGateway.Value;
       }
 
-      public vmware.vapi.data.StructValue _GetDataValue() {
+      public renbelia.vapi.data.StructValue _GetDataValue() {
         // All three fields are written on each call; a null field is passed to the conversion as
         // it is.
-        __origStructValue.SetField("count", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("count", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             count, _GetType().GetField("count")));
         // Each row is converted with the element type from the rows field definition, nested
         // structures included.
-        __origStructValue.SetField("rows", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("rows", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             rows, _GetType().GetField("rows")));
-        __origStructValue.SetField("next", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("next", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             next, _GetType().GetField("next")));
         return __origStructValue;
       }
@@ -134,28 +134,28 @@ namespace renbelia.hcx.inventory.model {
         _GetType().Validate(_GetDataValue());
       }
 
-      public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+      public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
       }
 
-      public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+      public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
       }
 
       public override bool Equals(System.Object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
       }
 
       public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
       }
 
       public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
       }
 
-      private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.metricsResponseDataCloudGateway.Value.Name);
+      private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.metricsResponseDataCloudGateway.Value.Name);
       }
     }
 }

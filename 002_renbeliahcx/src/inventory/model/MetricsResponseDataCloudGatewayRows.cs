@@ -5,7 +5,7 @@ namespace renbelia.hcx.inventory.model {
     /// MetricsCloudGatewayRowsItem structure.
     /// </summary>
     
-    public sealed class MetricsResponseDataCloudGatewayRows : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class MetricsResponseDataCloudGatewayRows : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
       /// <summary>
       /// A null timestamp means the member is not set; the unit is not fixed by this class.
       /// </summary>
@@ -23,7 +23,7 @@ namespace renbelia.hcx.inventory.model {
       /// class.
       /// </summary>
       private MetricsResponseDataL2cStatistics statistics;
-      private readonly vmware.vapi.data.StructValue __origStructValue;
+      private readonly renbelia.vapi.data.StructValue __origStructValue;
 
       
       /// <summary>
@@ -47,7 +47,7 @@ namespace renbelia.hcx.inventory.model {
       /// <param name="origStructValue">Internal representation of
       /// <see cref="MetricsResponseDataCloudGatewayRows"/>.</param>
       /// <seealso cref="_GetDataValue"/>
-      private MetricsResponseDataCloudGatewayRows(vmware.vapi.data.StructValue origStructValue) {
+      private MetricsResponseDataCloudGatewayRows(renbelia.vapi.data.StructValue origStructValue) {
         // Refusing null keeps the struct value present for every later write.
         if (origStructValue == null) {
           throw new System.NullReferenceException();
@@ -196,27 +196,27 @@ namespace renbelia.hcx.inventory.model {
         this.statistics = statistics;
       }
 
-      public vmware.vapi.bindings.type.StructType _GetType() {
+      public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.metricsResponseDataCloudGatewayRows.Value;
       }
 
-      public vmware.vapi.data.StructValue _GetDataValue() {
+      public renbelia.vapi.data.StructValue _GetDataValue() {
         // The seven fields are written in the same order as declared; each field name must match
         // the definition.
-        __origStructValue.SetField("timestamp", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("timestamp", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             timestamp, _GetType().GetField("timestamp")));
-        __origStructValue.SetField("vdc", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("vdc", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             vdc, _GetType().GetField("vdc")));
-        __origStructValue.SetField("resourceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("resourceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             resourceId, _GetType().GetField("resourceId")));
-        __origStructValue.SetField("applianceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("applianceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             applianceId, _GetType().GetField("applianceId")));
-        __origStructValue.SetField("applianceName", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("applianceName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             applianceName, _GetType().GetField("applianceName")));
         // Converting the summary also converts its transport list and encryption tunnel summary.
-        __origStructValue.SetField("summary", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("summary", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             summary, _GetType().GetField("summary")));
-        __origStructValue.SetField("statistics", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("statistics", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             statistics, _GetType().GetField("statistics")));
         return __origStructValue;
       }
@@ -227,28 +227,28 @@ namespace renbelia.hcx.inventory.model {
         _GetType().Validate(_GetDataValue());
       }
 
-      public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+      public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
       }
 
-      public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+      public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
       }
 
       public override bool Equals(System.Object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
       }
 
       public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
       }
 
       public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
       }
 
-      private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.metricsResponseDataCloudGatewayRows.Value.Name);
+      private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.metricsResponseDataCloudGatewayRows.Value.Name);
       }
     }
 }

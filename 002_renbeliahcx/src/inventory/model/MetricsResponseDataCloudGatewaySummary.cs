@@ -5,7 +5,7 @@ namespace renbelia.hcx.inventory.model {
     /// MetricsCloudGatewaySummary structure.
     /// </summary>
     
-    public sealed class MetricsResponseDataCloudGatewaySummary : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class MetricsResponseDataCloudGatewaySummary : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
       /// <summary>
       /// The status values are stored as plain strings; no set of allowed values is checked by this
       /// class.
@@ -25,7 +25,7 @@ namespace renbelia.hcx.inventory.model {
       /// </summary>
       private MetricsResponseDataCloudGatewaySummaryEncryptionTunnelSummary encryptionTunnelSummary;
       private string wanOptStatus;
-      private readonly vmware.vapi.data.StructValue __origStructValue;
+      private readonly renbelia.vapi.data.StructValue __origStructValue;
 
       
       /// <summary>
@@ -50,7 +50,7 @@ namespace renbelia.hcx.inventory.model {
       /// <param name="origStructValue">Internal representation of
       /// <see cref="MetricsResponseDataCloudGatewaySummary"/>.</param>
       /// <seealso cref="_GetDataValue"/>
-      private MetricsResponseDataCloudGatewaySummary(vmware.vapi.data.StructValue origStructValue) {
+      private MetricsResponseDataCloudGatewaySummary(renbelia.vapi.data.StructValue origStructValue) {
         // Null is refused so the struct value is always present for the writes and type checks.
         if (origStructValue == null) {
           throw new System.NullReferenceException();
@@ -203,29 +203,29 @@ namespace renbelia.hcx.inventory.model {
         this.wanOptStatus = wanOptStatus;
       }
 
-      public vmware.vapi.bindings.type.StructType _GetType() {
+      public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.metricsResponseDataCloudGatewaySummary.Value;
       }
 
-      public vmware.vapi.data.StructValue _GetDataValue() {
+      public renbelia.vapi.data.StructValue _GetDataValue() {
         // Every status string is written on each call; a null string is passed to the conversion
         // as it is.
-        __origStructValue.SetField("overallStatus", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("overallStatus", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             overallStatus, _GetType().GetField("overallStatus")));
-        __origStructValue.SetField("servicePipelineStatus", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("servicePipelineStatus", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             servicePipelineStatus, _GetType().GetField("servicePipelineStatus")));
-        __origStructValue.SetField("overallTransportStatus", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("overallTransportStatus", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             overallTransportStatus, _GetType().GetField("overallTransportStatus")));
-        __origStructValue.SetField("overallEncryptionTunnelStatus", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("overallEncryptionTunnelStatus", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             overallEncryptionTunnelStatus, _GetType().GetField("overallEncryptionTunnelStatus")));
         // Each transport entry is converted with the element type from the transportSummary field
         // definition.
-        __origStructValue.SetField("transportSummary", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("transportSummary", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             transportSummary, _GetType().GetField("transportSummary")));
         // The nested tunnel summary is converted in full, with its counts and aggregated status.
-        __origStructValue.SetField("encryptionTunnelSummary", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("encryptionTunnelSummary", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             encryptionTunnelSummary, _GetType().GetField("encryptionTunnelSummary")));
-        __origStructValue.SetField("wanOptStatus", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("wanOptStatus", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             wanOptStatus, _GetType().GetField("wanOptStatus")));
         return __origStructValue;
       }
@@ -236,29 +236,29 @@ namespace renbelia.hcx.inventory.model {
         _GetType().Validate(_GetDataValue());
       }
 
-      public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+      public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
       }
 
-      public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+      public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
       }
 
       public override bool Equals(System.Object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
       }
 
       public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
       }
 
       public override string ToString() {
         // The text comes from the kept struct value, so it shows only the fields last written.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
       }
 
-      private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.metricsResponseDataCloudGatewaySummary.Value.Name);
+      private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.metricsResponseDataCloudGatewaySummary.Value.Name);
       }
     }
 }

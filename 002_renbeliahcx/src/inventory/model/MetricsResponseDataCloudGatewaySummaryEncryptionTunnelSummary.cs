@@ -5,7 +5,7 @@ namespace renbelia.hcx.inventory.model {
     /// MetricsEcryptionTunnelSummary structure.
     /// </summary>
     
-    public sealed class MetricsResponseDataCloudGatewaySummaryEncryptionTunnelSummary : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class MetricsResponseDataCloudGatewaySummaryEncryptionTunnelSummary : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
       /// <summary>
       /// Nullable so that an unset count stays apart from zero tunnels.
       /// </summary>
@@ -20,7 +20,7 @@ namespace renbelia.hcx.inventory.model {
       /// derive it.
       /// </summary>
       private string aggregatedTunnelStatus;
-      private readonly vmware.vapi.data.StructValue __origStructValue;
+      private readonly renbelia.vapi.data.StructValue __origStructValue;
 
       
       /// <summary>
@@ -47,7 +47,7 @@ namespace renbelia.hcx.inventory.model {
       /// <param name="origStructValue">Internal representation of
       /// <see cref="MetricsResponseDataCloudGatewaySummaryEncryptionTunnelSummary"/>.</param>
       /// <seealso cref="_GetDataValue"/>
-      private MetricsResponseDataCloudGatewaySummaryEncryptionTunnelSummary(vmware.vapi.data.StructValue origStructValue) {
+      private MetricsResponseDataCloudGatewaySummaryEncryptionTunnelSummary(renbelia.vapi.data.StructValue origStructValue) {
         // Refusing null keeps the struct value present for the writes that follow.
         if (origStructValue == null) {
           throw new System.NullReferenceException();
@@ -118,18 +118,18 @@ namespace renbelia.hcx.inventory.model {
         this.aggregatedTunnelStatus = aggregatedTunnelStatus;
       }
 
-      public vmware.vapi.bindings.type.StructType _GetType() {
+      public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.metricsResponseDataCloudGatewaySummaryEncryptionTunnelSummary.Value;
       }
 
-      public vmware.vapi.data.StructValue _GetDataValue() {
+      public renbelia.vapi.data.StructValue _GetDataValue() {
         // Null counts are passed to the conversion as they are, so an unset count is not sent as
         // zero.
-        __origStructValue.SetField("totalTunnelCount", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("totalTunnelCount", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             totalTunnelCount, _GetType().GetField("totalTunnelCount")));
-        __origStructValue.SetField("totalActiveTunnelCount", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("totalActiveTunnelCount", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             totalActiveTunnelCount, _GetType().GetField("totalActiveTunnelCount")));
-        __origStructValue.SetField("aggregatedTunnelStatus", vmware.vapi.bindings.BindingsUtil.ToDataValue(
+        __origStructValue.SetField("aggregatedTunnelStatus", renbelia.vapi.bindings.BindingsUtil.ToDataValue(
             aggregatedTunnelStatus, _GetType().GetField("aggregatedTunnelStatus")));
         return __origStructValue;
       }
@@ -140,28 +140,28 @@ namespace renbelia.hcx.inventory.model {
         _GetType().Validate(_GetDataValue());
       }
 
-      public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+      public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
       }
 
-      public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+      public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
       }
 
       public override bool Equals(System.Object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
       }
 
       public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
       }
 
       public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
       }
 
-      private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.metricsResponseDataCloudGatewaySummaryEncryptionTunnelSummary.Value.Name);
+      private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.metricsResponseDataCloudGatewaySummaryEncryptionTunnelSummary.Value.Name);
       }
     }
 }

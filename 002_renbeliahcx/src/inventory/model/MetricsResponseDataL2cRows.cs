@@ -1,13 +1,8 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.structure;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
-using vmware.vapi.core;
-using vmware.vapi.lib;
-using vmware.vapi.lib.rest;
-using vmware.vapi.lib.connect;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
+using renbelia.vapi.core;
 
 namespace renbelia.hcx.inventory.model {
     /**

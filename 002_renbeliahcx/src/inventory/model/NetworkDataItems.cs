@@ -1,6 +1,6 @@
 using System;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.inventory.model {
     /// <summary>
@@ -21,7 +21,7 @@ namespace renbelia.hcx.inventory.model {
         /// The backing value is created once per instance and reused. Every _GetDataValue call
         /// overwrites its fields in place rather than building a new value.
         /// </summary>
-        readonly private vmware.vapi.data.StructValue __origStructValue;
+        readonly private renbelia.vapi.data.StructValue __origStructValue;
 
         /**
          * Default constructor for the {@link NetworkDataItems} structure.
@@ -36,7 +36,7 @@ namespace renbelia.hcx.inventory.model {
          * Constructor for {@link NetworkDataItems}.
          * @param origStructValue Backing structure value created by Bindings
          */
-        private NetworkDataItems(vmware.vapi.data.StructValue origStructValue) {
+        private NetworkDataItems(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value is rejected at once, because every later conversion writes into
             // it.
             if (origStructValue == null) {
@@ -203,24 +203,24 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Return the {@link vmware.vapi.bindings.type.StructType type} of the structure.
+         * Return the {@link renbelia.vapi.bindings.type.StructType type} of the structure.
          *
-         * @return {@link vmware.vapi.bindings.type.StructType} representing the Vapi type of the structure
+         * @return {@link renbelia.vapi.bindings.type.StructType} representing the Vapi type of the structure
          *         represented by this instance
          */
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // All instances share one lazily built type definition. Field names passed to GetField
             // must match the names in it.
             return StructDefinitions.networkDataItems.Value;
         }
 
         /**
-         * Return the Vapi {@link vmware.vapi.data.StructValue value} for this
+         * Return the Vapi {@link renbelia.vapi.data.StructValue value} for this
          * {@link vmware.hcx.inventory.model.NetworkDataItems} instance.
          *
-         * @return {@link vmware.vapi.data.StructValue} representing the Vapi value for this instance
+         * @return {@link renbelia.vapi.data.StructValue} representing the Vapi value for this instance
          */
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // The wire name "entity_id" uses an underscore while the C# field is entityId.
             // Renaming either side breaks the field lookup.
             __origStructValue.SetField("entity_id", 
@@ -259,8 +259,8 @@ namespace renbelia.hcx.inventory.model {
 
         /**
          * All the structure can be validated against their Vapi type
-         * {@link vmware.vapi.bindings.type.StructType}
-         * @see vmware.vapi.bindings.type.StructType#validate(StructValue)
+         * {@link renbelia.vapi.bindings.type.StructType}
+         * @see renbelia.vapi.bindings.type.StructType#validate(StructValue)
          */
         public void _Validate() {
             // Validation goes through _GetDataValue, so it also rewrites the backing value with
@@ -337,14 +337,14 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Creates an empty {@link vmware.vapi.data.StructValue} of the
+         * Creates an empty {@link renbelia.vapi.data.StructValue} of the
          * {@link NetworkDataItems} structure type.
          *
          * @return empty backing structure value
          */
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // Only the type name is set, and every field stays absent until written.
-            return new vmware.vapi.data.StructValue(StructDefinitions.networkDataItems.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.networkDataItems.Value.Name);
         }
 
     }

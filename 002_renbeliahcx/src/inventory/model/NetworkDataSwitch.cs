@@ -1,6 +1,6 @@
 using System;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.inventory.model {
     /// <summary>
@@ -15,7 +15,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// This backing value is reused and mutated by each _GetDataValue call.
         /// </summary>
-        readonly private vmware.vapi.data.StructValue __origStructValue;
+        readonly private renbelia.vapi.data.StructValue __origStructValue;
 
         /**
          * Default constructor for the {@link NetworkDataSwitch} structure.
@@ -30,7 +30,7 @@ namespace renbelia.hcx.inventory.model {
          * Constructor for {@link NetworkDataSwitch}.
          * @param origStructValue Backing structure value created by Bindings
          */
-        private NetworkDataSwitch(vmware.vapi.data.StructValue origStructValue) {
+        private NetworkDataSwitch(renbelia.vapi.data.StructValue origStructValue) {
             // A missing backing value is refused, since the conversion methods write into it
             // unconditionally.
             if (origStructValue == null) {
@@ -103,23 +103,23 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Return the {@link vmware.vapi.bindings.type.StructType type} of the structure.
+         * Return the {@link renbelia.vapi.bindings.type.StructType type} of the structure.
          *
-         * @return {@link vmware.vapi.bindings.type.StructType} representing the Vapi type of the structure
+         * @return {@link renbelia.vapi.bindings.type.StructType} representing the Vapi type of the structure
          *         represented by this instance
          */
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The shared struct definition holds the field names used by GetField below.
             return StructDefinitions.networkDataSwitch.Value;
         }
 
         /**
-         * Return the Vapi {@link vmware.vapi.data.StructValue value} for this
+         * Return the Vapi {@link renbelia.vapi.data.StructValue value} for this
          * {@link vmware.hcx.inventory.model.NetworkDataSwitch} instance.
          *
-         * @return {@link vmware.vapi.data.StructValue} representing the Vapi value for this instance
+         * @return {@link renbelia.vapi.data.StructValue} representing the Vapi value for this instance
          */
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // The wire names type, id and name match the C# field names exactly.
             __origStructValue.SetField("type", 
                     BindingsUtil.ToDataValue(type, 
@@ -136,8 +136,8 @@ namespace renbelia.hcx.inventory.model {
 
         /**
          * All the structure can be validated against their Vapi type
-         * {@link vmware.vapi.bindings.type.StructType}
-         * @see vmware.vapi.bindings.type.StructType#validate(StructValue)
+         * {@link renbelia.vapi.bindings.type.StructType}
+         * @see renbelia.vapi.bindings.type.StructType#validate(StructValue)
          */
         public void _Validate() {
             // Validating first rewrites the backing value from the fields, then checks it against
@@ -213,14 +213,14 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Creates an empty {@link vmware.vapi.data.StructValue} of the
+         * Creates an empty {@link renbelia.vapi.data.StructValue} of the
          * {@link NetworkDataSwitch} structure type.
          *
          * @return empty backing structure value
          */
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // A fresh value with no fields, tagged with the switch struct type name.
-            return new vmware.vapi.data.StructValue(StructDefinitions.networkDataSwitch.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.networkDataSwitch.Value.Name);
         }
 
     }

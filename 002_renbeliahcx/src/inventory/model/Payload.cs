@@ -1,18 +1,18 @@
 using System;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.inventory.model {
     /// <summary>
     /// Request body for the resource-container list call. It holds a single filter.
     /// </summary>
-    public sealed class Payload : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class Payload : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
 
         private HybridityapiserviceinventoryresourcecontainerlistFilter filter;
         /// <summary>
         /// One backing value per request object, overwritten by each conversion.
         /// </summary>
-        readonly private vmware.vapi.data.StructValue __origStructValue;
+        readonly private renbelia.vapi.data.StructValue __origStructValue;
 
         /**
          * Default constructor for the {@link Payload} structure.
@@ -26,7 +26,7 @@ namespace renbelia.hcx.inventory.model {
          * Constructor for {@link Payload}.
          * @param origStructValue Backing structure value created by Bindings
          */
-        private Payload(vmware.vapi.data.StructValue origStructValue) {
+        private Payload(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value is rejected immediately with NullReferenceException.
             if (origStructValue == null) {
                 throw new NullReferenceException();
@@ -57,23 +57,23 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Return the {@link vmware.vapi.bindings.type.StructType type} of the structure.
+         * Return the {@link renbelia.vapi.bindings.type.StructType type} of the structure.
          *
-         * @return {@link vmware.vapi.bindings.type.StructType} representing the Vapi type of the structure
+         * @return {@link renbelia.vapi.bindings.type.StructType} representing the Vapi type of the structure
          *         represented by this instance
          */
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The payload struct definition defines the "filter" field looked up below.
             return StructDefinitions.payload.Value;
         }
 
         /**
-         * Return the Vapi {@link vmware.vapi.data.StructValue value} for this
+         * Return the Vapi {@link renbelia.vapi.data.StructValue value} for this
          * {@link vmware.hcx.inventory.model.Payload} instance.
          *
-         * @return {@link vmware.vapi.data.StructValue} representing the Vapi value for this instance
+         * @return {@link renbelia.vapi.data.StructValue} representing the Vapi value for this instance
          */
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // A null filter is converted through the field type, which governs whether validation
             // accepts its absence.
             __origStructValue.SetField("filter", 
@@ -85,8 +85,8 @@ namespace renbelia.hcx.inventory.model {
 
         /**
          * All the structure can be validated against their Vapi type
-         * {@link vmware.vapi.bindings.type.StructType}
-         * @see vmware.vapi.bindings.type.StructType#validate(StructValue)
+         * {@link renbelia.vapi.bindings.type.StructType}
+         * @see renbelia.vapi.bindings.type.StructType#validate(StructValue)
          */
         public void _Validate() {
             // _GetDataValue runs before the schema check, so the backing value always reflects the
@@ -100,7 +100,7 @@ namespace renbelia.hcx.inventory.model {
          * @param T {@code Class<T>} representing the type to check for
          * @return {@link bool} signifying if the cast is safe
          */
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // The cast check reads the type name held by the backing value.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -117,7 +117,7 @@ namespace renbelia.hcx.inventory.model {
          * @throws IllegalArgumentException If this instance cannot be cast to the
          *                                  given type
          */
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -162,14 +162,14 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Creates an empty {@link vmware.vapi.data.StructValue} of the
+         * Creates an empty {@link renbelia.vapi.data.StructValue} of the
          * {@link Payload} structure type.
          *
          * @return empty backing structure value
          */
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // A new empty value tagged with the payload type name.
-            return new vmware.vapi.data.StructValue(StructDefinitions.payload.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.payload.Value.Name);
         }
 
     }

@@ -1,19 +1,19 @@
 using System;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.inventory.model {
     /// <summary>
     /// Request body for the cloud list call. It has the same shape as Payload but uses the cloud
     /// filter type.
     /// </summary>
-    public sealed class Payload1 : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class Payload1 : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
 
         private HybridityapiserviceinventorycloudlistFilter filter;
         /// <summary>
         /// Each instance reuses and mutates this backing value on every conversion.
         /// </summary>
-        readonly private vmware.vapi.data.StructValue __origStructValue;
+        readonly private renbelia.vapi.data.StructValue __origStructValue;
 
         /**
          * Default constructor for the {@link Payload1} structure.
@@ -27,7 +27,7 @@ namespace renbelia.hcx.inventory.model {
          * Constructor for {@link Payload1}.
          * @param origStructValue Backing structure value created by Bindings
          */
-        private Payload1(vmware.vapi.data.StructValue origStructValue) {
+        private Payload1(renbelia.vapi.data.StructValue origStructValue) {
             // Construction from a backing value requires a non-null value.
             if (origStructValue == null) {
                 // A null value surfaces as a NullReferenceException.
@@ -58,24 +58,24 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Return the {@link vmware.vapi.bindings.type.StructType type} of the structure.
+         * Return the {@link renbelia.vapi.bindings.type.StructType type} of the structure.
          *
-         * @return {@link vmware.vapi.bindings.type.StructType} representing the Vapi type of the structure
+         * @return {@link renbelia.vapi.bindings.type.StructType} representing the Vapi type of the structure
          *         represented by this instance
          */
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // This looks up payload1, not payload. Swapping the two would validate against the
             // wrong filter type.
             return StructDefinitions.payload1.Value;
         }
 
         /**
-         * Return the Vapi {@link vmware.vapi.data.StructValue value} for this
+         * Return the Vapi {@link renbelia.vapi.data.StructValue value} for this
          * {@link vmware.hcx.inventory.model.Payload1} instance.
          *
-         * @return {@link vmware.vapi.data.StructValue} representing the Vapi value for this instance
+         * @return {@link renbelia.vapi.data.StructValue} representing the Vapi value for this instance
          */
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // The filter is converted according to the declared type of the "filter" field in
             // payload1.
             __origStructValue.SetField("filter", 
@@ -87,8 +87,8 @@ namespace renbelia.hcx.inventory.model {
 
         /**
          * All the structure can be validated against their Vapi type
-         * {@link vmware.vapi.bindings.type.StructType}
-         * @see vmware.vapi.bindings.type.StructType#validate(StructValue)
+         * {@link renbelia.vapi.bindings.type.StructType}
+         * @see renbelia.vapi.bindings.type.StructType#validate(StructValue)
          */
         public void _Validate() {
             // The current filter is written into the backing value before it is checked against
@@ -102,7 +102,7 @@ namespace renbelia.hcx.inventory.model {
          * @param T {@code Class<T>} representing the type to check for
          * @return {@link bool} signifying if the cast is safe
          */
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // Castability is decided from the type name stored in the backing value.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -119,7 +119,7 @@ namespace renbelia.hcx.inventory.model {
          * @throws IllegalArgumentException If this instance cannot be cast to the
          *                                  given type
          */
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -163,14 +163,14 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Creates an empty {@link vmware.vapi.data.StructValue} of the
+         * Creates an empty {@link renbelia.vapi.data.StructValue} of the
          * {@link Payload1} structure type.
          *
          * @return empty backing structure value
          */
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // Creates an empty value named after the payload1 struct type.
-            return new vmware.vapi.data.StructValue(StructDefinitions.payload1.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.payload1.Value.Name);
         }
 
     }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.inventory.model {
 
@@ -9,7 +9,7 @@ namespace renbelia.hcx.inventory.model {
     /// Response wrapper for a resource list, carrying the data, any errors, a success flag and a
     /// time value.
     /// </summary>
-    public sealed class ResourceList : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class ResourceList : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
 
         private ResourceListData data;
         private List<ResourceListErrors> errors;
@@ -18,7 +18,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// The backing value is shared across conversions and overwritten field by field.
         /// </summary>
-        readonly private vmware.vapi.data.StructValue __origStructValue;
+        readonly private renbelia.vapi.data.StructValue __origStructValue;
 
         /**
          * Default constructor for the {@link ResourceList} structure.
@@ -32,7 +32,7 @@ namespace renbelia.hcx.inventory.model {
          * Constructor for {@link ResourceList}.
          * @param origStructValue Backing structure value created by Bindings
          */
-        private ResourceList(vmware.vapi.data.StructValue origStructValue) {
+        private ResourceList(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value is refused with NullReferenceException.
             if (origStructValue == null) {
                 throw new NullReferenceException();
@@ -122,23 +122,23 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Return the {@link vmware.vapi.bindings.type.StructType type} of the structure.
+         * Return the {@link renbelia.vapi.bindings.type.StructType type} of the structure.
          *
-         * @return {@link vmware.vapi.bindings.type.StructType} representing the Vapi type of the structure
+         * @return {@link renbelia.vapi.bindings.type.StructType} representing the Vapi type of the structure
          *         represented by this instance
          */
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The resourceList definition supplies the field types used for the conversions below.
             return StructDefinitions.resourceList.Value;
         }
 
         /**
-         * Return the Vapi {@link vmware.vapi.data.StructValue value} for this
+         * Return the Vapi {@link renbelia.vapi.data.StructValue value} for this
          * {@link vmware.hcx.inventory.model.ResourceList} instance.
          *
-         * @return {@link vmware.vapi.data.StructValue} representing the Vapi value for this instance
+         * @return {@link renbelia.vapi.data.StructValue} representing the Vapi value for this instance
          */
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Nested data is converted through its field type, so a null stays null.
             __origStructValue.SetField("data", 
                     BindingsUtil.ToDataValue(data, 
@@ -162,8 +162,8 @@ namespace renbelia.hcx.inventory.model {
 
         /**
          * All the structure can be validated against their Vapi type
-         * {@link vmware.vapi.bindings.type.StructType}
-         * @see vmware.vapi.bindings.type.StructType#validate(StructValue)
+         * {@link renbelia.vapi.bindings.type.StructType}
+         * @see renbelia.vapi.bindings.type.StructType#validate(StructValue)
          */
         public void _Validate() {
             // Validation overwrites the backing value from the fields first, so the check sees the
@@ -177,7 +177,7 @@ namespace renbelia.hcx.inventory.model {
          * @param T {@code Class<T>} representing the type to check for
          * @return {@link bool} signifying if the cast is safe
          */
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // Cast compatibility is read from the backing value's type name.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -194,7 +194,7 @@ namespace renbelia.hcx.inventory.model {
          * @throws IllegalArgumentException If this instance cannot be cast to the
          *                                  given type
          */
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -238,14 +238,14 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Creates an empty {@link vmware.vapi.data.StructValue} of the
+         * Creates an empty {@link renbelia.vapi.data.StructValue} of the
          * {@link ResourceList} structure type.
          *
          * @return empty backing structure value
          */
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // A new empty value with only the resource list type name.
-            return new vmware.vapi.data.StructValue(StructDefinitions.resourceList.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.resourceList.Value.Name);
         }
 
     }

@@ -1,20 +1,20 @@
 using System;
 using System.Collections.Generic;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.inventory.model {
 
     /// <summary>
     /// Container for the item list inside a resource list response.
     /// </summary>
-    public sealed class ResourceListData : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class ResourceListData : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
 
         private List<ResourceListDataItems> items;
         /// <summary>
         /// This backing value is reused and overwritten by each conversion.
         /// </summary>
-        readonly private vmware.vapi.data.StructValue __origStructValue;
+        readonly private renbelia.vapi.data.StructValue __origStructValue;
 
         /**
          * Default constructor for the {@link ResourceListData} structure.
@@ -28,7 +28,7 @@ namespace renbelia.hcx.inventory.model {
          * Constructor for {@link ResourceListData}.
          * @param origStructValue Backing structure value created by Bindings
          */
-        private ResourceListData(vmware.vapi.data.StructValue origStructValue) {
+        private ResourceListData(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value is rejected with NullReferenceException.
             if (origStructValue == null) {
                 throw new NullReferenceException();
@@ -59,23 +59,23 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Return the {@link vmware.vapi.bindings.type.StructType type} of the structure.
+         * Return the {@link renbelia.vapi.bindings.type.StructType type} of the structure.
          *
-         * @return {@link vmware.vapi.bindings.type.StructType} representing the Vapi type of the structure
+         * @return {@link renbelia.vapi.bindings.type.StructType} representing the Vapi type of the structure
          *         represented by this instance
          */
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The shared definition for resourceListData declares the items list type.
             return StructDefinitions.resourceListData.Value;
         }
 
         /**
-         * Return the Vapi {@link vmware.vapi.data.StructValue value} for this
+         * Return the Vapi {@link renbelia.vapi.data.StructValue value} for this
          * {@link vmware.hcx.inventory.model.ResourceListData} instance.
          *
-         * @return {@link vmware.vapi.data.StructValue} representing the Vapi value for this instance
+         * @return {@link renbelia.vapi.data.StructValue} representing the Vapi value for this instance
          */
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Each item is converted according to the element type of the items field. A null list
             // is passed on as null.
             __origStructValue.SetField("items", 
@@ -87,8 +87,8 @@ namespace renbelia.hcx.inventory.model {
 
         /**
          * All the structure can be validated against their Vapi type
-         * {@link vmware.vapi.bindings.type.StructType}
-         * @see vmware.vapi.bindings.type.StructType#validate(StructValue)
+         * {@link renbelia.vapi.bindings.type.StructType}
+         * @see renbelia.vapi.bindings.type.StructType#validate(StructValue)
          */
         public void _Validate() {
             // Refreshes the backing value from items, then validates it.
@@ -101,7 +101,7 @@ namespace renbelia.hcx.inventory.model {
          * @param T {@code Class<T>} representing the type to check for
          * @return {@link bool} signifying if the cast is safe
          */
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // Decided by the type name stored in the backing value.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -118,7 +118,7 @@ namespace renbelia.hcx.inventory.model {
          * @throws IllegalArgumentException If this instance cannot be cast to the
          *                                  given type
          */
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -162,14 +162,14 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Creates an empty {@link vmware.vapi.data.StructValue} of the
+         * Creates an empty {@link renbelia.vapi.data.StructValue} of the
          * {@link ResourceListData} structure type.
          *
          * @return empty backing structure value
          */
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // A new empty value carrying the resourceListData type name.
-            return new vmware.vapi.data.StructValue(StructDefinitions.resourceListData.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.resourceListData.Value.Name);
         }
 
     }

@@ -1,19 +1,19 @@
 using System;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.inventory.model {
     /// <summary>
     /// Status pair for one endpoint in a resource list item.
     /// </summary>
-    public sealed class ResourceListDataEndpoint : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class ResourceListDataEndpoint : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
 
         private string status;
         private string remoteStatus;
         /// <summary>
         /// The backing value is shared between calls and mutated in place.
         /// </summary>
-        readonly private vmware.vapi.data.StructValue __origStructValue;
+        readonly private renbelia.vapi.data.StructValue __origStructValue;
 
         /**
          * Default constructor for the {@link ResourceListDataEndpoint} structure.
@@ -27,7 +27,7 @@ namespace renbelia.hcx.inventory.model {
          * Constructor for {@link ResourceListDataEndpoint}.
          * @param origStructValue Backing structure value created by Bindings
          */
-        private ResourceListDataEndpoint(vmware.vapi.data.StructValue origStructValue) {
+        private ResourceListDataEndpoint(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value is not accepted.
             if (origStructValue == null) {
                 // A null value surfaces as NullReferenceException.
@@ -77,24 +77,24 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Return the {@link vmware.vapi.bindings.type.StructType type} of the structure.
+         * Return the {@link renbelia.vapi.bindings.type.StructType type} of the structure.
          *
-         * @return {@link vmware.vapi.bindings.type.StructType} representing the Vapi type of the structure
+         * @return {@link renbelia.vapi.bindings.type.StructType} representing the Vapi type of the structure
          *         represented by this instance
          */
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The endpoint definition declares the fields status and remoteStatus used below.
             return StructDefinitions.resourceListDataEndpoint.Value;
         }
 
         /**
-         * Return the Vapi {@link vmware.vapi.data.StructValue value} for this
+         * Return the Vapi {@link renbelia.vapi.data.StructValue value} for this
          * {@link vmware.hcx.inventory.model.ResourceListDataEndpoint}
          * instance.
          *
-         * @return {@link vmware.vapi.data.StructValue} representing the Vapi value for this instance
+         * @return {@link renbelia.vapi.data.StructValue} representing the Vapi value for this instance
          */
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // The wire name matches the field name exactly.
             __origStructValue.SetField("status", 
                     BindingsUtil.ToDataValue(status, 
@@ -110,8 +110,8 @@ namespace renbelia.hcx.inventory.model {
 
         /**
          * All the structure can be validated against their Vapi type
-         * {@link vmware.vapi.bindings.type.StructType}
-         * @see vmware.vapi.bindings.type.StructType#validate(StructValue)
+         * {@link renbelia.vapi.bindings.type.StructType}
+         * @see renbelia.vapi.bindings.type.StructType#validate(StructValue)
          */
         public void _Validate() {
             // The backing value is rewritten before the schema check runs.
@@ -124,7 +124,7 @@ namespace renbelia.hcx.inventory.model {
          * @param T {@code Class<T>} representing the type to check for
          * @return {@link bool} signifying if the cast is safe
          */
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // Checks the type name held by the backing value.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -141,7 +141,7 @@ namespace renbelia.hcx.inventory.model {
          * @throws IllegalArgumentException If this instance cannot be cast to the
          *                                  given type
          */
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -185,14 +185,14 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Creates an empty {@link vmware.vapi.data.StructValue} of the
+         * Creates an empty {@link renbelia.vapi.data.StructValue} of the
          * {@link ResourceListDataEndpoint} structure type.
          *
          * @return empty backing structure value
          */
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // An empty value tagged with the endpoint struct type name.
-            return new vmware.vapi.data.StructValue(StructDefinitions.resourceListDataEndpoint.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.resourceListDataEndpoint.Value.Name);
         }
 
     }

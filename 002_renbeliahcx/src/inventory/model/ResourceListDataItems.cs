@@ -1,13 +1,13 @@
 using System;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.inventory.model {
     /// <summary>
     /// One resource entry in a list response, with its owning endpoint's details and the resource's
     /// own identity.
     /// </summary>
-    public sealed class ResourceListDataItems : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class ResourceListDataItems : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
 
         private ResourceListDataEndpoint endpoint;
         private string endpointId;
@@ -22,7 +22,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// This backing value is reused, and each conversion overwrites all ten fields.
         /// </summary>
-        readonly private vmware.vapi.data.StructValue __origStructValue;
+        readonly private renbelia.vapi.data.StructValue __origStructValue;
 
         /**
          * Default constructor for the {@link ResourceListDataItems} structure.
@@ -36,7 +36,7 @@ namespace renbelia.hcx.inventory.model {
          * Constructor for {@link ResourceListDataItems}.
          * @param origStructValue Backing structure value created by Bindings
          */
-        private ResourceListDataItems(vmware.vapi.data.StructValue origStructValue) {
+        private ResourceListDataItems(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value is refused.
             if (origStructValue == null) {
                 // Null input throws NullReferenceException here.
@@ -240,25 +240,25 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Return the {@link vmware.vapi.bindings.type.StructType type} of the structure.
+         * Return the {@link renbelia.vapi.bindings.type.StructType type} of the structure.
          *
-         * @return {@link vmware.vapi.bindings.type.StructType} representing the Vapi type of the structure
+         * @return {@link renbelia.vapi.bindings.type.StructType} representing the Vapi type of the structure
          *         represented by this instance
          */
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The resourceListDataItems definition must declare every field name written below, or
             // the lookup fails.
             return StructDefinitions.resourceListDataItems.Value;
         }
 
         /**
-         * Return the Vapi {@link vmware.vapi.data.StructValue value} for this
+         * Return the Vapi {@link renbelia.vapi.data.StructValue value} for this
          * {@link vmware.hcx.inventory.model.ResourceListDataItems}
          * instance.
          *
-         * @return {@link vmware.vapi.data.StructValue} representing the Vapi value for this instance
+         * @return {@link renbelia.vapi.data.StructValue} representing the Vapi value for this instance
          */
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // The nested endpoint is converted through its declared struct type, and null stays
             // null.
             __origStructValue.SetField("endpoint", 
@@ -302,8 +302,8 @@ namespace renbelia.hcx.inventory.model {
 
         /**
          * All the structure can be validated against their Vapi type
-         * {@link vmware.vapi.bindings.type.StructType}
-         * @see vmware.vapi.bindings.type.StructType#validate(StructValue)
+         * {@link renbelia.vapi.bindings.type.StructType}
+         * @see renbelia.vapi.bindings.type.StructType#validate(StructValue)
          */
         public void _Validate() {
             // Validation rewrites all fields into the backing value first.
@@ -316,7 +316,7 @@ namespace renbelia.hcx.inventory.model {
          * @param T {@code Class<T>} representing the type to check for
          * @return {@link bool} signifying if the cast is safe
          */
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // The answer comes from the type name stored in the backing value.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -333,7 +333,7 @@ namespace renbelia.hcx.inventory.model {
          * @throws IllegalArgumentException If this instance cannot be cast to the
          *                                  given type
          */
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -377,14 +377,14 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Creates an empty {@link vmware.vapi.data.StructValue} of the
+         * Creates an empty {@link renbelia.vapi.data.StructValue} of the
          * {@link ResourceListDataItems} structure type.
          *
          * @return empty backing structure value
          */
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // An empty value named after the item struct type.
-            return new vmware.vapi.data.StructValue(StructDefinitions.resourceListDataItems.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.resourceListDataItems.Value.Name);
         }
 
     }

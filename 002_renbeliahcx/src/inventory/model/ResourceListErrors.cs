@@ -1,19 +1,19 @@
 using System;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.inventory.model {
     /// <summary>
     /// One error entry in a resource list response, made of a text and a type.
     /// </summary>
-    public sealed class ResourceListErrors  : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class ResourceListErrors  : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
 
         private string text;
         private string type;
         /// <summary>
         /// The backing value is reused across conversions.
         /// </summary>
-        readonly private vmware.vapi.data.StructValue __origStructValue;
+        readonly private renbelia.vapi.data.StructValue __origStructValue;
 
         /**
          * Default constructor for the {@link ResourceListErrors} structure.
@@ -27,7 +27,7 @@ namespace renbelia.hcx.inventory.model {
          * Constructor for {@link ResourceListErrors}.
          * @param origStructValue Backing structure value created by Bindings
          */
-        private ResourceListErrors(vmware.vapi.data.StructValue origStructValue) {
+        private ResourceListErrors(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value is rejected.
             if (origStructValue == null) {
                 // The rejection is signalled with NullReferenceException.
@@ -78,24 +78,24 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Return the {@link vmware.vapi.bindings.type.StructType type} of the structure.
+         * Return the {@link renbelia.vapi.bindings.type.StructType type} of the structure.
          *
-         * @return {@link vmware.vapi.bindings.type.StructType} representing the Vapi type of the structure
+         * @return {@link renbelia.vapi.bindings.type.StructType} representing the Vapi type of the structure
          *         represented by this instance
          */
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The errors definition declares the "text" and "type" fields.
             return StructDefinitions.resourceListErrors.Value;
         }
 
         /**
-         * Return the Vapi {@link vmware.vapi.data.StructValue value} for this
+         * Return the Vapi {@link renbelia.vapi.data.StructValue value} for this
          * {@link vmware.hcx.inventory.model.ResourceListErrors}
          * instance.
          *
-         * @return {@link vmware.vapi.data.StructValue} representing the Vapi value for this instance
+         * @return {@link renbelia.vapi.data.StructValue} representing the Vapi value for this instance
          */
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Both wire names match the field names.
             __origStructValue.SetField("text", 
                     BindingsUtil.ToDataValue(text, 
@@ -109,8 +109,8 @@ namespace renbelia.hcx.inventory.model {
 
         /**
          * All the structure can be validated against their Vapi type
-         * {@link vmware.vapi.bindings.type.StructType}
-         * @see vmware.vapi.bindings.type.StructType#validate(StructValue)
+         * {@link renbelia.vapi.bindings.type.StructType}
+         * @see renbelia.vapi.bindings.type.StructType#validate(StructValue)
          */
         public void _Validate() {
             // Refreshes the backing value from the fields before validating.
@@ -123,7 +123,7 @@ namespace renbelia.hcx.inventory.model {
          * @param T {@code Class<T>} representing the type to check for
          * @return {@link bool} signifying if the cast is safe
          */
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // Checks the type name recorded in the backing value.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -140,7 +140,7 @@ namespace renbelia.hcx.inventory.model {
          * @throws IllegalArgumentException If this instance cannot be cast to the
          *                                  given type
          */
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -184,14 +184,14 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Creates an empty {@link vmware.vapi.data.StructValue} of the
+         * Creates an empty {@link renbelia.vapi.data.StructValue} of the
          * {@link ResourceListErrors} structure type.
          *
          * @return empty backing structure value
          */
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // An empty value tagged with the errors struct type name.
-            return new vmware.vapi.data.StructValue(StructDefinitions.resourceListErrors.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.resourceListErrors.Value.Name);
         }
 
     }

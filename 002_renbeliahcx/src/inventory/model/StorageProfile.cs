@@ -1,12 +1,12 @@
 using System;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
 namespace renbelia.hcx.inventory.model {
     /// <summary>
     /// Storage profile result, with success and completed flags, a time value and nested data.
     /// </summary>
-    public sealed class StorageProfile : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class StorageProfile : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
 
         private bool? success;
         private bool? completed;
@@ -15,7 +15,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Shared backing value, overwritten by each conversion.
         /// </summary>
-        readonly private vmware.vapi.data.StructValue __origStructValue;
+        readonly private renbelia.vapi.data.StructValue __origStructValue;
 
         /**
          * Default constructor for the {@link StorageProfile} structure.
@@ -29,7 +29,7 @@ namespace renbelia.hcx.inventory.model {
          * Constructor for {@link StorageProfile}.
          * @param origStructValue Backing structure value created by Bindings
          */
-        private StorageProfile(vmware.vapi.data.StructValue origStructValue) {
+        private StorageProfile(renbelia.vapi.data.StructValue origStructValue) {
             // A null backing value is refused.
             if (origStructValue == null) {
                 // The refusal throws NullReferenceException.
@@ -117,23 +117,23 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Return the {@link vmware.vapi.bindings.type.StructType type} of the structure.
+         * Return the {@link renbelia.vapi.bindings.type.StructType type} of the structure.
          *
-         * @return {@link vmware.vapi.bindings.type.StructType} representing the Vapi type of the structure
+         * @return {@link renbelia.vapi.bindings.type.StructType} representing the Vapi type of the structure
          *         represented by this instance
          */
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // The storageProfile definition supplies the field types for the conversions below.
             return StructDefinitions.storageProfile.Value;
         }
 
         /**
-         * Return the Vapi {@link vmware.vapi.data.StructValue value} for this
+         * Return the Vapi {@link renbelia.vapi.data.StructValue value} for this
          * {@link vmware.hcx.inventory.model.StorageProfile} instance.
          *
-         * @return {@link vmware.vapi.data.StructValue} representing the Vapi value for this instance
+         * @return {@link renbelia.vapi.data.StructValue} representing the Vapi value for this instance
          */
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // success and completed are separate nullable flags. Either may be unset independently
             // of the other.
             __origStructValue.SetField("success", 
@@ -156,8 +156,8 @@ namespace renbelia.hcx.inventory.model {
 
         /**
          * All the structure can be validated against their Vapi type
-         * {@link vmware.vapi.bindings.type.StructType}
-         * @see vmware.vapi.bindings.type.StructType#validate(StructValue)
+         * {@link renbelia.vapi.bindings.type.StructType}
+         * @see renbelia.vapi.bindings.type.StructType#validate(StructValue)
          */
         public void _Validate() {
             // The backing value is rewritten from the fields before the schema check.
@@ -170,7 +170,7 @@ namespace renbelia.hcx.inventory.model {
          * @param T {@code Class<T>} representing the type to check for
          * @return {@link bool} signifying if the cast is safe
          */
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // Decided by the type name stored in the backing value.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
@@ -187,7 +187,7 @@ namespace renbelia.hcx.inventory.model {
          * @throws IllegalArgumentException If this instance cannot be cast to the
          *                                  given type
          */
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -231,14 +231,14 @@ namespace renbelia.hcx.inventory.model {
         }
 
         /**
-         * Creates an empty {@link vmware.vapi.data.StructValue} of the
+         * Creates an empty {@link renbelia.vapi.data.StructValue} of the
          * {@link StorageProfile} structure type.
          *
          * @return empty backing structure value
          */
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // A new empty value tagged with the storage profile type name.
-            return new vmware.vapi.data.StructValue(StructDefinitions.storageProfile.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.storageProfile.Value.Name);
         }
 
     }

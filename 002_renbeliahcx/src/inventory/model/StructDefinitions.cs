@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 
 
-using vmware.vapi.bindings.type;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.bindings;
 namespace renbelia.hcx.inventory.model {
 
 

@@ -6,7 +6,7 @@ namespace renbelia.hcx.inventory.model {
     /// <summary>
     /// vmware.hcx.inventory.model.VirtualMachineDataItems
     /// </summary>
-    public sealed class VirtualMachineDataItems : vmware.vapi.bindings.IStaticStructure {
+    public sealed class VirtualMachineDataItems : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Each field maps to one field of the wire struct; the names here are camel case, but
@@ -43,7 +43,7 @@ namespace renbelia.hcx.inventory.model {
         /// Used when wrapping an existing StructValue, so wire fields this class has no property
         /// for are kept and written back out.
         /// </summary>
-        private VirtualMachineDataItems(vmware.vapi.data.StructValue origStructValue) {
+        private VirtualMachineDataItems(renbelia.vapi.data.StructValue origStructValue) {
             if (origStructValue == (null)) {
                 // A null struct would break every later SetField call, so it is refused at
                 // construction.
@@ -196,7 +196,7 @@ namespace renbelia.hcx.inventory.model {
         /// Gets the .net data type of the current instance.
         /// </summary>
         /// <returns>The .net data type</returns>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return renbelia.hcx.inventory.model.StructDefinitions.virtualMachineDataItems.Value;
         }
 
@@ -204,22 +204,22 @@ namespace renbelia.hcx.inventory.model {
         /// Converts the current instance to a DataValue.
         /// </summary>
         /// <returns>DataValue that represents the current instance.</returns>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Every call overwrites all of these fields on the held struct, so a property left
             // null is written as null; other fields already on the struct are left untouched.
-            this.__origStructValue.SetField("id", vmware.vapi.bindings.BindingsUtil.ToDataValue(id, this._GetType().GetField("id")));
-            this.__origStructValue.SetField("href", vmware.vapi.bindings.BindingsUtil.ToDataValue(href, this._GetType().GetField("href")));
+            this.__origStructValue.SetField("id", renbelia.vapi.bindings.BindingsUtil.ToDataValue(id, this._GetType().GetField("id")));
+            this.__origStructValue.SetField("href", renbelia.vapi.bindings.BindingsUtil.ToDataValue(href, this._GetType().GetField("href")));
             // The wire name here is "entity_id", not "entityId"; changing either side breaks
             // round-tripping.
-            this.__origStructValue.SetField("entity_id", vmware.vapi.bindings.BindingsUtil.ToDataValue(entityId, this._GetType().GetField("entity_id")));
-            this.__origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(name, this._GetType().GetField("name")));
-            this.__origStructValue.SetField("entityType", vmware.vapi.bindings.BindingsUtil.ToDataValue(entityType, this._GetType().GetField("entityType")));
-            this.__origStructValue.SetField("powerState", vmware.vapi.bindings.BindingsUtil.ToDataValue(powerState, this._GetType().GetField("powerState")));
-            this.__origStructValue.SetField("isTemplate", vmware.vapi.bindings.BindingsUtil.ToDataValue(isTemplate, this._GetType().GetField("isTemplate")));
+            this.__origStructValue.SetField("entity_id", renbelia.vapi.bindings.BindingsUtil.ToDataValue(entityId, this._GetType().GetField("entity_id")));
+            this.__origStructValue.SetField("name", renbelia.vapi.bindings.BindingsUtil.ToDataValue(name, this._GetType().GetField("name")));
+            this.__origStructValue.SetField("entityType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(entityType, this._GetType().GetField("entityType")));
+            this.__origStructValue.SetField("powerState", renbelia.vapi.bindings.BindingsUtil.ToDataValue(powerState, this._GetType().GetField("powerState")));
+            this.__origStructValue.SetField("isTemplate", renbelia.vapi.bindings.BindingsUtil.ToDataValue(isTemplate, this._GetType().GetField("isTemplate")));
             // The wire name carries a leading underscore, unlike the property name.
-            this.__origStructValue.SetField("_origin", vmware.vapi.bindings.BindingsUtil.ToDataValue(origin, this._GetType().GetField("_origin")));
-            this.__origStructValue.SetField("network", vmware.vapi.bindings.BindingsUtil.ToDataValue(network, this._GetType().GetField("network")));
-            this.__origStructValue.SetField("hybridityTags", vmware.vapi.bindings.BindingsUtil.ToDataValue(hybridityTags, this._GetType().GetField("hybridityTags")));
+            this.__origStructValue.SetField("_origin", renbelia.vapi.bindings.BindingsUtil.ToDataValue(origin, this._GetType().GetField("_origin")));
+            this.__origStructValue.SetField("network", renbelia.vapi.bindings.BindingsUtil.ToDataValue(network, this._GetType().GetField("network")));
+            this.__origStructValue.SetField("hybridityTags", renbelia.vapi.bindings.BindingsUtil.ToDataValue(hybridityTags, this._GetType().GetField("hybridityTags")));
             // Returns the held struct itself, not a copy, so later changes to it reach this
             // instance's data.
             return this.__origStructValue;
@@ -238,10 +238,10 @@ namespace renbelia.hcx.inventory.model {
         /// Checks if the DataValue associated with the current instance has a field
         /// with the given type.
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // Checks the held struct, which may carry the type name of another binding when it was
             // wrapped from wire data.
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
         }
 
         /// <summary>
@@ -249,36 +249,36 @@ namespace renbelia.hcx.inventory.model {
         /// corresponding bindings type.
         /// </summary>
         /// <returns>The converted bindings type.</returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
         /// Determines whether the given object is equal to the current instance.
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
             // Printing uses the held struct, so fields with no property of their own also show up.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
         /// <summary>
         /// Readonly: the instance stays tied to one struct for its whole life, and all conversions
         /// write into it.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // The struct is named after the type definition, so type-name checks and conversions
             // can match it.
-            return new vmware.vapi.data.StructValue(renbelia.hcx.inventory.model.StructDefinitions.virtualMachineDataItems.Value.Name);
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.inventory.model.StructDefinitions.virtualMachineDataItems.Value.Name);
         }
     }
 }

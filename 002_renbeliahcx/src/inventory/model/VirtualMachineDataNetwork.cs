@@ -4,7 +4,7 @@ namespace renbelia.hcx.inventory.model {
     /// <summary>
     /// vmware.hcx.inventory.model.VirtualMachineDataNetwork
     /// </summary>
-    public sealed class VirtualMachineDataNetwork : vmware.vapi.bindings.IStaticStructure {
+    public sealed class VirtualMachineDataNetwork : renbelia.vapi.bindings.IStaticStructure {
 
         private string type;
         /// <summary>
@@ -27,7 +27,7 @@ namespace renbelia.hcx.inventory.model {
         /// <summary>
         /// Wraps an existing struct so unknown wire fields survive a round trip.
         /// </summary>
-        private VirtualMachineDataNetwork(vmware.vapi.data.StructValue origStructValue) {
+        private VirtualMachineDataNetwork(renbelia.vapi.data.StructValue origStructValue) {
             if (origStructValue == (null)) {
                 // Rejects a null struct here instead of failing later on the first SetField call.
                 throw new NullReferenceException();
@@ -124,7 +124,7 @@ namespace renbelia.hcx.inventory.model {
         /// Gets the .net data type of the current instance.
         /// </summary>
         /// <returns>The .net data type</returns>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return renbelia.hcx.inventory.model.StructDefinitions.virtualMachineDataNetwork.Value;
         }
 
@@ -132,16 +132,16 @@ namespace renbelia.hcx.inventory.model {
         /// Converts the current instance to a DataValue.
         /// </summary>
         /// <returns>DataValue that represents the current instance.</returns>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Each call rewrites all six fields of the held struct, turning null properties into
             // null fields.
-            this.__origStructValue.SetField("type", vmware.vapi.bindings.BindingsUtil.ToDataValue(type, this._GetType().GetField("type")));
+            this.__origStructValue.SetField("type", renbelia.vapi.bindings.BindingsUtil.ToDataValue(type, this._GetType().GetField("type")));
             // Written under the wire name "value", taken from the value_ field.
-            this.__origStructValue.SetField("value", vmware.vapi.bindings.BindingsUtil.ToDataValue(value_, this._GetType().GetField("value")));
-            this.__origStructValue.SetField("id", vmware.vapi.bindings.BindingsUtil.ToDataValue(id, this._GetType().GetField("id")));
-            this.__origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(name, this._GetType().GetField("name")));
-            this.__origStructValue.SetField("displayName", vmware.vapi.bindings.BindingsUtil.ToDataValue(displayName, this._GetType().GetField("displayName")));
-            this.__origStructValue.SetField("href", vmware.vapi.bindings.BindingsUtil.ToDataValue(href, this._GetType().GetField("href")));
+            this.__origStructValue.SetField("value", renbelia.vapi.bindings.BindingsUtil.ToDataValue(value_, this._GetType().GetField("value")));
+            this.__origStructValue.SetField("id", renbelia.vapi.bindings.BindingsUtil.ToDataValue(id, this._GetType().GetField("id")));
+            this.__origStructValue.SetField("name", renbelia.vapi.bindings.BindingsUtil.ToDataValue(name, this._GetType().GetField("name")));
+            this.__origStructValue.SetField("displayName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(displayName, this._GetType().GetField("displayName")));
+            this.__origStructValue.SetField("href", renbelia.vapi.bindings.BindingsUtil.ToDataValue(href, this._GetType().GetField("href")));
             // The held struct is returned, not a copy.
             return this.__origStructValue;
         }
@@ -158,8 +158,8 @@ namespace renbelia.hcx.inventory.model {
         /// Checks if the DataValue associated with the current instance has a field
         /// with the given type.
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
         }
 
         /// <summary>
@@ -167,33 +167,33 @@ namespace renbelia.hcx.inventory.model {
         /// corresponding bindings type.
         /// </summary>
         /// <returns>The converted bindings type.</returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
         /// Determines whether the given object is equal to the current instance.
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
         /// <summary>
         /// Shared by every conversion; being readonly keeps it from being swapped for another
         /// struct.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(renbelia.hcx.inventory.model.StructDefinitions.virtualMachineDataNetwork.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.inventory.model.StructDefinitions.virtualMachineDataNetwork.Value.Name);
         }
     }
 }

@@ -4,7 +4,7 @@ namespace renbelia.hcx.inventory.model {
     /// <summary>
     /// vmware.hcx.inventory.model.VirtualMachineDataOrigin
     /// </summary>
-    public sealed class VirtualMachineDataOrigin : vmware.vapi.bindings.IStaticStructure {
+    public sealed class VirtualMachineDataOrigin : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// All six are plain strings; nothing here checks them against a set of allowed values.
@@ -27,7 +27,7 @@ namespace renbelia.hcx.inventory.model {
         /// Wraps a struct read from the wire, so fields this class does not know are kept on
         /// write-back.
         /// </summary>
-        private VirtualMachineDataOrigin(vmware.vapi.data.StructValue origStructValue) {
+        private VirtualMachineDataOrigin(renbelia.vapi.data.StructValue origStructValue) {
             if (origStructValue == (null)) {
                 // A null struct is refused at once, since every later conversion writes into it.
                 throw new NullReferenceException();
@@ -123,7 +123,7 @@ namespace renbelia.hcx.inventory.model {
         /// Gets the .net data type of the current instance.
         /// </summary>
         /// <returns>The .net data type</returns>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return renbelia.hcx.inventory.model.StructDefinitions.virtualMachineDataOrigin.Value;
         }
 
@@ -131,15 +131,15 @@ namespace renbelia.hcx.inventory.model {
         /// Converts the current instance to a DataValue.
         /// </summary>
         /// <returns>DataValue that represents the current instance.</returns>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Overwrites every mapped field each time; wire names match the property names exactly
             // here.
-            this.__origStructValue.SetField("endpointId", vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointId, this._GetType().GetField("endpointId")));
-            this.__origStructValue.SetField("endpointType", vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointType, this._GetType().GetField("endpointType")));
-            this.__origStructValue.SetField("endpointName", vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointName, this._GetType().GetField("endpointName")));
-            this.__origStructValue.SetField("resourceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceId, this._GetType().GetField("resourceId")));
-            this.__origStructValue.SetField("resourceType", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceType, this._GetType().GetField("resourceType")));
-            this.__origStructValue.SetField("resourceName", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceName, this._GetType().GetField("resourceName")));
+            this.__origStructValue.SetField("endpointId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointId, this._GetType().GetField("endpointId")));
+            this.__origStructValue.SetField("endpointType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointType, this._GetType().GetField("endpointType")));
+            this.__origStructValue.SetField("endpointName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointName, this._GetType().GetField("endpointName")));
+            this.__origStructValue.SetField("resourceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceId, this._GetType().GetField("resourceId")));
+            this.__origStructValue.SetField("resourceType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceType, this._GetType().GetField("resourceType")));
+            this.__origStructValue.SetField("resourceName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceName, this._GetType().GetField("resourceName")));
             // The same struct is returned on every call, so two callers share one instance's data.
             return this.__origStructValue;
         }
@@ -156,9 +156,9 @@ namespace renbelia.hcx.inventory.model {
         /// Checks if the DataValue associated with the current instance has a field
         /// with the given type.
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // Reads the held struct's type name, which may differ from this class when wrapped.
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
         }
 
         /// <summary>
@@ -166,34 +166,34 @@ namespace renbelia.hcx.inventory.model {
         /// corresponding bindings type.
         /// </summary>
         /// <returns>The converted bindings type.</returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
         /// Determines whether the given object is equal to the current instance.
         /// </summary>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
         /// <summary>
         /// Fixed at construction; the empty constructor creates a fresh struct, and the private one
         /// takes the caller's.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // Named from the type definition so type checks match this structure.
-            return new vmware.vapi.data.StructValue(renbelia.hcx.inventory.model.StructDefinitions.virtualMachineDataOrigin.Value.Name);
+            return new renbelia.vapi.data.StructValue(renbelia.hcx.inventory.model.StructDefinitions.virtualMachineDataOrigin.Value.Name);
         }
     }
 }

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using VmwareData = vmware.vapi.data;
-using VmwareBindings = vmware.vapi.bindings;
-using VmwareTypes = vmware.vapi.bindings.type;
+using VmwareData = renbelia.vapi.data;
+using VmwareBindings = renbelia.vapi.bindings;
+using VmwareTypes = renbelia.vapi.bindings.type;
 
 
 namespace renbelia.hcx.inventory.model {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.inventory.util {
 	/// <summary>

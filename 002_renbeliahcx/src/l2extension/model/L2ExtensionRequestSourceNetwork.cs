@@ -2,9 +2,9 @@
 
 using System;
 
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.l2extension.model {
 #pragma warning restore 1591
@@ -16,7 +16,7 @@ namespace renbelia.hcx.l2extension.model {
     /// plain members and copied into the wrapped StructValue only when the data value is built, so
     /// edits made through the setters stay local until then.
     /// </summary>
-    public sealed class L2ExtensionRequestSourceNetwork : vmware.vapi.bindings.IStaticStructure {
+    public sealed class L2ExtensionRequestSourceNetwork : renbelia.vapi.bindings.IStaticStructure {
 
         private String networkId;
         private String networkName;
@@ -142,7 +142,7 @@ namespace renbelia.hcx.l2extension.model {
         /// Returns true if the structure has an optional field set to a value that
         /// has the same type name as the name of the provided structure.
         /// </summary>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // Reads the stored StructValue directly without refreshing it first, so values set
             // since the last _GetDataValue call are not seen here.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
@@ -152,7 +152,7 @@ namespace renbelia.hcx.l2extension.model {
         /// <summary>
         /// Re-interpret this object as an instance of the provided structure.
         /// </summary>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             return (T) BindingsUtil.ConvertTo<T>(this);
         }
 
@@ -163,7 +163,7 @@ namespace renbelia.hcx.l2extension.model {
         /// </summary>
         public override bool Equals(object obj)
         {
-            return BindingsUtil.AreEqual((vmware.vapi.bindings.IStaticStructure) this, obj);
+            return BindingsUtil.AreEqual((renbelia.vapi.bindings.IStaticStructure) this, obj);
         }
 
 
@@ -172,7 +172,7 @@ namespace renbelia.hcx.l2extension.model {
         /// </summary>
         public override int GetHashCode()
         {
-            return BindingsUtil.ComputeHashCode((vmware.vapi.bindings.IStaticStructure) this);
+            return BindingsUtil.ComputeHashCode((renbelia.vapi.bindings.IStaticStructure) this);
         }
 
 
@@ -180,7 +180,7 @@ namespace renbelia.hcx.l2extension.model {
         /// Return string representation of the structure.
         /// </summary>
         public override string ToString() {
-            return BindingsUtil.ConvertToString((vmware.vapi.bindings.IStaticStructure) this, __origStructValue);
+            return BindingsUtil.ConvertToString((renbelia.vapi.bindings.IStaticStructure) this, __origStructValue);
         }
 
 

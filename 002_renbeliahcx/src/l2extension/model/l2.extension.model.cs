@@ -1,15 +1,15 @@
 using System;
 
 
-using com.vmware.vapi.std;
+using renbelia.vapi.std;
 
-using com.vmware.vapi.std.errors;
+using renbelia.vapi.std.errors;
 
 namespace renbelia.hcx.l2extension.model {
 ///<summary>
 /// Destination network details of the L2 extension.                
 ///</summary>
-public sealed class L2ExtensionDetailsDestinationNetwork : vmware.vapi.bindings.IStaticStructure {
+public sealed class L2ExtensionDetailsDestinationNetwork : renbelia.vapi.bindings.IStaticStructure {
 
     /// Identifier of the target network gateway appliance such as Datacenter ID. 
     private string gatewayId;
@@ -30,7 +30,7 @@ public sealed class L2ExtensionDetailsDestinationNetwork : vmware.vapi.bindings.
     private string resourceBackingDvpgId;
 
     /// Access to the underlying structure content. Only methods defined in IStructure are therefore available to users.
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
 
     /// Initializes a new empty <seealso cref="L2ExtensionDetailsDestinationNetwork"/>.
     public L2ExtensionDetailsDestinationNetwork() {
@@ -41,7 +41,7 @@ public sealed class L2ExtensionDetailsDestinationNetwork : vmware.vapi.bindings.
 
     /// Initializes a new <seealso cref="L2ExtensionDetailsDestinationNetwork"/> with the specified content.
     ///<param name="origStructValue">Content for the structure.</param>
-    private L2ExtensionDetailsDestinationNetwork(vmware.vapi.data.StructValue origStructValue) {
+    private L2ExtensionDetailsDestinationNetwork(renbelia.vapi.data.StructValue origStructValue) {
         // REST adapter might send null values.
         if (origStructValue == null) {
             // A null struct value is refused here so that the readonly wrapped value is never
@@ -147,7 +147,7 @@ public sealed class L2ExtensionDetailsDestinationNetwork : vmware.vapi.bindings.
     /// Returns type information for this structure.
     ///<returns>Type information about this structure.</returns>
     ///</summary>
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         // The definition is held lazily and shared, so every instance returns the same type
         // description object.
         return StructDefinitions.l2ExtensionDetailsDestinationNetwork.Value;
@@ -157,16 +157,16 @@ public sealed class L2ExtensionDetailsDestinationNetwork : vmware.vapi.bindings.
     /// Returns data value representing contents of this structure.
     ///<returns>Contents of this structure that can be used by the code handling dynamic structures.</returns>
     ///</summary> 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // Each call writes every field of this object into the same underlying struct value and
         // returns that instance, not a copy, so later changes to the returned value are seen by
         // this object and the next call overwrites them again.
-        __origStructValue.SetField("gatewayId", vmware.vapi.bindings.BindingsUtil.ToDataValue(gatewayId, _GetType().GetField("gatewayId")));
-        __origStructValue.SetField("gatewayName", vmware.vapi.bindings.BindingsUtil.ToDataValue(gatewayName, _GetType().GetField("gatewayName")));
-        __origStructValue.SetField("networkId", vmware.vapi.bindings.BindingsUtil.ToDataValue(networkId, _GetType().GetField("networkId")));
-        __origStructValue.SetField("networkType", vmware.vapi.bindings.BindingsUtil.ToDataValue(networkType, _GetType().GetField("networkType")));
-        __origStructValue.SetField("networkName", vmware.vapi.bindings.BindingsUtil.ToDataValue(networkName, _GetType().GetField("networkName")));
-        __origStructValue.SetField("resourceBackingDvpgId", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceBackingDvpgId, _GetType().GetField("resourceBackingDvpgId")));
+        __origStructValue.SetField("gatewayId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(gatewayId, _GetType().GetField("gatewayId")));
+        __origStructValue.SetField("gatewayName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(gatewayName, _GetType().GetField("gatewayName")));
+        __origStructValue.SetField("networkId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(networkId, _GetType().GetField("networkId")));
+        __origStructValue.SetField("networkType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(networkType, _GetType().GetField("networkType")));
+        __origStructValue.SetField("networkName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(networkName, _GetType().GetField("networkName")));
+        __origStructValue.SetField("resourceBackingDvpgId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceBackingDvpgId, _GetType().GetField("resourceBackingDvpgId")));
         // Fields that were present in the wrapped struct value but are not declared here are left
         // as they were, so they survive a round trip through this object.
         return __origStructValue;
@@ -184,10 +184,10 @@ public sealed class L2ExtensionDetailsDestinationNetwork : vmware.vapi.bindings.
     ///<param name = "T">Name of the class that should be checked. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>True if underlying data structure can be converted to type T, false otherwise.</returns>
     ///</summary>
-    public bool _HasTypeNameOf<T>()  where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>()  where T : renbelia.vapi.bindings.IStructure {
         // The check runs against the wrapped struct value, not the typed fields, so it reflects
         // the type name the struct carries, such as one received from the service.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     ///<summary>
@@ -195,35 +195,35 @@ public sealed class L2ExtensionDetailsDestinationNetwork : vmware.vapi.bindings.
     ///<param name = "T">Name of the class to which the underlying data structure should be converted to. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>Structure of type T representing data contained in this object.</returns>
     ///</summary>
-    public T _ConvertTo<T>()  where T : vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>()  where T : renbelia.vapi.bindings.IStructure {
         // Conversion starts from this object, so it goes through the current field values rather
         // than only the wrapped struct.
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     public override bool Equals(object obj) {
         // Equality is delegated to the bindings helper rather than reference identity; two
         // distinct objects can compare equal, and GetHashCode below is delegated the same way so
         // the two stay consistent for use as dictionary keys.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
         // Must stay paired with Equals above; changing one without the other would break hashed
         // collections holding these objects.
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override string ToString() {
         // The wrapped struct value is passed as it stands without calling _GetDataValue, so values
         // set since the last refresh may not show in its contents.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
         // The struct is created with the type name from the static definition, which is what
         // _HasTypeNameOf later compares against.
-        return new vmware.vapi.data.StructValue(StructDefinitions.l2ExtensionDetailsDestinationNetwork.Value.Name);
+        return new renbelia.vapi.data.StructValue(StructDefinitions.l2ExtensionDetailsDestinationNetwork.Value.Name);
     }
 
 }
@@ -234,7 +234,7 @@ namespace renbelia.hcx.l2extension.model {
 /// {@name hcx.l2extension.model.L2ExtensionDetailsItems} structure represents the attributes of an L2 extension: UI v4.0 
 /// contract.
 ///</summary>
-public sealed class L2ExtensionDetailsItems : vmware.vapi.bindings.IStaticStructure {
+public sealed class L2ExtensionDetailsItems : renbelia.vapi.bindings.IStaticStructure {
 
     /// Identifier of this stretch instance.
     private string stretchId;
@@ -272,7 +272,7 @@ public sealed class L2ExtensionDetailsItems : vmware.vapi.bindings.IStaticStruct
     private renbelia.hcx.l2extension.model.L2ExtensionDetailsOperationStatus operationStatus;
 
     /// Access to the underlying structure content. Only methods defined in IStructure are therefore available to users.
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
 
     /// Initializes a new empty <seealso cref="L2ExtensionDetailsItems"/>.
     public L2ExtensionDetailsItems() {
@@ -281,7 +281,7 @@ public sealed class L2ExtensionDetailsItems : vmware.vapi.bindings.IStaticStruct
 
     /// Initializes a new <seealso cref="L2ExtensionDetailsItems"/> with the specified content.
     ///<param name="origStructValue">Content for the structure.</param>
-    private L2ExtensionDetailsItems(vmware.vapi.data.StructValue origStructValue) {
+    private L2ExtensionDetailsItems(renbelia.vapi.data.StructValue origStructValue) {
         // REST adapter might send null values.
         if (origStructValue == null) {
             // Refusing null keeps the readonly wrapped value non-null for the life of the object,
@@ -468,7 +468,7 @@ public sealed class L2ExtensionDetailsItems : vmware.vapi.bindings.IStaticStruct
     /// Returns type information for this structure.
     ///<returns>Type information about this structure.</returns>
     ///</summary>
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         // The shared lazily built type description also supplies the per-field types used when
         // converting fields in _GetDataValue.
         return StructDefinitions.l2ExtensionDetailsItems.Value;
@@ -478,26 +478,26 @@ public sealed class L2ExtensionDetailsItems : vmware.vapi.bindings.IStaticStruct
     /// Returns data value representing contents of this structure.
     ///<returns>Contents of this structure that can be used by the code handling dynamic structures.</returns>
     ///</summary> 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // Every declared field is written on each call, including nulls, so a field cleared with
         // its setter replaces whatever value the struct held before.
-        __origStructValue.SetField("stretchId", vmware.vapi.bindings.BindingsUtil.ToDataValue(stretchId, _GetType().GetField("stretchId")));
-        __origStructValue.SetField("vcGuid", vmware.vapi.bindings.BindingsUtil.ToDataValue(vcGuid, _GetType().GetField("vcGuid")));
-        __origStructValue.SetField("gateway", vmware.vapi.bindings.BindingsUtil.ToDataValue(gateway, _GetType().GetField("gateway")));
-        __origStructValue.SetField("netmask", vmware.vapi.bindings.BindingsUtil.ToDataValue(netmask, _GetType().GetField("netmask")));
+        __origStructValue.SetField("stretchId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(stretchId, _GetType().GetField("stretchId")));
+        __origStructValue.SetField("vcGuid", renbelia.vapi.bindings.BindingsUtil.ToDataValue(vcGuid, _GetType().GetField("vcGuid")));
+        __origStructValue.SetField("gateway", renbelia.vapi.bindings.BindingsUtil.ToDataValue(gateway, _GetType().GetField("gateway")));
+        __origStructValue.SetField("netmask", renbelia.vapi.bindings.BindingsUtil.ToDataValue(netmask, _GetType().GetField("netmask")));
         // Nested structures are converted through their own type descriptions taken from this
         // structure's type, so a nested object that is not the declared type for the field cannot
         // be written here.
-        __origStructValue.SetField("source", vmware.vapi.bindings.BindingsUtil.ToDataValue(source, _GetType().GetField("source")));
-        __origStructValue.SetField("destination", vmware.vapi.bindings.BindingsUtil.ToDataValue(destination, _GetType().GetField("destination")));
-        __origStructValue.SetField("sourceNetwork", vmware.vapi.bindings.BindingsUtil.ToDataValue(sourceNetwork, _GetType().GetField("sourceNetwork")));
+        __origStructValue.SetField("source", renbelia.vapi.bindings.BindingsUtil.ToDataValue(source, _GetType().GetField("source")));
+        __origStructValue.SetField("destination", renbelia.vapi.bindings.BindingsUtil.ToDataValue(destination, _GetType().GetField("destination")));
+        __origStructValue.SetField("sourceNetwork", renbelia.vapi.bindings.BindingsUtil.ToDataValue(sourceNetwork, _GetType().GetField("sourceNetwork")));
         // This slot takes the details form of the destination network, which carries network and
         // resource backing fields as well as the gateway; the request type uses the shorter
         // two-field form instead.
-        __origStructValue.SetField("destinationNetwork", vmware.vapi.bindings.BindingsUtil.ToDataValue(destinationNetwork, _GetType().GetField("destinationNetwork")));
-        __origStructValue.SetField("sourceAppliance", vmware.vapi.bindings.BindingsUtil.ToDataValue(sourceAppliance, _GetType().GetField("sourceAppliance")));
-        __origStructValue.SetField("features", vmware.vapi.bindings.BindingsUtil.ToDataValue(features, _GetType().GetField("features")));
-        __origStructValue.SetField("operationStatus", vmware.vapi.bindings.BindingsUtil.ToDataValue(operationStatus, _GetType().GetField("operationStatus")));
+        __origStructValue.SetField("destinationNetwork", renbelia.vapi.bindings.BindingsUtil.ToDataValue(destinationNetwork, _GetType().GetField("destinationNetwork")));
+        __origStructValue.SetField("sourceAppliance", renbelia.vapi.bindings.BindingsUtil.ToDataValue(sourceAppliance, _GetType().GetField("sourceAppliance")));
+        __origStructValue.SetField("features", renbelia.vapi.bindings.BindingsUtil.ToDataValue(features, _GetType().GetField("features")));
+        __origStructValue.SetField("operationStatus", renbelia.vapi.bindings.BindingsUtil.ToDataValue(operationStatus, _GetType().GetField("operationStatus")));
         return __origStructValue;
     }
 
@@ -512,10 +512,10 @@ public sealed class L2ExtensionDetailsItems : vmware.vapi.bindings.IStaticStruct
     ///<param name = "T">Name of the class that should be checked. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>True if underlying data structure can be converted to type T, false otherwise.</returns>
     ///</summary>
-    public bool _HasTypeNameOf<T>()  where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>()  where T : renbelia.vapi.bindings.IStructure {
         // The check reads the wrapped struct value rather than the fields, so it answers for the
         // type name the struct carries.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     ///<summary>
@@ -523,30 +523,30 @@ public sealed class L2ExtensionDetailsItems : vmware.vapi.bindings.IStaticStruct
     ///<param name = "T">Name of the class to which the underlying data structure should be converted to. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>Structure of type T representing data contained in this object.</returns>
     ///</summary>
-    public T _ConvertTo<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     public override bool Equals(object obj) {
         // Equality and the hash code both go through the bindings helper so that equal objects
         // hash alike.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override string ToString() {
         // The wrapped struct value is handed over without a refresh from the fields, so values
         // changed through setters after the last _GetDataValue call may not appear in it.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
         // The struct is created with the type name from the static definition, which is what
         // _HasTypeNameOf later compares against.
-        return new vmware.vapi.data.StructValue(StructDefinitions.l2ExtensionDetailsItems.Value.Name);
+        return new renbelia.vapi.data.StructValue(StructDefinitions.l2ExtensionDetailsItems.Value.Name);
     }
 
 }
@@ -557,13 +557,13 @@ namespace renbelia.hcx.l2extension.model {
 /// {@name hcx.l2extension.model.L2ExtensionDetailsOperationStatus} structure has attributes related to operation status
 /// of an L2 Extension UI v4.0 changes.
 ///</summary>
-public sealed class L2ExtensionDetailsOperationStatus : vmware.vapi.bindings.IStaticStructure {
+public sealed class L2ExtensionDetailsOperationStatus : renbelia.vapi.bindings.IStaticStructure {
 
     /// Work State of the L2 Extension.
     private string state;
 
     /// Access to the underlying structure content. Only methods defined in IStructure are therefore available to users.
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
 
     /// Initializes a new empty <seealso cref="L2ExtensionDetailsOperationStatus"/>.
     public L2ExtensionDetailsOperationStatus() {
@@ -572,7 +572,7 @@ public sealed class L2ExtensionDetailsOperationStatus : vmware.vapi.bindings.ISt
 
     /// Initializes a new <seealso cref="L2ExtensionDetailsOperationStatus"/> with the specified content.
     ///<param name="origStructValue">Content for the structure.</param>
-    private L2ExtensionDetailsOperationStatus(vmware.vapi.data.StructValue origStructValue) {
+    private L2ExtensionDetailsOperationStatus(renbelia.vapi.data.StructValue origStructValue) {
         // REST adapter might send null values.
         if (origStructValue == null) {
             // Refusing null keeps the readonly wrapped value non-null, which every method below
@@ -601,7 +601,7 @@ public sealed class L2ExtensionDetailsOperationStatus : vmware.vapi.bindings.ISt
     /// Returns type information for this structure.
     ///<returns>Type information about this structure.</returns>
     ///</summary>
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.l2ExtensionDetailsOperationStatus.Value;
     }
 
@@ -609,10 +609,10 @@ public sealed class L2ExtensionDetailsOperationStatus : vmware.vapi.bindings.ISt
     /// Returns data value representing contents of this structure.
     ///<returns>Contents of this structure that can be used by the code handling dynamic structures.</returns>
     ///</summary> 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // The single state field is written back on every call, so clearing it with a setter
         // clears it in the struct too.
-        __origStructValue.SetField("state", vmware.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
+        __origStructValue.SetField("state", renbelia.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
         return __origStructValue;
     }
 
@@ -625,8 +625,8 @@ public sealed class L2ExtensionDetailsOperationStatus : vmware.vapi.bindings.ISt
     ///<param name = "T">Name of the class that should be checked. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>True if underlying data structure can be converted to type T, false otherwise.</returns>
     ///</summary>
-    public bool _HasTypeNameOf<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+    public bool _HasTypeNameOf<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     ///<summary>
@@ -634,24 +634,24 @@ public sealed class L2ExtensionDetailsOperationStatus : vmware.vapi.bindings.ISt
     ///<param name = "T">Name of the class to which the underlying data structure should be converted to. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>Structure of type T representing data contained in this object.</returns>
     ///</summary>
-    public T _ConvertTo<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.l2ExtensionDetailsOperationStatus.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.l2ExtensionDetailsOperationStatus.Value.Name);
     }
 
 }
@@ -662,7 +662,7 @@ namespace renbelia.hcx.l2extension.model {
 /// {@name hcx.l2extension.model.L2ExtensionRequest} structure represents the attributes for UI version 4.0  changes. This
 /// setup will be used to create a new HCX L2 extension.
 ///</summary>
-public sealed class L2ExtensionRequest : vmware.vapi.bindings.IStaticStructure {
+public sealed class L2ExtensionRequest : renbelia.vapi.bindings.IStaticStructure {
 
     /// Identifier of the stretch instance.
     private string stretchId;
@@ -697,7 +697,7 @@ public sealed class L2ExtensionRequest : vmware.vapi.bindings.IStaticStructure {
     private renbelia.hcx.l2extension.model.L2ExtensionRequestFeatures features;
 
     /// Access to the underlying structure content. Only methods defined in IStructure are therefore available to users.
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
 
     /// Initializes a new empty <seealso cref="L2ExtensionRequest"/>.
     public L2ExtensionRequest() {
@@ -706,7 +706,7 @@ public sealed class L2ExtensionRequest : vmware.vapi.bindings.IStaticStructure {
 
     /// Initializes a new <seealso cref="L2ExtensionRequest"/> with the specified content.
     ///<param name="origStructValue">Content for the structure.</param>
-    private L2ExtensionRequest(vmware.vapi.data.StructValue origStructValue) {
+    private L2ExtensionRequest(renbelia.vapi.data.StructValue origStructValue) {
         // REST adapter might send null values.
         if (origStructValue == null) {
             // Refusing null keeps the readonly wrapped value non-null for the life of the object,
@@ -878,7 +878,7 @@ public sealed class L2ExtensionRequest : vmware.vapi.bindings.IStaticStructure {
     /// Returns type information for this structure.
     ///<returns>Type information about this structure.</returns>
     ///</summary>
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         // The shared lazily built type description also supplies the per-field types used when
         // converting fields in _GetDataValue.
         return StructDefinitions.l2ExtensionRequest.Value;
@@ -888,21 +888,21 @@ public sealed class L2ExtensionRequest : vmware.vapi.bindings.IStaticStructure {
     /// Returns data value representing contents of this structure.
     ///<returns>Contents of this structure that can be used by the code handling dynamic structures.</returns>
     ///</summary> 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // The same shared struct value is updated and returned on every call; callers that keep
         // the result hold the live object, not a snapshot.
-        __origStructValue.SetField("stretchId", vmware.vapi.bindings.BindingsUtil.ToDataValue(stretchId, _GetType().GetField("stretchId")));
-        __origStructValue.SetField("vcGuid", vmware.vapi.bindings.BindingsUtil.ToDataValue(vcGuid, _GetType().GetField("vcGuid")));
-        __origStructValue.SetField("gateway", vmware.vapi.bindings.BindingsUtil.ToDataValue(gateway, _GetType().GetField("gateway")));
-        __origStructValue.SetField("netmask", vmware.vapi.bindings.BindingsUtil.ToDataValue(netmask, _GetType().GetField("netmask")));
-        __origStructValue.SetField("source", vmware.vapi.bindings.BindingsUtil.ToDataValue(source, _GetType().GetField("source")));
-        __origStructValue.SetField("destination", vmware.vapi.bindings.BindingsUtil.ToDataValue(destination, _GetType().GetField("destination")));
-        __origStructValue.SetField("sourceNetwork", vmware.vapi.bindings.BindingsUtil.ToDataValue(sourceNetwork, _GetType().GetField("sourceNetwork")));
+        __origStructValue.SetField("stretchId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(stretchId, _GetType().GetField("stretchId")));
+        __origStructValue.SetField("vcGuid", renbelia.vapi.bindings.BindingsUtil.ToDataValue(vcGuid, _GetType().GetField("vcGuid")));
+        __origStructValue.SetField("gateway", renbelia.vapi.bindings.BindingsUtil.ToDataValue(gateway, _GetType().GetField("gateway")));
+        __origStructValue.SetField("netmask", renbelia.vapi.bindings.BindingsUtil.ToDataValue(netmask, _GetType().GetField("netmask")));
+        __origStructValue.SetField("source", renbelia.vapi.bindings.BindingsUtil.ToDataValue(source, _GetType().GetField("source")));
+        __origStructValue.SetField("destination", renbelia.vapi.bindings.BindingsUtil.ToDataValue(destination, _GetType().GetField("destination")));
+        __origStructValue.SetField("sourceNetwork", renbelia.vapi.bindings.BindingsUtil.ToDataValue(sourceNetwork, _GetType().GetField("sourceNetwork")));
         // Here the destination network is the request form with only gateway id and name, unlike
         // the details structure, so the two wire shapes differ under the same field name.
-        __origStructValue.SetField("destinationNetwork", vmware.vapi.bindings.BindingsUtil.ToDataValue(destinationNetwork, _GetType().GetField("destinationNetwork")));
-        __origStructValue.SetField("sourceAppliance", vmware.vapi.bindings.BindingsUtil.ToDataValue(sourceAppliance, _GetType().GetField("sourceAppliance")));
-        __origStructValue.SetField("features", vmware.vapi.bindings.BindingsUtil.ToDataValue(features, _GetType().GetField("features")));
+        __origStructValue.SetField("destinationNetwork", renbelia.vapi.bindings.BindingsUtil.ToDataValue(destinationNetwork, _GetType().GetField("destinationNetwork")));
+        __origStructValue.SetField("sourceAppliance", renbelia.vapi.bindings.BindingsUtil.ToDataValue(sourceAppliance, _GetType().GetField("sourceAppliance")));
+        __origStructValue.SetField("features", renbelia.vapi.bindings.BindingsUtil.ToDataValue(features, _GetType().GetField("features")));
         return __origStructValue;
     }
 
@@ -917,10 +917,10 @@ public sealed class L2ExtensionRequest : vmware.vapi.bindings.IStaticStructure {
     ///<param name = "T">Name of the class that should be checked. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>True if underlying data structure can be converted to type T, false otherwise.</returns>
     ///</summary>
-    public bool _HasTypeNameOf<T>()  where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>()  where T : renbelia.vapi.bindings.IStructure {
         // The check reads the wrapped struct value rather than the fields, so it answers for the
         // type name the struct carries.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     ///<summary>
@@ -928,30 +928,30 @@ public sealed class L2ExtensionRequest : vmware.vapi.bindings.IStaticStructure {
     ///<param name = "T">Name of the class to which the underlying data structure should be converted to. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>Structure of type T representing data contained in this object.</returns>
     ///</summary>
-    public T _ConvertTo<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     public override bool Equals(object obj) {
         // Equality and the hash code both go through the bindings helper so that equal objects
         // hash alike.
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override string ToString() {
         // The wrapped struct value is handed over without a refresh from the fields, so recent
         // setter changes may not appear in it.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
         // The struct is created with the type name from the static definition, which is what
         // _HasTypeNameOf later compares against.
-        return new vmware.vapi.data.StructValue(StructDefinitions.l2ExtensionRequest.Value.Name);
+        return new renbelia.vapi.data.StructValue(StructDefinitions.l2ExtensionRequest.Value.Name);
     }
 
 }
@@ -961,7 +961,7 @@ namespace renbelia.hcx.l2extension.model {
 ///<summary>
 /// Destination network details of the L2 extension.
 ///</summary>
-public sealed class L2ExtensionRequestDestinationNetwork : vmware.vapi.bindings.IStaticStructure {
+public sealed class L2ExtensionRequestDestinationNetwork : renbelia.vapi.bindings.IStaticStructure {
 
     /// Identifier of the target network gateway appliance such as Datacenter ID.
     private string gatewayId;
@@ -970,7 +970,7 @@ public sealed class L2ExtensionRequestDestinationNetwork : vmware.vapi.bindings.
     private string gatewayName;
 
     /// Access to the underlying structure content. Only methods defined in IStructure are therefore available to users.
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
 
     /// Initializes a new empty <seealso cref="L2ExtensionRequestDestinationNetwork"/>.
     public L2ExtensionRequestDestinationNetwork() {
@@ -979,7 +979,7 @@ public sealed class L2ExtensionRequestDestinationNetwork : vmware.vapi.bindings.
 
     /// Initializes a new <seealso cref="L2ExtensionRequestDestinationNetwork"/> with the specified content.
     ///<param name="origStructValue">Content for the structure.</param>
-    private L2ExtensionRequestDestinationNetwork(vmware.vapi.data.StructValue origStructValue) {
+    private L2ExtensionRequestDestinationNetwork(renbelia.vapi.data.StructValue origStructValue) {
         // REST adapter might send null values.
         if (origStructValue == null) {
             // Refusing null keeps the readonly wrapped value non-null, which every method below
@@ -1025,7 +1025,7 @@ public sealed class L2ExtensionRequestDestinationNetwork : vmware.vapi.bindings.
     /// Returns type information for this structure.
     ///<returns>Type information about this structure.</returns>
     ///</summary>
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.l2ExtensionRequestDestinationNetwork.Value;
     }
 
@@ -1033,11 +1033,11 @@ public sealed class L2ExtensionRequestDestinationNetwork : vmware.vapi.bindings.
     /// Returns data value representing contents of this structure.
     ///<returns>Contents of this structure that can be used by the code handling dynamic structures.</returns>
     ///</summary> 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // Only gateway id and name belong to this request form, so the wrapped struct carries just
         // these two declared fields.
-        __origStructValue.SetField("gatewayId", vmware.vapi.bindings.BindingsUtil.ToDataValue(gatewayId, _GetType().GetField("gatewayId")));
-        __origStructValue.SetField("gatewayName", vmware.vapi.bindings.BindingsUtil.ToDataValue(gatewayName, _GetType().GetField("gatewayName")));
+        __origStructValue.SetField("gatewayId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(gatewayId, _GetType().GetField("gatewayId")));
+        __origStructValue.SetField("gatewayName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(gatewayName, _GetType().GetField("gatewayName")));
         return __origStructValue;
     }
 
@@ -1050,8 +1050,8 @@ public sealed class L2ExtensionRequestDestinationNetwork : vmware.vapi.bindings.
     ///<param name = "T">Name of the class that should be checked. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>True if underlying data structure can be converted to type T, false otherwise.</returns>
     ///</summary>
-    public bool _HasTypeNameOf<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+    public bool _HasTypeNameOf<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     ///<summary>
@@ -1059,24 +1059,24 @@ public sealed class L2ExtensionRequestDestinationNetwork : vmware.vapi.bindings.
     ///<param name = "T">Name of the class to which the underlying data structure should be converted to. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>Structure of type T representing data contained in this object.</returns>
     ///</summary>
-    public T _ConvertTo<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.l2ExtensionRequestDestinationNetwork.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.l2ExtensionRequestDestinationNetwork.Value.Name);
     }
 
 }
@@ -1087,7 +1087,7 @@ namespace renbelia.hcx.l2extension.model {
 /// Attributes that specify the network traffic routing behavior for an L2 extension through the target network gateway
 /// appliance after the appliance has been configured for HCX.
 ///</summary>
-public sealed class L2ExtensionRequestFeatures : vmware.vapi.bindings.IStaticStructure {
+public sealed class L2ExtensionRequestFeatures : renbelia.vapi.bindings.IStaticStructure {
 
     /// True (or false) if egress optimization is enabled.
     private Nullable<bool> egressOptimization;
@@ -1097,7 +1097,7 @@ public sealed class L2ExtensionRequestFeatures : vmware.vapi.bindings.IStaticStr
     private Nullable<bool> proximityRouting;
 
     /// Access to the underlying structure content. Only methods defined in IStructure are therefore available to users.
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
 
     /// Initializes a new empty <seealso cref="L2ExtensionRequestFeatures"/>.
     public L2ExtensionRequestFeatures() {
@@ -1106,7 +1106,7 @@ public sealed class L2ExtensionRequestFeatures : vmware.vapi.bindings.IStaticStr
 
     /// Initializes a new <seealso cref="L2ExtensionRequestFeatures"/> with the specified content.
     ///<param name="origStructValue">Content for the structure.</param>
-    private L2ExtensionRequestFeatures(vmware.vapi.data.StructValue origStructValue) {
+    private L2ExtensionRequestFeatures(renbelia.vapi.data.StructValue origStructValue) {
         // REST adapter might send null values.
         if (origStructValue == null) {
             // Refusing null keeps the readonly wrapped value non-null, which every method below
@@ -1157,7 +1157,7 @@ public sealed class L2ExtensionRequestFeatures : vmware.vapi.bindings.IStaticStr
     /// Returns type information for this structure.
     ///<returns>Type information about this structure.</returns>
     ///</summary>
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.l2ExtensionRequestFeatures.Value;
     }
 
@@ -1165,11 +1165,11 @@ public sealed class L2ExtensionRequestFeatures : vmware.vapi.bindings.IStaticStr
     /// Returns data value representing contents of this structure.
     ///<returns>Contents of this structure that can be used by the code handling dynamic structures.</returns>
     ///</summary> 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // Both nullable flags are converted with their declared field types, so an unset flag is
         // written as an absent optional value, not as false.
-        __origStructValue.SetField("egressOptimization", vmware.vapi.bindings.BindingsUtil.ToDataValue(egressOptimization, _GetType().GetField("egressOptimization")));
-        __origStructValue.SetField("proximityRouting", vmware.vapi.bindings.BindingsUtil.ToDataValue(proximityRouting, _GetType().GetField("proximityRouting")));
+        __origStructValue.SetField("egressOptimization", renbelia.vapi.bindings.BindingsUtil.ToDataValue(egressOptimization, _GetType().GetField("egressOptimization")));
+        __origStructValue.SetField("proximityRouting", renbelia.vapi.bindings.BindingsUtil.ToDataValue(proximityRouting, _GetType().GetField("proximityRouting")));
         return __origStructValue;
     }
 
@@ -1182,8 +1182,8 @@ public sealed class L2ExtensionRequestFeatures : vmware.vapi.bindings.IStaticStr
     ///<param name = "T">Name of the class that should be checked. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>True if underlying data structure can be converted to type T, false otherwise.</returns>
     ///</summary>
-    public bool _HasTypeNameOf<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+    public bool _HasTypeNameOf<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     ///<summary>
@@ -1191,24 +1191,24 @@ public sealed class L2ExtensionRequestFeatures : vmware.vapi.bindings.IStaticStr
     ///<param name = "T">Name of the class to which the underlying data structure should be converted to. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>Structure of type T representing data contained in this object.</returns>
     ///</summary>
-    public T _ConvertTo<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.l2ExtensionRequestFeatures.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.l2ExtensionRequestFeatures.Value.Name);
     }
 
 }
@@ -1218,7 +1218,7 @@ namespace renbelia.hcx.l2extension.model {
 ///<summary>
 /// Source attributes of the endpoint of the stretched network.
 ///</summary>
-public sealed class L2ExtensionRequestSource : vmware.vapi.bindings.IStaticStructure {
+public sealed class L2ExtensionRequestSource : renbelia.vapi.bindings.IStaticStructure {
 
     /// Identifier of the endpoint (such as vCenter Server ID) of the stretched network.
     private string endpointId;
@@ -1239,7 +1239,7 @@ public sealed class L2ExtensionRequestSource : vmware.vapi.bindings.IStaticStruc
     private string resourceType;
 
     /// Access to the underlying structure content. Only methods defined in IStructure are therefore available to users.
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
 
     /// Initializes a new empty <seealso cref="L2ExtensionRequestSource"/>.
     public L2ExtensionRequestSource() {
@@ -1248,7 +1248,7 @@ public sealed class L2ExtensionRequestSource : vmware.vapi.bindings.IStaticStruc
 
     /// Initializes a new <seealso cref="L2ExtensionRequestSource"/> with the specified content.
     ///<param name="origStructValue">Content for the structure.</param>
-    private L2ExtensionRequestSource(vmware.vapi.data.StructValue origStructValue) {
+    private L2ExtensionRequestSource(renbelia.vapi.data.StructValue origStructValue) {
         // REST adapter might send null values.
         if (origStructValue == null) {
             // Refusing null keeps the readonly wrapped value non-null, which every method below
@@ -1352,7 +1352,7 @@ public sealed class L2ExtensionRequestSource : vmware.vapi.bindings.IStaticStruc
     /// Returns type information for this structure.
     ///<returns>Type information about this structure.</returns>
     ///</summary>
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.l2ExtensionRequestSource.Value;
     }
 
@@ -1360,14 +1360,14 @@ public sealed class L2ExtensionRequestSource : vmware.vapi.bindings.IStaticStruc
     /// Returns data value representing contents of this structure.
     ///<returns>Contents of this structure that can be used by the code handling dynamic structures.</returns>
     ///</summary> 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // All six endpoint and resource fields are written every call, nulls included.
-        __origStructValue.SetField("endpointId", vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
-        __origStructValue.SetField("endpointName", vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointName, _GetType().GetField("endpointName")));
-        __origStructValue.SetField("endpointType", vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointType, _GetType().GetField("endpointType")));
-        __origStructValue.SetField("resourceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceId, _GetType().GetField("resourceId")));
-        __origStructValue.SetField("resourceName", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceName, _GetType().GetField("resourceName")));
-        __origStructValue.SetField("resourceType", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceType, _GetType().GetField("resourceType")));
+        __origStructValue.SetField("endpointId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
+        __origStructValue.SetField("endpointName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointName, _GetType().GetField("endpointName")));
+        __origStructValue.SetField("endpointType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointType, _GetType().GetField("endpointType")));
+        __origStructValue.SetField("resourceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceId, _GetType().GetField("resourceId")));
+        __origStructValue.SetField("resourceName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceName, _GetType().GetField("resourceName")));
+        __origStructValue.SetField("resourceType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceType, _GetType().GetField("resourceType")));
         return __origStructValue;
     }
 
@@ -1380,8 +1380,8 @@ public sealed class L2ExtensionRequestSource : vmware.vapi.bindings.IStaticStruc
     ///<param name = "T">Name of the class that should be checked. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>True if underlying data structure can be converted to type T, false otherwise.</returns>
     ///</summary>
-    public bool _HasTypeNameOf<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+    public bool _HasTypeNameOf<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     ///<summary>
@@ -1389,24 +1389,24 @@ public sealed class L2ExtensionRequestSource : vmware.vapi.bindings.IStaticStruc
     ///<param name = "T">Name of the class to which the underlying data structure should be converted to. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>Structure of type T representing data contained in this object.</returns>
     ///</summary>
-    public T _ConvertTo<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.l2ExtensionRequestSource.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.l2ExtensionRequestSource.Value.Name);
     }
 
 }
@@ -1416,7 +1416,7 @@ namespace renbelia.hcx.l2extension.model {
 ///<summary>
 /// Source attributes of the appliance that is carrying the stretch.
 ///</summary>
-public sealed class L2ExtensionRequestSourceAppliance : vmware.vapi.bindings.IStaticStructure {
+public sealed class L2ExtensionRequestSourceAppliance : renbelia.vapi.bindings.IStaticStructure {
 
     /// Identifier of the appliance that is carrying the stretch.
     private string applianceId;
@@ -1428,7 +1428,7 @@ public sealed class L2ExtensionRequestSourceAppliance : vmware.vapi.bindings.ISt
     private string applianceType;
 
     /// Access to the underlying structure content. Only methods defined in IStructure are therefore available to users.
-    private readonly vmware.vapi.data.StructValue __origStructValue; 
+    private readonly renbelia.vapi.data.StructValue __origStructValue; 
 
     /// Initializes a new empty <seealso cref="L2ExtensionRequestSourceAppliance"/>.
     public L2ExtensionRequestSourceAppliance() {
@@ -1437,7 +1437,7 @@ public sealed class L2ExtensionRequestSourceAppliance : vmware.vapi.bindings.ISt
 
     /// Initializes a new <seealso cref="L2ExtensionRequestSourceAppliance"/> with the specified content.
     ///<param name="origStructValue">Content for the structure.</param>
-    private L2ExtensionRequestSourceAppliance(vmware.vapi.data.StructValue origStructValue) {
+    private L2ExtensionRequestSourceAppliance(renbelia.vapi.data.StructValue origStructValue) {
         // REST adapter might send null values.
         if (origStructValue == null) {
             // Refusing null keeps the readonly wrapped value non-null, which every method below
@@ -1496,7 +1496,7 @@ public sealed class L2ExtensionRequestSourceAppliance : vmware.vapi.bindings.ISt
     /// Returns type information for this structure.
     ///<returns>Type information about this structure.</returns>
     ///</summary>
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.l2ExtensionRequestSourceAppliance.Value;
     }
 
@@ -1504,12 +1504,12 @@ public sealed class L2ExtensionRequestSourceAppliance : vmware.vapi.bindings.ISt
     /// Returns data value representing contents of this structure.
     ///<returns>Contents of this structure that can be used by the code handling dynamic structures.</returns>
     ///</summary> 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // All three appliance fields are written every call, nulls included, replacing any earlier
         // values in the struct.
-        __origStructValue.SetField("applianceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
-        __origStructValue.SetField("applianceName", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceName, _GetType().GetField("applianceName")));
-        __origStructValue.SetField("applianceType", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
+        __origStructValue.SetField("applianceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
+        __origStructValue.SetField("applianceName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceName, _GetType().GetField("applianceName")));
+        __origStructValue.SetField("applianceType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
         return __origStructValue;
     }
 
@@ -1522,8 +1522,8 @@ public sealed class L2ExtensionRequestSourceAppliance : vmware.vapi.bindings.ISt
     ///<param name = "T">Name of the class that should be checked. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>True if underlying data structure can be converted to type T, false otherwise.</returns>
     ///</summary>
-    public bool _HasTypeNameOf<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+    public bool _HasTypeNameOf<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     ///<summary>
@@ -1531,24 +1531,24 @@ public sealed class L2ExtensionRequestSourceAppliance : vmware.vapi.bindings.ISt
     ///<param name = "T">Name of the class to which the underlying data structure should be converted to. Neccessary for complex structures that might be part of inheritance hierarchy.</param>
     ///<returns>Structure of type T representing data contained in this object.</returns>
     ///</summary>
-    public T _ConvertTo<T>()  where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>()  where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-        return new vmware.vapi.data.StructValue(StructDefinitions.l2ExtensionRequestSourceAppliance.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+        return new renbelia.vapi.data.StructValue(StructDefinitions.l2ExtensionRequestSourceAppliance.Value.Name);
     }
 
 }

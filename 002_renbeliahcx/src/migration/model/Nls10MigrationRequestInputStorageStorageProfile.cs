@@ -1,7 +1,7 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.migration.model {
     /// <summary>
@@ -76,22 +76,22 @@ namespace renbelia.hcx.migration.model {
         }
 
         /// <summary>
-        /// Return the <seealso cref="vmware.vapi.bindings.type.StructType"/> representing
+        /// Return the <seealso cref="renbelia.vapi.bindings.type.StructType"/> representing
         /// this structure
         /// </summary>
         /// <return>
-        /// <seealso cref="vmware.vapi.bindings.type.StructType"/> representing this structure
+        /// <seealso cref="renbelia.vapi.bindings.type.StructType"/> representing this structure
         /// </return>
         public StructType _GetType() {
             return StructDefinitions.nls10MigrationRequestInputStorageStorageProfile.Value;
         }
 
         /// <summary>
-        /// Return the <seealso cref="vmware.vapi.data.StructValue"/> currently held by
+        /// Return the <seealso cref="renbelia.vapi.data.StructValue"/> currently held by
         /// this structure
         /// </summary>
         /// <return>
-        /// <seealso cref="vmware.vapi.data.StructValue"/> representing this structure
+        /// <seealso cref="renbelia.vapi.data.StructValue"/> representing this structure
         /// </return>
         public StructValue _GetDataValue() {
             // The "type" and "profileId" names must match the StructDefinitions entry, since

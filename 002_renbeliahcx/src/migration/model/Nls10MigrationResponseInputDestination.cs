@@ -1,9 +1,6 @@
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.util;
-using vmware.vapi.data;
-using vmware.vapi.lib.connect;
-using vmware.vapi.lib.constants;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 using System;
 
@@ -12,7 +9,7 @@ namespace renbelia.hcx.migration.model {
  * <p>REST project - VAPI endpoint properties</p>
  */
 
-public sealed class Nls10MigrationResponseInputDestination : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10MigrationResponseInputDestination : renbelia.vapi.bindings.IStaticStructure {
 
     /// <summary>
     /// Allowed value for resourceType. SetResourceType does not check against it, so a value
@@ -206,7 +203,7 @@ public sealed class Nls10MigrationResponseInputDestination : vmware.vapi.binding
      * @param T Target type specification class.
      * @return Whether a structure is convertible to a given type.
      */
-    public bool _HasTypeNameOf<T> () where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T> () where T : renbelia.vapi.bindings.IStructure {
         // The check reads the type name of the backing structure and ignores the member fields.
         return BindingsUtil.HasTypeNameOf<T> (__origStructValue);
     }
@@ -217,7 +214,7 @@ public sealed class Nls10MigrationResponseInputDestination : vmware.vapi.binding
      * @param T Target type specification class.
      * @return An instance of the target type specification class.
     */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
         return BindingsUtil.ConvertTo<T>(this);
     }
 

@@ -1,9 +1,6 @@
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.util;
-using vmware.vapi.data;
-using vmware.vapi.lib.connect;
-using vmware.vapi.lib.constants;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 using System;
 
@@ -12,7 +9,7 @@ namespace renbelia.hcx.migration.model {
  * Entity details for the service mesh
  */
 
-public sealed class Nls10MigrationResponseInputEntityDetails : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10MigrationResponseInputEntityDetails : renbelia.vapi.bindings.IStaticStructure {
 
     //
     // Fields corresponding to structure fields
@@ -138,7 +135,7 @@ public sealed class Nls10MigrationResponseInputEntityDetails : vmware.vapi.bindi
      * @param T Target type specification class.
      * @return Whether a structure is convertible to a given type.
      */
-    public bool _HasTypeNameOf<T> () where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T> () where T : renbelia.vapi.bindings.IStructure {
         // The answer depends only on the type name in the backing value.
         return BindingsUtil.HasTypeNameOf<T> (__origStructValue);
     }
@@ -149,7 +146,7 @@ public sealed class Nls10MigrationResponseInputEntityDetails : vmware.vapi.bindi
      * @param T Target type specification class.
      * @return An instance of the target type specification class.
     */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
         return BindingsUtil.ConvertTo<T>(this);
     }
 

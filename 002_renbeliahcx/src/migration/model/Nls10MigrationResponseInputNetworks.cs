@@ -1,9 +1,6 @@
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.util;
-using vmware.vapi.data;
-using vmware.vapi.lib.connect;
-using vmware.vapi.lib.constants;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 using System.Collections.Generic;
 using System;
@@ -13,7 +10,7 @@ namespace renbelia.hcx.migration.model {
  * Networks at destination to be attached to VM's synced at destination
  */
 
-public sealed class Nls10MigrationResponseInputNetworks : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10MigrationResponseInputNetworks : renbelia.vapi.bindings.IStaticStructure {
 
     //
     // Fields corresponding to structure fields
@@ -126,7 +123,7 @@ public sealed class Nls10MigrationResponseInputNetworks : vmware.vapi.bindings.I
      * @param T Target type specification class.
      * @return Whether a structure is convertible to a given type.
      */
-    public bool _HasTypeNameOf<T> () where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T> () where T : renbelia.vapi.bindings.IStructure {
         return BindingsUtil.HasTypeNameOf<T> (__origStructValue);
     }
 
@@ -136,7 +133,7 @@ public sealed class Nls10MigrationResponseInputNetworks : vmware.vapi.bindings.I
      * @param T Target type specification class.
      * @return An instance of the target type specification class.
     */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
         return BindingsUtil.ConvertTo<T>(this);
     }
 

@@ -1,9 +1,6 @@
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.util;
-using vmware.vapi.data;
-using vmware.vapi.lib.connect;
-using vmware.vapi.lib.constants;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 using System;
 
@@ -12,7 +9,7 @@ namespace renbelia.hcx.migration.model {
  * Object from which migration has been requested
  */
 
-public sealed class Nls10MigrationResponseInputPlacement : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10MigrationResponseInputPlacement : renbelia.vapi.bindings.IStaticStructure {
 
     /// <summary>
     /// Allowed container types. Matching is exact string text, so case matters, e.g. "resourcePool"
@@ -127,7 +124,7 @@ public sealed class Nls10MigrationResponseInputPlacement : vmware.vapi.bindings.
      * @param T Target type specification class.
      * @return Whether a structure is convertible to a given type.
      */
-    public bool _HasTypeNameOf<T> () where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T> () where T : renbelia.vapi.bindings.IStructure {
         // The decision uses only the backing value's type name.
         return BindingsUtil.HasTypeNameOf<T> (__origStructValue);
     }
@@ -138,7 +135,7 @@ public sealed class Nls10MigrationResponseInputPlacement : vmware.vapi.bindings.
      * @param T Target type specification class.
      * @return An instance of the target type specification class.
     */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
         return BindingsUtil.ConvertTo<T>(this);
     }
 

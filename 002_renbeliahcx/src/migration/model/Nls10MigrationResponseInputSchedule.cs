@@ -1,9 +1,6 @@
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.util;
-using vmware.vapi.data;
-using vmware.vapi.lib.connect;
-using vmware.vapi.lib.constants;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 using System;
 
@@ -12,7 +9,7 @@ namespace renbelia.hcx.migration.model {
  * Schedule for service mesh. If not specified, scheduled will be used
  */
 
-public sealed class Nls10MigrationResponseInputSchedule : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10MigrationResponseInputSchedule : renbelia.vapi.bindings.IStaticStructure {
 
     //
     // Fields corresponding to structure fields
@@ -313,7 +310,7 @@ public sealed class Nls10MigrationResponseInputSchedule : vmware.vapi.bindings.I
      * @param T Target type specification class.
      * @return Whether a structure is convertible to a given type.
      */
-    public bool _HasTypeNameOf<T> () where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T> () where T : renbelia.vapi.bindings.IStructure {
         // Only the backing value's type name is compared.
         return BindingsUtil.HasTypeNameOf<T> (__origStructValue);
     }
@@ -324,7 +321,7 @@ public sealed class Nls10MigrationResponseInputSchedule : vmware.vapi.bindings.I
      * @param T Target type specification class.
      * @return An instance of the target type specification class.
     */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
         return BindingsUtil.ConvertTo<T>(this);
     }
 

@@ -1,9 +1,6 @@
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.util;
-using vmware.vapi.data;
-using vmware.vapi.lib.connect;
-using vmware.vapi.lib.constants;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 using System;
 
@@ -12,7 +9,7 @@ namespace renbelia.hcx.migration.model {
  * <p>REST project - VAPI endpoint properties</p>
  */
 
-public sealed class Nls10MigrationResponseInputSource : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10MigrationResponseInputSource : renbelia.vapi.bindings.IStaticStructure {
 
     /// <summary>
     /// Allowed value for resourceType. The setter does not check it, so any other string is passed
@@ -197,7 +194,7 @@ public sealed class Nls10MigrationResponseInputSource : vmware.vapi.bindings.ISt
      * @param T Target type specification class.
      * @return Whether a structure is convertible to a given type.
      */
-    public bool _HasTypeNameOf<T> () where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T> () where T : renbelia.vapi.bindings.IStructure {
         // The result depends only on the backing structure's type name.
         return BindingsUtil.HasTypeNameOf<T> (__origStructValue);
     }
@@ -208,7 +205,7 @@ public sealed class Nls10MigrationResponseInputSource : vmware.vapi.bindings.ISt
      * @param T Target type specification class.
      * @return An instance of the target type specification class.
     */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
         return BindingsUtil.ConvertTo<T>(this);
     }
 

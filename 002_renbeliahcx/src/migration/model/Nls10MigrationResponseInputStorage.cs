@@ -1,9 +1,6 @@
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.util;
-using vmware.vapi.data;
-using vmware.vapi.lib.connect;
-using vmware.vapi.lib.constants;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 using System;
 
@@ -13,7 +10,7 @@ namespace renbelia.hcx.migration.model {
  * pool
  */
 
-public sealed class Nls10MigrationResponseInputStorage : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10MigrationResponseInputStorage : renbelia.vapi.bindings.IStaticStructure {
 
     //
     // Fields corresponding to structure fields
@@ -136,7 +133,7 @@ public sealed class Nls10MigrationResponseInputStorage : vmware.vapi.bindings.IS
      * @param T Target type specification class.
      * @return Whether a structure is convertible to a given type.
      */
-    public bool _HasTypeNameOf<T> () where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T> () where T : renbelia.vapi.bindings.IStructure {
         // Only the backing type name decides the result.
         return BindingsUtil.HasTypeNameOf<T> (__origStructValue);
     }
@@ -147,7 +144,7 @@ public sealed class Nls10MigrationResponseInputStorage : vmware.vapi.bindings.IS
      * @param T Target type specification class.
      * @return An instance of the target type specification class.
     */
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
         return BindingsUtil.ConvertTo<T>(this);
     }
 

@@ -10,13 +10,13 @@ namespace  renbelia.hcx.migration.model {
     /// binding type.
     /// </summary>
     /// 
-    public sealed class Nls10QueryMigrationResponseInputNetworksTargetNetworks : vmware.vapi.bindings.IStaticStructure {
+    public sealed class Nls10QueryMigrationResponseInputNetworksTargetNetworks : renbelia.vapi.bindings.IStaticStructure {
         /// <summary>
         /// Backing value shared by every conversion: it is created empty or handed in whole, and
         /// each call to _GetDataValue writes the current field values into this same instance
         /// rather than building a new one.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// 
         /// <summary>
@@ -125,29 +125,29 @@ namespace  renbelia.hcx.migration.model {
         /// Type of this structure
         /// </summary>
         /// 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.nls10QueryMigrationResponseInputNetworksTargetNetworks.Value;
         }
 
         /// 
         /// <summary>
-        /// Returns an instance of {@link vmware.vapi.data.StructValue} representing this
+        /// Returns an instance of {@link renbelia.vapi.data.StructValue} representing this
         /// structure.
         /// </summary>
         /// 
         /// <return>
-        /// Instance of {@link vmware.vapi.data.StructValue} for this structure.
+        /// Instance of {@link renbelia.vapi.data.StructValue} for this structure.
         /// </return>
         /// 
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Each field is written under the exact name the type definition uses; a name that
             // differs from the definition would not match the field looked up in _GetType().
-            __origStructValue.SetField("srcNetworkName", vmware.vapi.bindings.BindingsUtil.ToDataValue(srcNetworkName, _GetType().GetField("srcNetworkName")));
-            __origStructValue.SetField("srcNetworkType", vmware.vapi.bindings.BindingsUtil.ToDataValue(srcNetworkType, _GetType().GetField("srcNetworkType")));
-            __origStructValue.SetField("srcNetworkValue", vmware.vapi.bindings.BindingsUtil.ToDataValue(srcNetworkValue, _GetType().GetField("srcNetworkValue")));
-            __origStructValue.SetField("destNetworkName", vmware.vapi.bindings.BindingsUtil.ToDataValue(destNetworkName, _GetType().GetField("destNetworkName")));
-            __origStructValue.SetField("destNetworkType", vmware.vapi.bindings.BindingsUtil.ToDataValue(destNetworkType, _GetType().GetField("destNetworkType")));
-            __origStructValue.SetField("destNetworkValue", vmware.vapi.bindings.BindingsUtil.ToDataValue(destNetworkValue, _GetType().GetField("destNetworkValue")));
+            __origStructValue.SetField("srcNetworkName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(srcNetworkName, _GetType().GetField("srcNetworkName")));
+            __origStructValue.SetField("srcNetworkType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(srcNetworkType, _GetType().GetField("srcNetworkType")));
+            __origStructValue.SetField("srcNetworkValue", renbelia.vapi.bindings.BindingsUtil.ToDataValue(srcNetworkValue, _GetType().GetField("srcNetworkValue")));
+            __origStructValue.SetField("destNetworkName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(destNetworkName, _GetType().GetField("destNetworkName")));
+            __origStructValue.SetField("destNetworkType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(destNetworkType, _GetType().GetField("destNetworkType")));
+            __origStructValue.SetField("destNetworkValue", renbelia.vapi.bindings.BindingsUtil.ToDataValue(destNetworkValue, _GetType().GetField("destNetworkValue")));
             // The returned value is the held instance itself, so a later setter call followed by
             // another _GetDataValue changes a value the caller may still be holding.
             return __origStructValue;
@@ -155,10 +155,10 @@ namespace  renbelia.hcx.migration.model {
 
         /// 
         /// <summary>
-        /// Validates {@link vmware.vapi.data.StructValue} representing this structure.
+        /// Validates {@link renbelia.vapi.data.StructValue} representing this structure.
         /// </summary>
         /// 
-        /// <exception cref="vmware.vapi.data.validation.ValidationError">
+        /// <exception cref="renbelia.vapi.data.validation.ValidationError">
         /// if the structure a does not conform to the type definition.
         /// </exception>
         /// 
@@ -170,34 +170,34 @@ namespace  renbelia.hcx.migration.model {
 
         /// 
         /// <summary>
-        /// VMODL2 binding for {@link vmware.vapi.data.StructValue}
+        /// VMODL2 binding for {@link renbelia.vapi.data.StructValue}
         /// </summary>
         /// 
         // Convenience methods to check name before casting  
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
             // Conversion goes through the data value, so a target type sharing compatible fields
             // can be read from this structure.
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T> (this);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T> (this);
         }
 
         public override bool Equals(Object obj) {
             // Equality and hashing are delegated together to the bindings helper so that equal
             // instances keep equal hash codes.
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
             // The text form is built from the held data value, which reflects setter changes only
             // after _GetDataValue has been called.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         
         /// 
@@ -212,18 +212,18 @@ namespace  renbelia.hcx.migration.model {
         /// 
         /// <summary>
         /// Private constructor to create instance from a {@link
-        /// vmware.vapi.data.StructValue}
+        /// renbelia.vapi.data.StructValue}
         /// </summary>
         /// 
         /// <param name="origStructValue">
-        /// Instance of {@link vmware.vapi.data.StructValue} from which to create
+        /// Instance of {@link renbelia.vapi.data.StructValue} from which to create
         /// a Structure
         /// </param>
         /// 
         ///<exception cref="System.NullReferenceException">
         /// If the parameter <code>origStructValue</code> is null
         /// </exception>
-        private Nls10QueryMigrationResponseInputNetworksTargetNetworks(vmware.vapi.data.StructValue origStructValue) {
+        private Nls10QueryMigrationResponseInputNetworksTargetNetworks(renbelia.vapi.data.StructValue origStructValue) {
             // A null value is refused at once, so every instance always holds a data value and the
             // methods above never meet a null.
             if (origStructValue == null) {
@@ -232,10 +232,10 @@ namespace  renbelia.hcx.migration.model {
             __origStructValue = origStructValue;
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // The new value takes its type name from the shared definition, which _HasTypeNameOf
             // later compares against.
-            return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseInputNetworksTargetNetworks.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseInputNetworksTargetNetworks.Value.Name);
         }
     }
 }

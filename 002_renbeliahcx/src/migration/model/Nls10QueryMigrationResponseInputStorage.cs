@@ -9,11 +9,11 @@ namespace  renbelia.hcx.migration.model {
     /// \Class {@link Nls10QueryMigrationResponseInputStorage} describes the binding type.
     /// </summary>
     /// 
-    public sealed class Nls10QueryMigrationResponseInputStorage : vmware.vapi.bindings.IStaticStructure {
+    public sealed class Nls10QueryMigrationResponseInputStorage : renbelia.vapi.bindings.IStaticStructure {
         /// <summary>
         /// Held data value, reused and overwritten by each _GetDataValue call rather than rebuilt.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// 
         /// <summary>
@@ -88,27 +88,27 @@ namespace  renbelia.hcx.migration.model {
         /// Type of this structure
         /// </summary>
         /// 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.nls10QueryMigrationResponseInputStorage.Value;
         }
 
         /// 
         /// <summary>
-        /// Returns an instance of {@link vmware.vapi.data.StructValue} representing this
+        /// Returns an instance of {@link renbelia.vapi.data.StructValue} representing this
         /// structure.
         /// </summary>
         /// 
         /// <return>
-        /// Instance of {@link vmware.vapi.data.StructValue} for this structure.
+        /// Instance of {@link renbelia.vapi.data.StructValue} for this structure.
         /// </return>
         /// 
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // The four storage fields are copied in the same order as the accessors; a null string
             // is passed through for the helper to convert under the field's declared type.
-            __origStructValue.SetField("diskProvisionType", vmware.vapi.bindings.BindingsUtil.ToDataValue(diskProvisionType, _GetType().GetField("diskProvisionType")));
-            __origStructValue.SetField("datastoreId", vmware.vapi.bindings.BindingsUtil.ToDataValue(datastoreId, _GetType().GetField("datastoreId")));
-            __origStructValue.SetField("datastoreName", vmware.vapi.bindings.BindingsUtil.ToDataValue(datastoreName, _GetType().GetField("datastoreName")));
-            __origStructValue.SetField("storageProfileId", vmware.vapi.bindings.BindingsUtil.ToDataValue(storageProfileId, _GetType().GetField("storageProfileId")));
+            __origStructValue.SetField("diskProvisionType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(diskProvisionType, _GetType().GetField("diskProvisionType")));
+            __origStructValue.SetField("datastoreId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(datastoreId, _GetType().GetField("datastoreId")));
+            __origStructValue.SetField("datastoreName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(datastoreName, _GetType().GetField("datastoreName")));
+            __origStructValue.SetField("storageProfileId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(storageProfileId, _GetType().GetField("storageProfileId")));
             // The caller receives the held instance, so later edits made through it or through the
             // setters are visible both ways.
             return __origStructValue;
@@ -116,10 +116,10 @@ namespace  renbelia.hcx.migration.model {
 
         /// 
         /// <summary>
-        /// Validates {@link vmware.vapi.data.StructValue} representing this structure.
+        /// Validates {@link renbelia.vapi.data.StructValue} representing this structure.
         /// </summary>
         /// 
-        /// <exception cref="vmware.vapi.data.validation.ValidationError">
+        /// <exception cref="renbelia.vapi.data.validation.ValidationError">
         /// if the structure a does not conform to the type definition.
         /// </exception>
         /// 
@@ -131,28 +131,28 @@ namespace  renbelia.hcx.migration.model {
 
         /// 
         /// <summary>
-        /// VMODL2 binding for {@link vmware.vapi.data.StructValue}
+        /// VMODL2 binding for {@link renbelia.vapi.data.StructValue}
         /// </summary>
         /// 
         // Convenience methods to check name before casting  
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T> (this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T> (this);
         }
 
         public override bool Equals(Object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         
         /// 
@@ -167,18 +167,18 @@ namespace  renbelia.hcx.migration.model {
         /// 
         /// <summary>
         /// Private constructor to create instance from a {@link
-        /// vmware.vapi.data.StructValue}
+        /// renbelia.vapi.data.StructValue}
         /// </summary>
         /// 
         /// <param name="origStructValue">
-        /// Instance of {@link vmware.vapi.data.StructValue} from which to create
+        /// Instance of {@link renbelia.vapi.data.StructValue} from which to create
         /// a Structure
         /// </param>
         /// 
         ///<exception cref="System.NullReferenceException">
         /// If the parameter <code>origStructValue</code> is null
         /// </exception>
-        private Nls10QueryMigrationResponseInputStorage(vmware.vapi.data.StructValue origStructValue) {
+        private Nls10QueryMigrationResponseInputStorage(renbelia.vapi.data.StructValue origStructValue) {
             // Null input is rejected so the held data value is never null.
             if (origStructValue == null) {
                 throw new System.NullReferenceException();
@@ -186,9 +186,9 @@ namespace  renbelia.hcx.migration.model {
             __origStructValue = origStructValue;
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // The empty value carries only the type name until _GetDataValue fills in the fields.
-            return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseInputStorage.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseInputStorage.Value.Name);
         }
     }
 }

@@ -9,11 +9,11 @@ namespace  renbelia.hcx.migration.model {
     /// \Class {@link Nls10QueryMigrationResponseItems} describes the binding type.
     /// </summary>
     /// 
-    public sealed class Nls10QueryMigrationResponseItems : vmware.vapi.bindings.IStaticStructure {
+    public sealed class Nls10QueryMigrationResponseItems : renbelia.vapi.bindings.IStaticStructure {
         /// <summary>
         /// Single data value kept for the life of the object; all conversions write into it.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// 
         /// <summary>
@@ -288,51 +288,51 @@ namespace  renbelia.hcx.migration.model {
         /// Type of this structure
         /// </summary>
         /// 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.nls10QueryMigrationResponseItems.Value;
         }
 
         /// 
         /// <summary>
-        /// Returns an instance of {@link vmware.vapi.data.StructValue} representing this
+        /// Returns an instance of {@link renbelia.vapi.data.StructValue} representing this
         /// structure.
         /// </summary>
         /// 
         /// <return>
-        /// Instance of {@link vmware.vapi.data.StructValue} for this structure.
+        /// Instance of {@link renbelia.vapi.data.StructValue} for this structure.
         /// </return>
         /// 
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Fifteen fields are copied in the order they are declared; nested values such as
             // input, validationInfo and migrationInfo are converted recursively by the helper
             // through their own field types.
-            __origStructValue.SetField("id", vmware.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
-            __origStructValue.SetField("migrationId", vmware.vapi.bindings.BindingsUtil.ToDataValue(migrationId, _GetType().GetField("migrationId")));
-            __origStructValue.SetField("state", vmware.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
+            __origStructValue.SetField("id", renbelia.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
+            __origStructValue.SetField("migrationId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(migrationId, _GetType().GetField("migrationId")));
+            __origStructValue.SetField("state", renbelia.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
             // A null createdTime, startTime or endTime is converted as an absent value under the
             // field's declared type, not as zero.
-            __origStructValue.SetField("createdTime", vmware.vapi.bindings.BindingsUtil.ToDataValue(createdTime, _GetType().GetField("createdTime")));
-            __origStructValue.SetField("creationDate", vmware.vapi.bindings.BindingsUtil.ToDataValue(creationDate, _GetType().GetField("creationDate")));
-            __origStructValue.SetField("startTime", vmware.vapi.bindings.BindingsUtil.ToDataValue(startTime, _GetType().GetField("startTime")));
-            __origStructValue.SetField("lastUpdated", vmware.vapi.bindings.BindingsUtil.ToDataValue(lastUpdated, _GetType().GetField("lastUpdated")));
-            __origStructValue.SetField("endTime", vmware.vapi.bindings.BindingsUtil.ToDataValue(endTime, _GetType().GetField("endTime")));
-            __origStructValue.SetField("enterprise", vmware.vapi.bindings.BindingsUtil.ToDataValue(enterprise, _GetType().GetField("enterprise")));
-            __origStructValue.SetField("organization", vmware.vapi.bindings.BindingsUtil.ToDataValue(organization, _GetType().GetField("organization")));
-            __origStructValue.SetField("username", vmware.vapi.bindings.BindingsUtil.ToDataValue(username, _GetType().GetField("username")));
-            __origStructValue.SetField("isDeleted", vmware.vapi.bindings.BindingsUtil.ToDataValue(isDeleted, _GetType().GetField("isDeleted")));
-            __origStructValue.SetField("input", vmware.vapi.bindings.BindingsUtil.ToDataValue(input, _GetType().GetField("input")));
-            __origStructValue.SetField("validationInfo", vmware.vapi.bindings.BindingsUtil.ToDataValue(validationInfo, _GetType().GetField("validationInfo")));
-            __origStructValue.SetField("migrationInfo", vmware.vapi.bindings.BindingsUtil.ToDataValue(migrationInfo, _GetType().GetField("migrationInfo")));
+            __origStructValue.SetField("createdTime", renbelia.vapi.bindings.BindingsUtil.ToDataValue(createdTime, _GetType().GetField("createdTime")));
+            __origStructValue.SetField("creationDate", renbelia.vapi.bindings.BindingsUtil.ToDataValue(creationDate, _GetType().GetField("creationDate")));
+            __origStructValue.SetField("startTime", renbelia.vapi.bindings.BindingsUtil.ToDataValue(startTime, _GetType().GetField("startTime")));
+            __origStructValue.SetField("lastUpdated", renbelia.vapi.bindings.BindingsUtil.ToDataValue(lastUpdated, _GetType().GetField("lastUpdated")));
+            __origStructValue.SetField("endTime", renbelia.vapi.bindings.BindingsUtil.ToDataValue(endTime, _GetType().GetField("endTime")));
+            __origStructValue.SetField("enterprise", renbelia.vapi.bindings.BindingsUtil.ToDataValue(enterprise, _GetType().GetField("enterprise")));
+            __origStructValue.SetField("organization", renbelia.vapi.bindings.BindingsUtil.ToDataValue(organization, _GetType().GetField("organization")));
+            __origStructValue.SetField("username", renbelia.vapi.bindings.BindingsUtil.ToDataValue(username, _GetType().GetField("username")));
+            __origStructValue.SetField("isDeleted", renbelia.vapi.bindings.BindingsUtil.ToDataValue(isDeleted, _GetType().GetField("isDeleted")));
+            __origStructValue.SetField("input", renbelia.vapi.bindings.BindingsUtil.ToDataValue(input, _GetType().GetField("input")));
+            __origStructValue.SetField("validationInfo", renbelia.vapi.bindings.BindingsUtil.ToDataValue(validationInfo, _GetType().GetField("validationInfo")));
+            __origStructValue.SetField("migrationInfo", renbelia.vapi.bindings.BindingsUtil.ToDataValue(migrationInfo, _GetType().GetField("migrationInfo")));
             // Returns the shared held instance, not a copy.
             return __origStructValue;
         }
 
         /// 
         /// <summary>
-        /// Validates {@link vmware.vapi.data.StructValue} representing this structure.
+        /// Validates {@link renbelia.vapi.data.StructValue} representing this structure.
         /// </summary>
         /// 
-        /// <exception cref="vmware.vapi.data.validation.ValidationError">
+        /// <exception cref="renbelia.vapi.data.validation.ValidationError">
         /// if the structure a does not conform to the type definition.
         /// </exception>
         /// 
@@ -343,28 +343,28 @@ namespace  renbelia.hcx.migration.model {
 
         /// 
         /// <summary>
-        /// VMODL2 binding for {@link vmware.vapi.data.StructValue}
+        /// VMODL2 binding for {@link renbelia.vapi.data.StructValue}
         /// </summary>
         /// 
         // Convenience methods to check name before casting  
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T> (this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T> (this);
         }
 
         public override bool Equals(Object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         
         /// 
@@ -379,18 +379,18 @@ namespace  renbelia.hcx.migration.model {
         /// 
         /// <summary>
         /// Private constructor to create instance from a {@link
-        /// vmware.vapi.data.StructValue}
+        /// renbelia.vapi.data.StructValue}
         /// </summary>
         /// 
         /// <param name="origStructValue">
-        /// Instance of {@link vmware.vapi.data.StructValue} from which to create
+        /// Instance of {@link renbelia.vapi.data.StructValue} from which to create
         /// a Structure
         /// </param>
         /// 
         ///<exception cref="System.NullReferenceException">
         /// If the parameter <code>origStructValue</code> is null
         /// </exception>
-        private Nls10QueryMigrationResponseItems(vmware.vapi.data.StructValue origStructValue) {
+        private Nls10QueryMigrationResponseItems(renbelia.vapi.data.StructValue origStructValue) {
             // Refusing null keeps every later call from needing a null check on the held value.
             if (origStructValue == null) {
                 throw new System.NullReferenceException();
@@ -398,9 +398,9 @@ namespace  renbelia.hcx.migration.model {
             __origStructValue = origStructValue;
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // Builds an empty data value named after this type's definition.
-            return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseItems.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseItems.Value.Name);
         }
     }
 }

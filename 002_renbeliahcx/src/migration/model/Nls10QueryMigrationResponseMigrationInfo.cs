@@ -9,7 +9,7 @@ namespace  renbelia.hcx.migration.model {
     /// \Class {@link Nls10QueryMigrationResponseMigrationInfo} describes the binding type.
     /// </summary>
     /// 
-    public sealed class Nls10QueryMigrationResponseMigrationInfo : vmware.vapi.bindings.IStaticStructure {
+    public sealed class Nls10QueryMigrationResponseMigrationInfo : renbelia.vapi.bindings.IStaticStructure {
         /// <summary>
         /// Known string values for migrationType; the field itself is a plain string and its setter
         /// does not check against them.
@@ -23,7 +23,7 @@ namespace  renbelia.hcx.migration.model {
         /// <summary>
         /// Held data value, written over in place by _GetDataValue.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// 
         /// <summary>
@@ -219,43 +219,43 @@ namespace  renbelia.hcx.migration.model {
         /// Type of this structure
         /// </summary>
         /// 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.nls10QueryMigrationResponseMigrationInfo.Value;
         }
 
         /// 
         /// <summary>
-        /// Returns an instance of {@link vmware.vapi.data.StructValue} representing this
+        /// Returns an instance of {@link renbelia.vapi.data.StructValue} representing this
         /// structure.
         /// </summary>
         /// 
         /// <return>
-        /// Instance of {@link vmware.vapi.data.StructValue} for this structure.
+        /// Instance of {@link renbelia.vapi.data.StructValue} for this structure.
         /// </return>
         /// 
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Ten fields are copied, five nested structures among them, each converted through its
             // own declared field type.
-            __origStructValue.SetField("migrationType", vmware.vapi.bindings.BindingsUtil.ToDataValue(migrationType, _GetType().GetField("migrationType")));
-            __origStructValue.SetField("copyId", vmware.vapi.bindings.BindingsUtil.ToDataValue(copyId, _GetType().GetField("copyId")));
-            __origStructValue.SetField("jobId", vmware.vapi.bindings.BindingsUtil.ToDataValue(jobId, _GetType().GetField("jobId")));
-            __origStructValue.SetField("message", vmware.vapi.bindings.BindingsUtil.ToDataValue(message, _GetType().GetField("message")));
-            __origStructValue.SetField("error", vmware.vapi.bindings.BindingsUtil.ToDataValue(error, _GetType().GetField("error")));
-            __origStructValue.SetField("entityDetails", vmware.vapi.bindings.BindingsUtil.ToDataValue(entityDetails, _GetType().GetField("entityDetails")));
-            __origStructValue.SetField("source", vmware.vapi.bindings.BindingsUtil.ToDataValue(source, _GetType().GetField("source")));
-            __origStructValue.SetField("destination", vmware.vapi.bindings.BindingsUtil.ToDataValue(destination, _GetType().GetField("destination")));
-            __origStructValue.SetField("progressDetails", vmware.vapi.bindings.BindingsUtil.ToDataValue(progressDetails, _GetType().GetField("progressDetails")));
-            __origStructValue.SetField("migrationServiceInfo", vmware.vapi.bindings.BindingsUtil.ToDataValue(migrationServiceInfo, _GetType().GetField("migrationServiceInfo")));
+            __origStructValue.SetField("migrationType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(migrationType, _GetType().GetField("migrationType")));
+            __origStructValue.SetField("copyId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(copyId, _GetType().GetField("copyId")));
+            __origStructValue.SetField("jobId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(jobId, _GetType().GetField("jobId")));
+            __origStructValue.SetField("message", renbelia.vapi.bindings.BindingsUtil.ToDataValue(message, _GetType().GetField("message")));
+            __origStructValue.SetField("error", renbelia.vapi.bindings.BindingsUtil.ToDataValue(error, _GetType().GetField("error")));
+            __origStructValue.SetField("entityDetails", renbelia.vapi.bindings.BindingsUtil.ToDataValue(entityDetails, _GetType().GetField("entityDetails")));
+            __origStructValue.SetField("source", renbelia.vapi.bindings.BindingsUtil.ToDataValue(source, _GetType().GetField("source")));
+            __origStructValue.SetField("destination", renbelia.vapi.bindings.BindingsUtil.ToDataValue(destination, _GetType().GetField("destination")));
+            __origStructValue.SetField("progressDetails", renbelia.vapi.bindings.BindingsUtil.ToDataValue(progressDetails, _GetType().GetField("progressDetails")));
+            __origStructValue.SetField("migrationServiceInfo", renbelia.vapi.bindings.BindingsUtil.ToDataValue(migrationServiceInfo, _GetType().GetField("migrationServiceInfo")));
             // The returned instance is the same object on every call.
             return __origStructValue;
         }
 
         /// 
         /// <summary>
-        /// Validates {@link vmware.vapi.data.StructValue} representing this structure.
+        /// Validates {@link renbelia.vapi.data.StructValue} representing this structure.
         /// </summary>
         /// 
-        /// <exception cref="vmware.vapi.data.validation.ValidationError">
+        /// <exception cref="renbelia.vapi.data.validation.ValidationError">
         /// if the structure a does not conform to the type definition.
         /// </exception>
         /// 
@@ -267,28 +267,28 @@ namespace  renbelia.hcx.migration.model {
 
         /// 
         /// <summary>
-        /// VMODL2 binding for {@link vmware.vapi.data.StructValue}
+        /// VMODL2 binding for {@link renbelia.vapi.data.StructValue}
         /// </summary>
         /// 
         // Convenience methods to check name before casting  
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T> (this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T> (this);
         }
 
         public override bool Equals(Object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         
         /// 
@@ -303,18 +303,18 @@ namespace  renbelia.hcx.migration.model {
         /// 
         /// <summary>
         /// Private constructor to create instance from a {@link
-        /// vmware.vapi.data.StructValue}
+        /// renbelia.vapi.data.StructValue}
         /// </summary>
         /// 
         /// <param name="origStructValue">
-        /// Instance of {@link vmware.vapi.data.StructValue} from which to create
+        /// Instance of {@link renbelia.vapi.data.StructValue} from which to create
         /// a Structure
         /// </param>
         /// 
         ///<exception cref="System.NullReferenceException">
         /// If the parameter <code>origStructValue</code> is null
         /// </exception>
-        private Nls10QueryMigrationResponseMigrationInfo(vmware.vapi.data.StructValue origStructValue) {
+        private Nls10QueryMigrationResponseMigrationInfo(renbelia.vapi.data.StructValue origStructValue) {
             // Null input is refused so the held value is always present.
             if (origStructValue == null) {
                 throw new System.NullReferenceException();
@@ -322,9 +322,9 @@ namespace  renbelia.hcx.migration.model {
             __origStructValue = origStructValue;
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // Empty value named after this type's definition.
-            return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfo.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfo.Value.Name);
         }
     }
 }

@@ -10,11 +10,11 @@ namespace  renbelia.hcx.migration.model {
     /// type.
     /// </summary>
     /// 
-    public sealed class Nls10QueryMigrationResponseMigrationInfoDestination : vmware.vapi.bindings.IStaticStructure {
+    public sealed class Nls10QueryMigrationResponseMigrationInfoDestination : renbelia.vapi.bindings.IStaticStructure {
         /// <summary>
         /// Held data value; each _GetDataValue call overwrites its eight fields in place.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// 
         /// <summary>
@@ -165,41 +165,41 @@ namespace  renbelia.hcx.migration.model {
         /// Type of this structure
         /// </summary>
         /// 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.nls10QueryMigrationResponseMigrationInfoDestination.Value;
         }
 
         /// 
         /// <summary>
-        /// Returns an instance of {@link vmware.vapi.data.StructValue} representing this
+        /// Returns an instance of {@link renbelia.vapi.data.StructValue} representing this
         /// structure.
         /// </summary>
         /// 
         /// <return>
-        /// Instance of {@link vmware.vapi.data.StructValue} for this structure.
+        /// Instance of {@link renbelia.vapi.data.StructValue} for this structure.
         /// </return>
         /// 
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Field names must match the type definition exactly, since each lookup in _GetType()
             // uses the same string as the written field.
-            __origStructValue.SetField("endpointId", vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
-            __origStructValue.SetField("endpointName", vmware.vapi.bindings.BindingsUtil.ToDataValue(endpointName, _GetType().GetField("endpointName")));
-            __origStructValue.SetField("resourceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceId, _GetType().GetField("resourceId")));
-            __origStructValue.SetField("resourceType", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceType, _GetType().GetField("resourceType")));
-            __origStructValue.SetField("resourceName", vmware.vapi.bindings.BindingsUtil.ToDataValue(resourceName, _GetType().GetField("resourceName")));
-            __origStructValue.SetField("vcGuid", vmware.vapi.bindings.BindingsUtil.ToDataValue(vcGuid, _GetType().GetField("vcGuid")));
-            __origStructValue.SetField("dataCenterName", vmware.vapi.bindings.BindingsUtil.ToDataValue(dataCenterName, _GetType().GetField("dataCenterName")));
-            __origStructValue.SetField("dataCenterId", vmware.vapi.bindings.BindingsUtil.ToDataValue(dataCenterId, _GetType().GetField("dataCenterId")));
+            __origStructValue.SetField("endpointId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointId, _GetType().GetField("endpointId")));
+            __origStructValue.SetField("endpointName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(endpointName, _GetType().GetField("endpointName")));
+            __origStructValue.SetField("resourceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceId, _GetType().GetField("resourceId")));
+            __origStructValue.SetField("resourceType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceType, _GetType().GetField("resourceType")));
+            __origStructValue.SetField("resourceName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(resourceName, _GetType().GetField("resourceName")));
+            __origStructValue.SetField("vcGuid", renbelia.vapi.bindings.BindingsUtil.ToDataValue(vcGuid, _GetType().GetField("vcGuid")));
+            __origStructValue.SetField("dataCenterName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(dataCenterName, _GetType().GetField("dataCenterName")));
+            __origStructValue.SetField("dataCenterId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(dataCenterId, _GetType().GetField("dataCenterId")));
             // Hands back the held instance, so the caller and this object share one value.
             return __origStructValue;
         }
 
         /// 
         /// <summary>
-        /// Validates {@link vmware.vapi.data.StructValue} representing this structure.
+        /// Validates {@link renbelia.vapi.data.StructValue} representing this structure.
         /// </summary>
         /// 
-        /// <exception cref="vmware.vapi.data.validation.ValidationError">
+        /// <exception cref="renbelia.vapi.data.validation.ValidationError">
         /// if the structure a does not conform to the type definition.
         /// </exception>
         /// 
@@ -210,28 +210,28 @@ namespace  renbelia.hcx.migration.model {
 
         /// 
         /// <summary>
-        /// VMODL2 binding for {@link vmware.vapi.data.StructValue}
+        /// VMODL2 binding for {@link renbelia.vapi.data.StructValue}
         /// </summary>
         /// 
         // Convenience methods to check name before casting  
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T> (this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T> (this);
         }
 
         public override bool Equals(Object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
         
         /// 
@@ -246,18 +246,18 @@ namespace  renbelia.hcx.migration.model {
         /// 
         /// <summary>
         /// Private constructor to create instance from a {@link
-        /// vmware.vapi.data.StructValue}
+        /// renbelia.vapi.data.StructValue}
         /// </summary>
         /// 
         /// <param name="origStructValue">
-        /// Instance of {@link vmware.vapi.data.StructValue} from which to create
+        /// Instance of {@link renbelia.vapi.data.StructValue} from which to create
         /// a Structure
         /// </param>
         /// 
         ///<exception cref="System.NullReferenceException">
         /// If the parameter <code>origStructValue</code> is null
         /// </exception>
-        private Nls10QueryMigrationResponseMigrationInfoDestination(vmware.vapi.data.StructValue origStructValue) {
+        private Nls10QueryMigrationResponseMigrationInfoDestination(renbelia.vapi.data.StructValue origStructValue) {
             // Null is refused so every instance wraps a real data value.
             if (origStructValue == null) {
                 throw new System.NullReferenceException();
@@ -265,9 +265,9 @@ namespace  renbelia.hcx.migration.model {
             __origStructValue = origStructValue;
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
             // Creates an empty value tagged with this type's name and with no fields set.
-            return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoDestination.Value.Name);
+            return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoDestination.Value.Name);
         }
     }
 }

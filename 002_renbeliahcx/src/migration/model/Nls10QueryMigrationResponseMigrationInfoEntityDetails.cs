@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.core;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.core;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 
 using renbelia.hcx.migration.model;
@@ -19,7 +18,7 @@ namespace renbelia.hcx.migration.model
 /// Binding for the vAPI structure describing one migrated machine: identity, version, power state,
 /// nested storage, memory and processor records, and address lists.
 /// </summary>
-public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetails : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetails : renbelia.vapi.bindings.IStaticStructure {
 
     private string entityId;
     private string entityName;
@@ -35,7 +34,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetails : vmwa
     /// Backing struct value that every field is written into on serialization; it is kept across
     /// calls, so fields not listed in _GetDataValue survive a round trip.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Initialize Nls10QueryMigrationResponseMigrationInfoEntityDetails
@@ -53,7 +52,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetails : vmwa
     /// </summary>
     /// <param name="origStructValue">StructValue that contains the field values of the structure Nls10QueryMigrationResponseMigrationInfoEntityDetails.
     /// </param>
-    private Nls10QueryMigrationResponseMigrationInfoEntityDetails(vmware.vapi.data.StructValue origStructValue) {
+    private Nls10QueryMigrationResponseMigrationInfoEntityDetails(renbelia.vapi.data.StructValue origStructValue) {
         // Only reached from binding code that already holds a struct value; a null here throws at
         // once instead of failing later inside _GetDataValue.
         if (origStructValue == null) {
@@ -142,7 +141,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetails : vmwa
 }
 
 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
          return StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetails.Value; 
     }
 
@@ -150,20 +149,20 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetails : vmwa
     /// Overwrites each known field of the shared struct value with the current property, converted
     /// through the field's declared type, and returns that same object rather than a copy.
     /// </summary>
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // A null property is handed to ToDataValue as null; whether that becomes an
         // optional-absent value depends on the field type in StructDefinitions.
-        __origStructValue.SetField("entityId", vmware.vapi.bindings.BindingsUtil.ToDataValue(entityId, _GetType().GetField("entityId")));
-        __origStructValue.SetField("entityName", vmware.vapi.bindings.BindingsUtil.ToDataValue(entityName, _GetType().GetField("entityName")));
-        __origStructValue.SetField("vmVersion", vmware.vapi.bindings.BindingsUtil.ToDataValue(vmVersion, _GetType().GetField("vmVersion")));
-        __origStructValue.SetField("powerStatus", vmware.vapi.bindings.BindingsUtil.ToDataValue(powerStatus, _GetType().GetField("powerStatus")));
+        __origStructValue.SetField("entityId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(entityId, _GetType().GetField("entityId")));
+        __origStructValue.SetField("entityName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(entityName, _GetType().GetField("entityName")));
+        __origStructValue.SetField("vmVersion", renbelia.vapi.bindings.BindingsUtil.ToDataValue(vmVersion, _GetType().GetField("vmVersion")));
+        __origStructValue.SetField("powerStatus", renbelia.vapi.bindings.BindingsUtil.ToDataValue(powerStatus, _GetType().GetField("powerStatus")));
         // Nested records are converted recursively through their own binding, so a change to the
         // storage, memory or processor object after it was set is picked up here.
-        __origStructValue.SetField("storage", vmware.vapi.bindings.BindingsUtil.ToDataValue(storage, _GetType().GetField("storage")));
-        __origStructValue.SetField("memory", vmware.vapi.bindings.BindingsUtil.ToDataValue(memory, _GetType().GetField("memory")));
-        __origStructValue.SetField("cpu", vmware.vapi.bindings.BindingsUtil.ToDataValue(cpu, _GetType().GetField("cpu")));
-        __origStructValue.SetField("ip", vmware.vapi.bindings.BindingsUtil.ToDataValue(ip, _GetType().GetField("ip")));
-        __origStructValue.SetField("macAddress", vmware.vapi.bindings.BindingsUtil.ToDataValue(macAddress, _GetType().GetField("macAddress")));
+        __origStructValue.SetField("storage", renbelia.vapi.bindings.BindingsUtil.ToDataValue(storage, _GetType().GetField("storage")));
+        __origStructValue.SetField("memory", renbelia.vapi.bindings.BindingsUtil.ToDataValue(memory, _GetType().GetField("memory")));
+        __origStructValue.SetField("cpu", renbelia.vapi.bindings.BindingsUtil.ToDataValue(cpu, _GetType().GetField("cpu")));
+        __origStructValue.SetField("ip", renbelia.vapi.bindings.BindingsUtil.ToDataValue(ip, _GetType().GetField("ip")));
+        __origStructValue.SetField("macAddress", renbelia.vapi.bindings.BindingsUtil.ToDataValue(macAddress, _GetType().GetField("macAddress")));
         return __origStructValue;
     }
 
@@ -173,10 +172,10 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetails : vmwa
         this._GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
         // Checks the type name stored in the backing struct value, which for a received value may
         // name a more specific type than this class.
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /// <summary>
@@ -185,27 +184,27 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetails : vmwa
     /// <typeparam name="T">type to convert.</typeparam>
     /// <returns> converted instance.
     /// </returns>
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
     /// <summary>
     /// Equality and hash are computed by the bindings from field values, so two instances with the
     /// same data compare equal and share a hash.
     /// </summary>
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-         return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetails.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+         return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetails.Value.Name);
     }
 
 }

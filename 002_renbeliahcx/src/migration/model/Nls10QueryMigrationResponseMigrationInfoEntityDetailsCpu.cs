@@ -1,9 +1,8 @@
 using System;
-using vmware.vapi.core;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.core;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 
 using renbelia.hcx.migration.model;
@@ -18,7 +17,7 @@ namespace renbelia.hcx.migration.model
 /// Binding for the processor part of the machine details; all three values are nullable and may be
 /// absent.
 /// </summary>
-public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu : renbelia.vapi.bindings.IStaticStructure {
 
     private long? noOfCpus;
     private long? speed;
@@ -28,7 +27,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu : v
     /// Holds the struct value that _GetDataValue writes into and returns, so repeated calls return
     /// the same object.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Initialize Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu
@@ -45,7 +44,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu : v
     /// </summary>
     /// <param name="origStructValue">StructValue that contains the field values of the structure Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu.
     /// </param>
-    private Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu(vmware.vapi.data.StructValue origStructValue) {
+    private Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu(renbelia.vapi.data.StructValue origStructValue) {
         // Binding code must pass a struct value; null throws immediately.
         if (origStructValue == null) {
         throw new System.NullReferenceException();
@@ -81,7 +80,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu : v
 }
 
 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
          return StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu.Value; 
     }
 
@@ -89,10 +88,10 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu : v
     /// Writes processor count, speed and load back into the shared struct value; a null property is
     /// converted as null for its declared field type.
     /// </summary>
-    public vmware.vapi.data.StructValue _GetDataValue() {
-        __origStructValue.SetField("noOfCpus", vmware.vapi.bindings.BindingsUtil.ToDataValue(noOfCpus, _GetType().GetField("noOfCpus")));
-        __origStructValue.SetField("speed", vmware.vapi.bindings.BindingsUtil.ToDataValue(speed, _GetType().GetField("speed")));
-        __origStructValue.SetField("load", vmware.vapi.bindings.BindingsUtil.ToDataValue(load, _GetType().GetField("load")));
+    public renbelia.vapi.data.StructValue _GetDataValue() {
+        __origStructValue.SetField("noOfCpus", renbelia.vapi.bindings.BindingsUtil.ToDataValue(noOfCpus, _GetType().GetField("noOfCpus")));
+        __origStructValue.SetField("speed", renbelia.vapi.bindings.BindingsUtil.ToDataValue(speed, _GetType().GetField("speed")));
+        __origStructValue.SetField("load", renbelia.vapi.bindings.BindingsUtil.ToDataValue(load, _GetType().GetField("load")));
         return __origStructValue;
     }
 
@@ -102,8 +101,8 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu : v
         this._GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /// <summary>
@@ -112,23 +111,23 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu : v
     /// <typeparam name="T">type to convert.</typeparam>
     /// <returns> converted instance.
     /// </returns>
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-         return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+         return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetailsCpu.Value.Name);
     }
 
 }

@@ -1,9 +1,8 @@
 using System;
-using vmware.vapi.core;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.core;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 
 using renbelia.hcx.migration.model;
@@ -18,7 +17,7 @@ namespace renbelia.hcx.migration.model
 /// Binding for the memory part of the machine details; both sizes are nullable, and no relation
 /// between allocated and used size is enforced here.
 /// </summary>
-public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory : renbelia.vapi.bindings.IStaticStructure {
 
     private long? allocatedSize;
     private long? usedSize;
@@ -26,7 +25,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory 
     /// <summary>
     /// Backing struct value that serialization updates in place and returns.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Initialize Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory
@@ -43,7 +42,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory 
     /// </summary>
     /// <param name="origStructValue">StructValue that contains the field values of the structure Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory.
     /// </param>
-    private Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory(vmware.vapi.data.StructValue origStructValue) {
+    private Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory(renbelia.vapi.data.StructValue origStructValue) {
         // Binding code must pass a struct value; null throws immediately.
         if (origStructValue == null) {
         throw new System.NullReferenceException();
@@ -71,7 +70,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory 
 }
 
 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
          return StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory.Value; 
     }
 
@@ -79,9 +78,9 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory 
     /// Copies both sizes into the shared struct value on every call; the returned object is the
     /// same one each time.
     /// </summary>
-    public vmware.vapi.data.StructValue _GetDataValue() {
-        __origStructValue.SetField("allocatedSize", vmware.vapi.bindings.BindingsUtil.ToDataValue(allocatedSize, _GetType().GetField("allocatedSize")));
-        __origStructValue.SetField("usedSize", vmware.vapi.bindings.BindingsUtil.ToDataValue(usedSize, _GetType().GetField("usedSize")));
+    public renbelia.vapi.data.StructValue _GetDataValue() {
+        __origStructValue.SetField("allocatedSize", renbelia.vapi.bindings.BindingsUtil.ToDataValue(allocatedSize, _GetType().GetField("allocatedSize")));
+        __origStructValue.SetField("usedSize", renbelia.vapi.bindings.BindingsUtil.ToDataValue(usedSize, _GetType().GetField("usedSize")));
         return __origStructValue;
     }
 
@@ -90,8 +89,8 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory 
         this._GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /// <summary>
@@ -100,23 +99,23 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory 
     /// <typeparam name="T">type to convert.</typeparam>
     /// <returns> converted instance.
     /// </returns>
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-         return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+         return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetailsMemory.Value.Name);
     }
 
 }

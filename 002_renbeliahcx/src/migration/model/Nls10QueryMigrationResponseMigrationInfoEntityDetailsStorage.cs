@@ -1,9 +1,8 @@
 using System;
-using vmware.vapi.core;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.core;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 
 using renbelia.hcx.migration.model;
@@ -18,7 +17,7 @@ namespace renbelia.hcx.migration.model
 /// Binding for the storage part of the machine details: two nullable sizes and a policy string;
 /// nothing here checks that used size stays within total size.
 /// </summary>
-public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage : renbelia.vapi.bindings.IStaticStructure {
 
     private long? totalSize;
     private long? usedSize;
@@ -27,7 +26,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage
     /// <summary>
     /// Backing struct value that serialization updates in place and returns.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Initialize Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage
@@ -44,7 +43,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage
     /// </summary>
     /// <param name="origStructValue">StructValue that contains the field values of the structure Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage.
     /// </param>
-    private Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage(vmware.vapi.data.StructValue origStructValue) {
+    private Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage(renbelia.vapi.data.StructValue origStructValue) {
         // Binding code must pass a struct value; null throws immediately.
         if (origStructValue == null) {
         throw new System.NullReferenceException();
@@ -80,7 +79,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage
 }
 
 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
          return StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage.Value; 
     }
 
@@ -88,10 +87,10 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage
     /// Writes the sizes and policy into the shared struct value; absent values pass as null to the
     /// field conversion.
     /// </summary>
-    public vmware.vapi.data.StructValue _GetDataValue() {
-        __origStructValue.SetField("totalSize", vmware.vapi.bindings.BindingsUtil.ToDataValue(totalSize, _GetType().GetField("totalSize")));
-        __origStructValue.SetField("usedSize", vmware.vapi.bindings.BindingsUtil.ToDataValue(usedSize, _GetType().GetField("usedSize")));
-        __origStructValue.SetField("storagePolicy", vmware.vapi.bindings.BindingsUtil.ToDataValue(storagePolicy, _GetType().GetField("storagePolicy")));
+    public renbelia.vapi.data.StructValue _GetDataValue() {
+        __origStructValue.SetField("totalSize", renbelia.vapi.bindings.BindingsUtil.ToDataValue(totalSize, _GetType().GetField("totalSize")));
+        __origStructValue.SetField("usedSize", renbelia.vapi.bindings.BindingsUtil.ToDataValue(usedSize, _GetType().GetField("usedSize")));
+        __origStructValue.SetField("storagePolicy", renbelia.vapi.bindings.BindingsUtil.ToDataValue(storagePolicy, _GetType().GetField("storagePolicy")));
         return __origStructValue;
     }
 
@@ -100,8 +99,8 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage
         this._GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /// <summary>
@@ -110,23 +109,23 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage
     /// <typeparam name="T">type to convert.</typeparam>
     /// <returns> converted instance.
     /// </returns>
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-         return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+         return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoEntityDetailsStorage.Value.Name);
     }
 
 }

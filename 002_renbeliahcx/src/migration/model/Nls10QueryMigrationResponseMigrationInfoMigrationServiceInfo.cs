@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.core;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.core;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 
 using renbelia.hcx.migration.model;
@@ -18,14 +17,14 @@ namespace renbelia.hcx.migration.model
 /// <summary>
 /// Binding for the service part of the migration record, holding the list of transfer appliances.
 /// </summary>
-public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo : renbelia.vapi.bindings.IStaticStructure {
 
     private List<Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfoTransport> transport;
 
     /// <summary>
     /// Backing struct value that serialization updates in place and returns.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Initialize Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo
@@ -42,7 +41,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo
     /// </summary>
     /// <param name="origStructValue">StructValue that contains the field values of the structure Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo.
     /// </param>
-    private Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo(vmware.vapi.data.StructValue origStructValue) {
+    private Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo(renbelia.vapi.data.StructValue origStructValue) {
         // Binding code must pass a struct value; null throws immediately.
         if (origStructValue == null) {
         throw new System.NullReferenceException();
@@ -66,14 +65,14 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo
 }
 
 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
          return StructDefinitions.nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo.Value; 
     }
 
-    public vmware.vapi.data.StructValue _GetDataValue() {
+    public renbelia.vapi.data.StructValue _GetDataValue() {
         // Each transport entry is converted through its own binding, so changes to entries made
         // after SetTransport are included.
-        __origStructValue.SetField("transport", vmware.vapi.bindings.BindingsUtil.ToDataValue(transport, _GetType().GetField("transport")));
+        __origStructValue.SetField("transport", renbelia.vapi.bindings.BindingsUtil.ToDataValue(transport, _GetType().GetField("transport")));
         return __origStructValue;
     }
 
@@ -83,8 +82,8 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo
         this._GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /// <summary>
@@ -93,23 +92,23 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo
     /// <typeparam name="T">type to convert.</typeparam>
     /// <returns> converted instance.
     /// </returns>
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-         return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+         return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo.Value.Name);
     }
 
 }

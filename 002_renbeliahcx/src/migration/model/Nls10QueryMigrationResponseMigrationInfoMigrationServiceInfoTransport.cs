@@ -1,9 +1,8 @@
 using System;
-using vmware.vapi.core;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.core;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 
 using renbelia.hcx.migration.model;
@@ -18,7 +17,7 @@ namespace renbelia.hcx.migration.model
 /// Binding for one transfer appliance taking part in a migration: identifier, type, name and
 /// version, all as free strings.
 /// </summary>
-public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfoTransport : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfoTransport : renbelia.vapi.bindings.IStaticStructure {
 
     private string applianceId;
     private string applianceType;
@@ -28,7 +27,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo
     /// <summary>
     /// Backing struct value that serialization updates in place and returns.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Initialize Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfoTransport
@@ -45,7 +44,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo
     /// </summary>
     /// <param name="origStructValue">StructValue that contains the field values of the structure Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfoTransport.
     /// </param>
-    private Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfoTransport(vmware.vapi.data.StructValue origStructValue) {
+    private Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfoTransport(renbelia.vapi.data.StructValue origStructValue) {
         // Binding code must pass a struct value; null throws immediately.
         if (origStructValue == null) {
         throw new System.NullReferenceException();
@@ -89,7 +88,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo
 }
 
 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
          return StructDefinitions.nls10QueryMigrationResponseMigrationInfoMigrationServiceInfoTransport.Value; 
     }
 
@@ -97,11 +96,11 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo
     /// Writes the four appliance strings into the shared struct value; no format or value set is
     /// checked here for type or version, only by _Validate against the struct definition.
     /// </summary>
-    public vmware.vapi.data.StructValue _GetDataValue() {
-        __origStructValue.SetField("applianceId", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
-        __origStructValue.SetField("applianceType", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
-        __origStructValue.SetField("applianceName", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceName, _GetType().GetField("applianceName")));
-        __origStructValue.SetField("applianceVersion", vmware.vapi.bindings.BindingsUtil.ToDataValue(applianceVersion, _GetType().GetField("applianceVersion")));
+    public renbelia.vapi.data.StructValue _GetDataValue() {
+        __origStructValue.SetField("applianceId", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceId, _GetType().GetField("applianceId")));
+        __origStructValue.SetField("applianceType", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceType, _GetType().GetField("applianceType")));
+        __origStructValue.SetField("applianceName", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceName, _GetType().GetField("applianceName")));
+        __origStructValue.SetField("applianceVersion", renbelia.vapi.bindings.BindingsUtil.ToDataValue(applianceVersion, _GetType().GetField("applianceVersion")));
         return __origStructValue;
     }
 
@@ -110,8 +109,8 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo
         this._GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /// <summary>
@@ -120,23 +119,23 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoMigrationServiceInfo
     /// <typeparam name="T">type to convert.</typeparam>
     /// <returns> converted instance.
     /// </returns>
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-         return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoMigrationServiceInfoTransport.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+         return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoMigrationServiceInfoTransport.Value.Name);
     }
 
 }

@@ -1,9 +1,8 @@
 using System;
-using vmware.vapi.core;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.core;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
 
 using renbelia.hcx.migration.model;
@@ -18,7 +17,7 @@ namespace renbelia.hcx.migration.model
 /// Binding for migration progress: start and completion times, status and state strings,
 /// percentage, copied disk bytes, queue flag and priority, each optional.
 /// </summary>
-public sealed class Nls10QueryMigrationResponseMigrationInfoProgressDetails : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationResponseMigrationInfoProgressDetails : renbelia.vapi.bindings.IStaticStructure {
 
     private long? startTime;
     private string status;
@@ -40,7 +39,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoProgressDetails : vm
     /// <summary>
     /// Backing struct value that serialization updates in place and returns.
     /// </summary>
-    private readonly vmware.vapi.data.StructValue __origStructValue;
+    private readonly renbelia.vapi.data.StructValue __origStructValue;
 
     /// <summary>
     /// Initialize Nls10QueryMigrationResponseMigrationInfoProgressDetails
@@ -57,7 +56,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoProgressDetails : vm
     /// </summary>
     /// <param name="origStructValue">StructValue that contains the field values of the structure Nls10QueryMigrationResponseMigrationInfoProgressDetails.
     /// </param>
-    private Nls10QueryMigrationResponseMigrationInfoProgressDetails(vmware.vapi.data.StructValue origStructValue) {
+    private Nls10QueryMigrationResponseMigrationInfoProgressDetails(renbelia.vapi.data.StructValue origStructValue) {
         // Binding code must pass a struct value; null throws immediately.
         if (origStructValue == null) {
         throw new System.NullReferenceException();
@@ -141,7 +140,7 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoProgressDetails : vm
 }
 
 
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
          return StructDefinitions.nls10QueryMigrationResponseMigrationInfoProgressDetails.Value; 
     }
 
@@ -149,16 +148,16 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoProgressDetails : vm
     /// Writes all nine progress fields into the shared struct value on each call; a null property
     /// is passed as null for its declared type.
     /// </summary>
-    public vmware.vapi.data.StructValue _GetDataValue() {
-        __origStructValue.SetField("startTime", vmware.vapi.bindings.BindingsUtil.ToDataValue(startTime, _GetType().GetField("startTime")));
-        __origStructValue.SetField("status", vmware.vapi.bindings.BindingsUtil.ToDataValue(status, _GetType().GetField("status")));
-        __origStructValue.SetField("state", vmware.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
-        __origStructValue.SetField("estimatedCompletionTime", vmware.vapi.bindings.BindingsUtil.ToDataValue(estimatedCompletionTime, _GetType().GetField("estimatedCompletionTime")));
-        __origStructValue.SetField("completionTime", vmware.vapi.bindings.BindingsUtil.ToDataValue(completionTime, _GetType().GetField("completionTime")));
-        __origStructValue.SetField("progressPercentage", vmware.vapi.bindings.BindingsUtil.ToDataValue(progressPercentage, _GetType().GetField("progressPercentage")));
-        __origStructValue.SetField("diskCopyBytes", vmware.vapi.bindings.BindingsUtil.ToDataValue(diskCopyBytes, _GetType().GetField("diskCopyBytes")));
-        __origStructValue.SetField("isQueued", vmware.vapi.bindings.BindingsUtil.ToDataValue(isQueued, _GetType().GetField("isQueued")));
-        __origStructValue.SetField("migrationPriority", vmware.vapi.bindings.BindingsUtil.ToDataValue(migrationPriority, _GetType().GetField("migrationPriority")));
+    public renbelia.vapi.data.StructValue _GetDataValue() {
+        __origStructValue.SetField("startTime", renbelia.vapi.bindings.BindingsUtil.ToDataValue(startTime, _GetType().GetField("startTime")));
+        __origStructValue.SetField("status", renbelia.vapi.bindings.BindingsUtil.ToDataValue(status, _GetType().GetField("status")));
+        __origStructValue.SetField("state", renbelia.vapi.bindings.BindingsUtil.ToDataValue(state, _GetType().GetField("state")));
+        __origStructValue.SetField("estimatedCompletionTime", renbelia.vapi.bindings.BindingsUtil.ToDataValue(estimatedCompletionTime, _GetType().GetField("estimatedCompletionTime")));
+        __origStructValue.SetField("completionTime", renbelia.vapi.bindings.BindingsUtil.ToDataValue(completionTime, _GetType().GetField("completionTime")));
+        __origStructValue.SetField("progressPercentage", renbelia.vapi.bindings.BindingsUtil.ToDataValue(progressPercentage, _GetType().GetField("progressPercentage")));
+        __origStructValue.SetField("diskCopyBytes", renbelia.vapi.bindings.BindingsUtil.ToDataValue(diskCopyBytes, _GetType().GetField("diskCopyBytes")));
+        __origStructValue.SetField("isQueued", renbelia.vapi.bindings.BindingsUtil.ToDataValue(isQueued, _GetType().GetField("isQueued")));
+        __origStructValue.SetField("migrationPriority", renbelia.vapi.bindings.BindingsUtil.ToDataValue(migrationPriority, _GetType().GetField("migrationPriority")));
         return __origStructValue;
     }
 
@@ -167,8 +166,8 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoProgressDetails : vm
         this._GetType().Validate(_GetDataValue());
     }
 
-    public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+    public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
     }
 
     /// <summary>
@@ -177,23 +176,23 @@ public sealed class Nls10QueryMigrationResponseMigrationInfoProgressDetails : vm
     /// <typeparam name="T">type to convert.</typeparam>
     /// <returns> converted instance.
     /// </returns>
-    public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-        return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+    public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+        return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
     public override bool Equals(object obj) {
-        return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
     }
 
     public override int GetHashCode() {
-        return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
     }
 
-    private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-         return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoProgressDetails.Value.Name);
+    private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+         return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseMigrationInfoProgressDetails.Value.Name);
     }
 
 }

@@ -2,16 +2,11 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.ComponentModel.DataAnnotations;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.schema;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.protocol;
-using com.vmware.vapi.std;
-using com.vmware.vapi.std.errors_client;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.std;
 
 using renbelia.hcx.migration.model;
 
@@ -24,7 +19,7 @@ namespace renbelia.hcx.migration.model
     /// <code>com.vmware.HCX.MIGRATION.structure_types.Nls10ValidateMigrationResponse.Input.Destination</code>.
     /// </summary>
     /// 
-    public sealed class Nls10ValidateMigrationResponseInputDestination : vmware.vapi.bindings.IStaticStructure
+    public sealed class Nls10ValidateMigrationResponseInputDestination : renbelia.vapi.bindings.IStaticStructure
     {
         /// @export
         /// <summary>
@@ -72,7 +67,7 @@ namespace renbelia.hcx.migration.model
         private string resourceName;
 
         /// @exclude
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// @exclude
         public Nls10ValidateMigrationResponseInputDestination() {
@@ -83,7 +78,7 @@ namespace renbelia.hcx.migration.model
 
 
         /// @exclude
-        private Nls10ValidateMigrationResponseInputDestination(vmware.vapi.data.StructValue origStructValue) {
+        private Nls10ValidateMigrationResponseInputDestination(renbelia.vapi.data.StructValue origStructValue) {
             // Used when wrapping a value that already exists. A null here fails at once rather
             // than on a later SetField or ToString call.
             if (origStructValue == null)
@@ -260,9 +255,9 @@ namespace renbelia.hcx.migration.model
         /// @exclude
         ///
         /// <returns>
-        /// vmware.vapi.bindings.type.StructType
+        /// renbelia.vapi.bindings.type.StructType
         /// </returns>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // Every instance shares one type definition. Field names used in _GetDataValue must
             // match the names in that definition.
             return StructDefinitions.nls10ValidateMigrationResponseInputDestination.Value;
@@ -276,36 +271,36 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// <code>StructValue</code>
         /// </returns>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Fields are copied into the struct value only here, so the struct value lags behind
             // the setters until this method runs again.
             this.__origStructValue.SetField(
                     "endpointId",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.endpointId,
                        this._GetType().GetField(
                                 "endpointId")));
             this.__origStructValue.SetField(
                     "endpointName",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.endpointName,
                        this._GetType().GetField(
                                 "endpointName")));
             this.__origStructValue.SetField(
                     "endpointType",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.endpointType,
                        this._GetType().GetField(
                                 "endpointType")));
             this.__origStructValue.SetField(
                     "resourceId",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.resourceId,
                        this._GetType().GetField(
                                 "resourceId")));
             this.__origStructValue.SetField(
                     "resourceType",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.resourceType,
                        this._GetType().GetField(
                                 "resourceType")));
@@ -313,7 +308,7 @@ namespace renbelia.hcx.migration.model
             // way as a set one.
             this.__origStructValue.SetField(
                     "resourceName",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.resourceName,
                        this._GetType().GetField(
                                 "resourceName")));
@@ -342,10 +337,10 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// bool
         /// </returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // Reads the type name from the backing value. After the private constructor that name
             // comes from the wrapped value, not from this class.
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
         }
 
         /// @exclude
@@ -358,8 +353,8 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// T
         /// </returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// @exclude
@@ -373,27 +368,27 @@ namespace renbelia.hcx.migration.model
         /// bool
         /// </returns>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(
                        this,
                        obj);
         }
 
         /// @exclude
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// @exclude
         public override string ToString() {
             // Fields are copied into the backing value only by _GetDataValue. Values set since the
             // last such call are not in the value handed over here.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
            // The name is taken from the shared definition, so the type name here always matches
            // _GetType.
-           return new vmware.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseInputDestination.Value.Name);
+           return new renbelia.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseInputDestination.Value.Name);
         }
 
     }

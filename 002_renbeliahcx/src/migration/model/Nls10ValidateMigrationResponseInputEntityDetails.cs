@@ -2,16 +2,11 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.ComponentModel.DataAnnotations;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.schema;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.protocol;
-using com.vmware.vapi.std;
-using com.vmware.vapi.std.errors_client;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.std;
 
 using renbelia.hcx.migration.model;
 
@@ -24,7 +19,7 @@ namespace renbelia.hcx.migration.model
     /// <code>com.vmware.HCX.MIGRATION.structure_types.Nls10ValidateMigrationResponse.Input.EntityDetails</code>.
     /// </summary>
     /// 
-    public sealed class Nls10ValidateMigrationResponseInputEntityDetails : vmware.vapi.bindings.IStaticStructure
+    public sealed class Nls10ValidateMigrationResponseInputEntityDetails : renbelia.vapi.bindings.IStaticStructure
     {
         /// @exclude
         private string entityId;
@@ -36,7 +31,7 @@ namespace renbelia.hcx.migration.model
         private string entityName;
 
         /// @exclude
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// @exclude
         public Nls10ValidateMigrationResponseInputEntityDetails() {
@@ -47,7 +42,7 @@ namespace renbelia.hcx.migration.model
 
 
         /// @exclude
-        private Nls10ValidateMigrationResponseInputEntityDetails(vmware.vapi.data.StructValue origStructValue) {
+        private Nls10ValidateMigrationResponseInputEntityDetails(renbelia.vapi.data.StructValue origStructValue) {
             // A null wrapped value is refused at construction instead of failing later in
             // SetField.
             if (origStructValue == null)
@@ -126,9 +121,9 @@ namespace renbelia.hcx.migration.model
         /// @exclude
         ///
         /// <returns>
-        /// vmware.vapi.bindings.type.StructType
+        /// renbelia.vapi.bindings.type.StructType
         /// </returns>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.nls10ValidateMigrationResponseInputEntityDetails.Value;
         }
 
@@ -140,24 +135,24 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// <code>StructValue</code>
         /// </returns>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // The three fields are copied on every call, so the struct value only matches the
             // setters right after this method runs.
             this.__origStructValue.SetField(
                     "entityId",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.entityId,
                        this._GetType().GetField(
                                 "entityId")));
             this.__origStructValue.SetField(
                     "entityType",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.entityType,
                        this._GetType().GetField(
                                 "entityType")));
             this.__origStructValue.SetField(
                     "entityName",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.entityName,
                        this._GetType().GetField(
                                 "entityName")));
@@ -186,8 +181,8 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// bool
         /// </returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
         }
 
         /// @exclude
@@ -200,8 +195,8 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// T
         /// </returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// @exclude
@@ -215,25 +210,25 @@ namespace renbelia.hcx.migration.model
         /// bool
         /// </returns>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(
                        this,
                        obj);
         }
 
         /// @exclude
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// @exclude
         public override string ToString() {
             // The backing value handed over holds fields only as of the last _GetDataValue call.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
            // Using the definition's name keeps the struct value's type name the same as _GetType.
-           return new vmware.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseInputEntityDetails.Value.Name);
+           return new renbelia.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseInputEntityDetails.Value.Name);
         }
 
     }

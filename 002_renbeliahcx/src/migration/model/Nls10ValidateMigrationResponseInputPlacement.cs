@@ -2,16 +2,11 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.ComponentModel.DataAnnotations;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.schema;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.protocol;
-using com.vmware.vapi.std;
-using com.vmware.vapi.std.errors_client;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.std;
 
 using renbelia.hcx.migration.model;
 
@@ -24,7 +19,7 @@ namespace renbelia.hcx.migration.model
     /// <code>com.vmware.HCX.MIGRATION.structure_types.Nls10ValidateMigrationResponse.Input.Placement</code>.
     /// </summary>
     /// 
-    public sealed class Nls10ValidateMigrationResponseInputPlacement : vmware.vapi.bindings.IStaticStructure
+    public sealed class Nls10ValidateMigrationResponseInputPlacement : renbelia.vapi.bindings.IStaticStructure
     {
         /// @export
         /// <summary>
@@ -136,7 +131,7 @@ namespace renbelia.hcx.migration.model
         private string containerType;
 
         /// @exclude
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// @exclude
         public Nls10ValidateMigrationResponseInputPlacement() {
@@ -147,7 +142,7 @@ namespace renbelia.hcx.migration.model
 
 
         /// @exclude
-        private Nls10ValidateMigrationResponseInputPlacement(vmware.vapi.data.StructValue origStructValue) {
+        private Nls10ValidateMigrationResponseInputPlacement(renbelia.vapi.data.StructValue origStructValue) {
             // A null wrapped value throws here, so every instance always has a backing value.
             if (origStructValue == null)
                throw new System.NullReferenceException();
@@ -246,9 +241,9 @@ namespace renbelia.hcx.migration.model
         /// @exclude
         ///
         /// <returns>
-        /// vmware.vapi.bindings.type.StructType
+        /// renbelia.vapi.bindings.type.StructType
         /// </returns>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // Field names written in _GetDataValue must match this shared definition.
             return StructDefinitions.nls10ValidateMigrationResponseInputPlacement.Value;
         }
@@ -261,18 +256,18 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// <code>StructValue</code>
         /// </returns>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Setters only change private fields. This copy is the only step that brings them into
             // the struct value.
             this.__origStructValue.SetField(
                     "containerId",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.containerId,
                        this._GetType().GetField(
                                 "containerId")));
             this.__origStructValue.SetField(
                     "containerType",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.containerType,
                        this._GetType().GetField(
                                 "containerType")));
@@ -299,8 +294,8 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// bool
         /// </returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
         }
 
         /// @exclude
@@ -313,8 +308,8 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// T
         /// </returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// @exclude
@@ -328,25 +323,25 @@ namespace renbelia.hcx.migration.model
         /// bool
         /// </returns>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(
                        this,
                        obj);
         }
 
         /// @exclude
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// @exclude
         public override string ToString() {
             // Reflects the backing value as of the last _GetDataValue call, not necessarily the
             // current fields.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-           return new vmware.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseInputPlacement.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+           return new renbelia.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseInputPlacement.Value.Name);
         }
 
     }

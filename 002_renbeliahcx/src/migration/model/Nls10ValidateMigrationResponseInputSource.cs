@@ -2,16 +2,11 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.ComponentModel.DataAnnotations;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.schema;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.protocol;
-using com.vmware.vapi.std;
-using com.vmware.vapi.std.errors_client;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.std;
 
 using renbelia.hcx.migration.model;
 
@@ -24,7 +19,7 @@ namespace renbelia.hcx.migration.model
     /// <code>com.vmware.HCX.MIGRATION.structure_types.Nls10ValidateMigrationResponse.Input.Source</code>.
     /// </summary>
     /// 
-    public sealed class Nls10ValidateMigrationResponseInputSource : vmware.vapi.bindings.IStaticStructure
+    public sealed class Nls10ValidateMigrationResponseInputSource : renbelia.vapi.bindings.IStaticStructure
     {
         /// @export
         /// <summary>
@@ -72,7 +67,7 @@ namespace renbelia.hcx.migration.model
         private string resourceName;
 
         /// @exclude
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// @exclude
         public Nls10ValidateMigrationResponseInputSource() {
@@ -83,7 +78,7 @@ namespace renbelia.hcx.migration.model
 
 
         /// @exclude
-        private Nls10ValidateMigrationResponseInputSource(vmware.vapi.data.StructValue origStructValue) {
+        private Nls10ValidateMigrationResponseInputSource(renbelia.vapi.data.StructValue origStructValue) {
             // A null wrapped value throws here rather than on later use of the backing value.
             if (origStructValue == null)
                throw new System.NullReferenceException();
@@ -262,9 +257,9 @@ namespace renbelia.hcx.migration.model
         /// @exclude
         ///
         /// <returns>
-        /// vmware.vapi.bindings.type.StructType
+        /// renbelia.vapi.bindings.type.StructType
         /// </returns>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // Field names written in _GetDataValue must match this shared definition.
             return StructDefinitions.nls10ValidateMigrationResponseInputSource.Value;
         }
@@ -277,41 +272,41 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// <code>StructValue</code>
         /// </returns>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // The struct value is only brought up to date here. Setters alone leave it stale.
             this.__origStructValue.SetField(
                     "endpointId",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.endpointId,
                        this._GetType().GetField(
                                 "endpointId")));
             this.__origStructValue.SetField(
                     "endpointName",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.endpointName,
                        this._GetType().GetField(
                                 "endpointName")));
             this.__origStructValue.SetField(
                     "endpointType",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.endpointType,
                        this._GetType().GetField(
                                 "endpointType")));
             this.__origStructValue.SetField(
                     "resourceId",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.resourceId,
                        this._GetType().GetField(
                                 "resourceId")));
             this.__origStructValue.SetField(
                     "resourceType",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.resourceType,
                        this._GetType().GetField(
                                 "resourceType")));
             this.__origStructValue.SetField(
                     "resourceName",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.resourceName,
                        this._GetType().GetField(
                                 "resourceName")));
@@ -340,8 +335,8 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// bool
         /// </returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
         }
 
         /// @exclude
@@ -354,8 +349,8 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// T
         /// </returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// @exclude
@@ -369,24 +364,24 @@ namespace renbelia.hcx.migration.model
         /// bool
         /// </returns>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(
                        this,
                        obj);
         }
 
         /// @exclude
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// @exclude
         public override string ToString() {
             // The backing value handed over holds fields only as of the last _GetDataValue call.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-           return new vmware.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseInputSource.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+           return new renbelia.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseInputSource.Value.Name);
         }
 
     }

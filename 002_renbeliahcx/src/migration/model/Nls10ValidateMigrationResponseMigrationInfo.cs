@@ -2,16 +2,11 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.ComponentModel.DataAnnotations;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.schema;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.protocol;
-using com.vmware.vapi.std;
-using com.vmware.vapi.std.errors_client;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.std;
 
 using renbelia.hcx.migration.model;
 
@@ -24,7 +19,7 @@ namespace renbelia.hcx.migration.model
     /// <code>com.vmware.HCX.MIGRATION.structure_types.Nls10ValidateMigrationResponse.MigrationInfo</code>.
     /// </summary>
     /// 
-    public sealed class Nls10ValidateMigrationResponseMigrationInfo : vmware.vapi.bindings.IStaticStructure
+    public sealed class Nls10ValidateMigrationResponseMigrationInfo : renbelia.vapi.bindings.IStaticStructure
     {
         /// @export
         /// <summary>
@@ -97,7 +92,7 @@ namespace renbelia.hcx.migration.model
         private renbelia.hcx.migration.model.Nls10ValidateMigrationResponseMigrationInfoMigrationServiceInfo migrationServiceInfo;
 
         /// @exclude
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// @exclude
         public Nls10ValidateMigrationResponseMigrationInfo() {
@@ -108,7 +103,7 @@ namespace renbelia.hcx.migration.model
 
 
         /// @exclude
-        private Nls10ValidateMigrationResponseMigrationInfo(vmware.vapi.data.StructValue origStructValue) {
+        private Nls10ValidateMigrationResponseMigrationInfo(renbelia.vapi.data.StructValue origStructValue) {
             // A null wrapped value throws at construction, so the backing value is always set.
             if (origStructValue == null)
                throw new System.NullReferenceException();
@@ -328,9 +323,9 @@ namespace renbelia.hcx.migration.model
         /// @exclude
         ///
         /// <returns>
-        /// vmware.vapi.bindings.type.StructType
+        /// renbelia.vapi.bindings.type.StructType
         /// </returns>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // Field names written in _GetDataValue, including the nested ones, must match this
             // shared definition.
             return StructDefinitions.nls10ValidateMigrationResponseMigrationInfo.Value;
@@ -344,24 +339,24 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// <code>StructValue</code>
         /// </returns>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Scalar fields are copied first, then each nested structure is converted in turn. The
             // order of these calls makes no difference, since each one sets its own field.
             this.__origStructValue.SetField(
                     "migrationType",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.migrationType,
                        this._GetType().GetField(
                                 "migrationType")));
             this.__origStructValue.SetField(
                     "migrationId",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.migrationId,
                        this._GetType().GetField(
                                 "migrationId")));
             this.__origStructValue.SetField(
                     "jobId",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.jobId,
                        this._GetType().GetField(
                                 "jobId")));
@@ -369,31 +364,31 @@ namespace renbelia.hcx.migration.model
             // below this object.
             this.__origStructValue.SetField(
                     "entityDetails",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.entityDetails,
                        this._GetType().GetField(
                                 "entityDetails")));
             this.__origStructValue.SetField(
                     "source",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.source,
                        this._GetType().GetField(
                                 "source")));
             this.__origStructValue.SetField(
                     "destination",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.destination,
                        this._GetType().GetField(
                                 "destination")));
             this.__origStructValue.SetField(
                     "progressDetails",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.progressDetails,
                        this._GetType().GetField(
                                 "progressDetails")));
             this.__origStructValue.SetField(
                     "migrationServiceInfo",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.migrationServiceInfo,
                        this._GetType().GetField(
                                 "migrationServiceInfo")));
@@ -421,8 +416,8 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// bool
         /// </returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
         }
 
         /// @exclude
@@ -435,8 +430,8 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// T
         /// </returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// @exclude
@@ -450,24 +445,24 @@ namespace renbelia.hcx.migration.model
         /// bool
         /// </returns>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(
                        this,
                        obj);
         }
 
         /// @exclude
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// @exclude
         public override string ToString() {
             // The backing value handed over holds fields only as of the last _GetDataValue call.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-           return new vmware.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseMigrationInfo.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+           return new renbelia.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseMigrationInfo.Value.Name);
         }
 
     }

@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.ComponentModel.DataAnnotations;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.schema;
-using vmware.vapi.core;
-using vmware.vapi.data;
-using vmware.vapi.protocol;
-using com.vmware.vapi.std;
-using com.vmware.vapi.std.errors_client;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.core;
+using renbelia.vapi.data;
+using renbelia.vapi.std;
 
 using renbelia.hcx.migration.model;
 
@@ -25,7 +20,7 @@ namespace renbelia.hcx.migration.model
     /// <code>com.vmware.HCX.MIGRATION.structure_types.Nls10ValidateMigrationResponse.MigrationInfo.EntityDetails</code>.
     /// </summary>
     /// 
-    public sealed class Nls10ValidateMigrationResponseMigrationInfoEntityDetails : vmware.vapi.bindings.IStaticStructure
+    public sealed class Nls10ValidateMigrationResponseMigrationInfoEntityDetails : renbelia.vapi.bindings.IStaticStructure
     {
         /// @exclude
         private string vmId;
@@ -58,7 +53,7 @@ namespace renbelia.hcx.migration.model
         private System.Collections.Generic.List<renbelia.hcx.migration.model.Nls10ValidateMigrationResponseMigrationInfoEntityDetailsNetworks> networks;
 
         /// @exclude
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         /// @exclude
         public Nls10ValidateMigrationResponseMigrationInfoEntityDetails() {
@@ -69,7 +64,7 @@ namespace renbelia.hcx.migration.model
 
 
         /// @exclude
-        private Nls10ValidateMigrationResponseMigrationInfoEntityDetails(vmware.vapi.data.StructValue origStructValue) {
+        private Nls10ValidateMigrationResponseMigrationInfoEntityDetails(renbelia.vapi.data.StructValue origStructValue) {
             // A null wrapped value is refused at once, so the backing value is never null.
             if (origStructValue == null)
                throw new System.NullReferenceException();
@@ -304,9 +299,9 @@ namespace renbelia.hcx.migration.model
         /// @exclude
         ///
         /// <returns>
-        /// vmware.vapi.bindings.type.StructType
+        /// renbelia.vapi.bindings.type.StructType
         /// </returns>
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             // Field names written in _GetDataValue must match this shared definition.
             return StructDefinitions.nls10ValidateMigrationResponseMigrationInfoEntityDetails.Value;
         }
@@ -319,60 +314,60 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// <code>StructValue</code>
         /// </returns>
-        public vmware.vapi.data.StructValue _GetDataValue() {
+        public renbelia.vapi.data.StructValue _GetDataValue() {
             // Ten fields are copied on each call. This is the only step that moves setter changes
             // into the struct value.
             this.__origStructValue.SetField(
                     "vmId",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.vmId,
                        this._GetType().GetField(
                                 "vmId")));
             this.__origStructValue.SetField(
                     "vmName",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.vmName,
                        this._GetType().GetField(
                                 "vmName")));
             this.__origStructValue.SetField(
                     "vAppId",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.vAppId,
                        this._GetType().GetField(
                                 "vAppId")));
             this.__origStructValue.SetField(
                     "vAppName",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.vAppName,
                        this._GetType().GetField(
                                 "vAppName")));
             this.__origStructValue.SetField(
                     "vmVersion",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.vmVersion,
                        this._GetType().GetField(
                                 "vmVersion")));
             this.__origStructValue.SetField(
                     "powerStatus",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.powerStatus,
                        this._GetType().GetField(
                                 "powerStatus")));
             this.__origStructValue.SetField(
                     "storage",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.storage,
                        this._GetType().GetField(
                                 "storage")));
             this.__origStructValue.SetField(
                     "memory",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.memory,
                        this._GetType().GetField(
                                 "memory")));
             this.__origStructValue.SetField(
                     "cpu",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.cpu,
                        this._GetType().GetField(
                                 "cpu")));
@@ -380,7 +375,7 @@ namespace renbelia.hcx.migration.model
             // reach ToDataValue as two different inputs.
             this.__origStructValue.SetField(
                     "networks",
-                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                        this.networks,
                        this._GetType().GetField(
                                 "networks")));
@@ -408,8 +403,8 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// bool
         /// </returns>
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
         }
 
         /// @exclude
@@ -422,8 +417,8 @@ namespace renbelia.hcx.migration.model
         /// <returns>
         /// T
         /// </returns>
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// @exclude
@@ -437,26 +432,26 @@ namespace renbelia.hcx.migration.model
         /// bool
         /// </returns>
         public override bool Equals(object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(
                        this,
                        obj);
         }
 
         /// @exclude
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// @exclude
         public override string ToString() {
             // The backing value handed over holds fields only as of the last _GetDataValue call.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
            // The name from the shared definition keeps the struct value's type name the same as
            // _GetType.
-           return new vmware.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseMigrationInfoEntityDetails.Value.Name);
+           return new renbelia.vapi.data.StructValue(StructDefinitions.nls10ValidateMigrationResponseMigrationInfoEntityDetails.Value.Name);
         }
 
     }

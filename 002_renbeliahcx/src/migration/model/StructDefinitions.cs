@@ -1,16 +1,14 @@
 using System;
 
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.migration.model {
 /**
  * <p>Nls10MigrationResponseMigrations.
  */
-public sealed class Nls10MigrationResponseMigrations : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10MigrationResponseMigrations : renbelia.vapi.bindings.IStaticStructure {
 #region properties
   private string migrationId;
   private renbelia.hcx.migration.model.Nls10MigrationResponseEntityDetails entityDetails;
@@ -25,7 +23,7 @@ public sealed class Nls10MigrationResponseMigrations : vmware.vapi.bindings.ISta
   /// </summary>
   private System.Collections.Generic.List<renbelia.hcx.migration.model.Nls10MigrationResponseErrors> warnings;
   private renbelia.hcx.migration.model.Nls10MigrationResponseInput input;
-  private readonly vmware.vapi.data.StructValue __origStructValue;
+  private readonly renbelia.vapi.data.StructValue __origStructValue;
 
   /**
    * <p>Constructor which creates an empty structure with no value.
@@ -42,7 +40,7 @@ public sealed class Nls10MigrationResponseMigrations : vmware.vapi.bindings.ISta
   /// does not model stay in it. A null value is rejected at once rather than failing later on the
   /// first SetField.
   /// </summary>
-  private Nls10MigrationResponseMigrations(vmware.vapi.data.StructValue origStructValue) {
+  private Nls10MigrationResponseMigrations(renbelia.vapi.data.StructValue origStructValue) {
     if (origStructValue == null) {
       // A null template would break every later call that reads or writes it, so the constructor
       // fails here instead of leaving a half-built object.
@@ -138,19 +136,19 @@ public sealed class Nls10MigrationResponseMigrations : vmware.vapi.bindings.ISta
   /**
    * <p>Return the IDL type associated with this structure instance.
    *
-   * @return The {@link vmware.vapi.bindings.type.StructType} representing the IDL type associated
+   * @return The {@link renbelia.vapi.bindings.type.StructType} representing the IDL type associated
    *         with this structure instance.
    */
-  public vmware.vapi.bindings.type.StructType _GetType() {
+  public renbelia.vapi.bindings.type.StructType _GetType() {
     return StructDefinitions.nls10MigrationResponseMigrations.Value;
   }
 
   /**
-   * <p>Return the {@link vmware.vapi.data.DataValue} representing this instance.
+   * <p>Return the {@link renbelia.vapi.data.DataValue} representing this instance.
    *
-   * @return {@link vmware.vapi.data.DataValue} corresponding to this instance.
+   * @return {@link renbelia.vapi.data.DataValue} corresponding to this instance.
    */
-  public vmware.vapi.data.StructValue _GetDataValue() {
+  public renbelia.vapi.data.StructValue _GetDataValue() {
     // This writes every field into the same StructValue held since construction and returns that
     // instance, not a copy. A value obtained earlier changes when this is called again after a
     // setter, and fields the template holds that this class does not name are kept as they were.
@@ -178,29 +176,29 @@ public sealed class Nls10MigrationResponseMigrations : vmware.vapi.bindings.ISta
 
   /**
    * <p>Checks whether the given class matches the type represented by this
-   * {@link vmware.vapi.bindings.IStructure} instance.
+   * {@link renbelia.vapi.bindings.IStructure} instance.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return A boolean value, <code>true</code> if the given class represents
-   *         the same type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         the same type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+  public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
     // This looks only at the name stored in the template, not at the field values, so it gives the
     // same answer whatever the setters have done.
     return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
   }
 
   /**
-   * <p>Converts this {@link vmware.vapi.bindings.IStructure} instance
-   * into a {@link vmware.vapi.bindings.IStructure} instance representing
+   * <p>Converts this {@link renbelia.vapi.bindings.IStructure} instance
+   * into a {@link renbelia.vapi.bindings.IStructure} instance representing
    * a VAPI structure type of the given class.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return An instance of the class extending
-   *         {@link vmware.vapi.bindings.IStructure} which represents the same
-   *         type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         {@link renbelia.vapi.bindings.IStructure} which represents the same
+   *         type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+  public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
     // The conversion goes through the bindings layer from this instance. Fields present only in
     // the template can take part in it, since _GetDataValue keeps them.
     return BindingsUtil.ConvertTo<T>(this);
@@ -228,10 +226,10 @@ public sealed class Nls10MigrationResponseMigrations : vmware.vapi.bindings.ISta
 
   // Use origStructValue as the template when converting this structure to DataValue.
   // This structure is used to preserve hidden and unknown fields.
-  private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+  private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
     // The new StructValue carries only the type name taken from the static definition and no
     // fields. Fields appear in it only once _GetDataValue has run.
-    return new vmware.vapi.data.StructValue(StructDefinitions.nls10MigrationResponseMigrations.Value.Name);
+    return new renbelia.vapi.data.StructValue(StructDefinitions.nls10MigrationResponseMigrations.Value.Name);
   }
 
 }
@@ -240,11 +238,11 @@ namespace renbelia.hcx.migration.model {
 /**
  * <p>NLS 1.0 request to query migration with the specified filter(s).
  */
-public sealed class Nls10QueryMigrationRequest : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationRequest : renbelia.vapi.bindings.IStaticStructure {
 #region properties
   private renbelia.hcx.migration.model.Nls10QueryMigrationRequestFilter filter;
   private renbelia.hcx.migration.model.Nls10QueryMigrationRequestPaging paging;
-  private readonly vmware.vapi.data.StructValue __origStructValue;
+  private readonly renbelia.vapi.data.StructValue __origStructValue;
 
   /**
    * <p>Constructor which creates an empty structure with no value.
@@ -255,7 +253,7 @@ public sealed class Nls10QueryMigrationRequest : vmware.vapi.bindings.IStaticStr
     __origStructValue = CreateEmptyStructValue();
   }
 
-  private Nls10QueryMigrationRequest(vmware.vapi.data.StructValue origStructValue) {
+  private Nls10QueryMigrationRequest(renbelia.vapi.data.StructValue origStructValue) {
     // A null template is rejected here for the same reason as in the other structures in this
     // file: every later read and write depends on it.
     if (origStructValue == null) {
@@ -303,19 +301,19 @@ public sealed class Nls10QueryMigrationRequest : vmware.vapi.bindings.IStaticStr
   /**
    * <p>Return the IDL type associated with this structure instance.
    *
-   * @return The {@link vmware.vapi.bindings.type.StructType} representing the IDL type associated
+   * @return The {@link renbelia.vapi.bindings.type.StructType} representing the IDL type associated
    *         with this structure instance.
    */
-  public vmware.vapi.bindings.type.StructType _GetType() {
+  public renbelia.vapi.bindings.type.StructType _GetType() {
     return StructDefinitions.nls10QueryMigrationRequest.Value;
   }
 
   /**
-   * <p>Return the {@link vmware.vapi.data.DataValue} representing this instance.
+   * <p>Return the {@link renbelia.vapi.data.DataValue} representing this instance.
    *
-   * @return {@link vmware.vapi.data.DataValue} corresponding to this instance.
+   * @return {@link renbelia.vapi.data.DataValue} corresponding to this instance.
    */
-  public vmware.vapi.data.StructValue _GetDataValue() {
+  public renbelia.vapi.data.StructValue _GetDataValue() {
     // Filter and paging each convert through their own struct type. A null member is handed to
     // ToDataValue as null and is not replaced by an empty structure.
     __origStructValue.SetField("filter", BindingsUtil.ToDataValue(this.filter, _GetType().GetField("filter")));
@@ -336,27 +334,27 @@ public sealed class Nls10QueryMigrationRequest : vmware.vapi.bindings.IStaticStr
 
   /**
    * <p>Checks whether the given class matches the type represented by this
-   * {@link vmware.vapi.bindings.IStructure} instance.
+   * {@link renbelia.vapi.bindings.IStructure} instance.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return A boolean value, <code>true</code> if the given class represents
-   *         the same type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         the same type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+  public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
   }
 
   /**
-   * <p>Converts this {@link vmware.vapi.bindings.IStructure} instance
-   * into a {@link vmware.vapi.bindings.IStructure} instance representing
+   * <p>Converts this {@link renbelia.vapi.bindings.IStructure} instance
+   * into a {@link renbelia.vapi.bindings.IStructure} instance representing
    * a VAPI structure type of the given class.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return An instance of the class extending
-   *         {@link vmware.vapi.bindings.IStructure} which represents the same
-   *         type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         {@link renbelia.vapi.bindings.IStructure} which represents the same
+   *         type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+  public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.ConvertTo<T>(this);
   }
 #endregion
@@ -375,8 +373,8 @@ public sealed class Nls10QueryMigrationRequest : vmware.vapi.bindings.IStaticStr
 
   // Use origStructValue as the template when converting this structure to DataValue.
   // This structure is used to preserve hidden and unknown fields.
-  private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-    return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationRequest.Value.Name);
+  private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+    return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationRequest.Value.Name);
   }
 
 }
@@ -385,7 +383,7 @@ namespace renbelia.hcx.migration.model {
 /**
  * <p>NLS 1.0 request filter.
  */
-public sealed class Nls10QueryMigrationRequestFilter : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationRequestFilter : renbelia.vapi.bindings.IStaticStructure {
 #region properties
   /// <summary>
   /// The list fields accept several values each, while migrationType, resourceId and resourceType
@@ -408,7 +406,7 @@ public sealed class Nls10QueryMigrationRequestFilter : vmware.vapi.bindings.ISta
   private Nullable<System.DateTimeOffset> createTimeEpoch;
   private System.Collections.Generic.List<string> userName;
   private System.Collections.Generic.List<string> jobId;
-  private readonly vmware.vapi.data.StructValue __origStructValue;
+  private readonly renbelia.vapi.data.StructValue __origStructValue;
 
   /**
    * <p>Constructor which creates an empty structure with no value.
@@ -417,7 +415,7 @@ public sealed class Nls10QueryMigrationRequestFilter : vmware.vapi.bindings.ISta
     __origStructValue = CreateEmptyStructValue();
   }
 
-  private Nls10QueryMigrationRequestFilter(vmware.vapi.data.StructValue origStructValue) {
+  private Nls10QueryMigrationRequestFilter(renbelia.vapi.data.StructValue origStructValue) {
     if (origStructValue == null) {
       throw new System.NullReferenceException();
     }
@@ -575,19 +573,19 @@ public sealed class Nls10QueryMigrationRequestFilter : vmware.vapi.bindings.ISta
   /**
    * <p>Return the IDL type associated with this structure instance.
    *
-   * @return The {@link vmware.vapi.bindings.type.StructType} representing the IDL type associated
+   * @return The {@link renbelia.vapi.bindings.type.StructType} representing the IDL type associated
    *         with this structure instance.
    */
-  public vmware.vapi.bindings.type.StructType _GetType() {
+  public renbelia.vapi.bindings.type.StructType _GetType() {
     return StructDefinitions.nls10QueryMigrationRequestFilter.Value;
   }
 
   /**
-   * <p>Return the {@link vmware.vapi.data.DataValue} representing this instance.
+   * <p>Return the {@link renbelia.vapi.data.DataValue} representing this instance.
    *
-   * @return {@link vmware.vapi.data.DataValue} corresponding to this instance.
+   * @return {@link renbelia.vapi.data.DataValue} corresponding to this instance.
    */
-  public vmware.vapi.data.StructValue _GetDataValue() {
+  public renbelia.vapi.data.StructValue _GetDataValue() {
     // All nine filter fields are written on every call, in declaration order. A field that was
     // never set goes in as its null value and overwrites whatever the template held under the same
     // name.
@@ -618,27 +616,27 @@ public sealed class Nls10QueryMigrationRequestFilter : vmware.vapi.bindings.ISta
 
   /**
    * <p>Checks whether the given class matches the type represented by this
-   * {@link vmware.vapi.bindings.IStructure} instance.
+   * {@link renbelia.vapi.bindings.IStructure} instance.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return A boolean value, <code>true</code> if the given class represents
-   *         the same type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         the same type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+  public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
   }
 
   /**
-   * <p>Converts this {@link vmware.vapi.bindings.IStructure} instance
-   * into a {@link vmware.vapi.bindings.IStructure} instance representing
+   * <p>Converts this {@link renbelia.vapi.bindings.IStructure} instance
+   * into a {@link renbelia.vapi.bindings.IStructure} instance representing
    * a VAPI structure type of the given class.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return An instance of the class extending
-   *         {@link vmware.vapi.bindings.IStructure} which represents the same
-   *         type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         {@link renbelia.vapi.bindings.IStructure} which represents the same
+   *         type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+  public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.ConvertTo<T>(this);
   }
 #endregion
@@ -657,8 +655,8 @@ public sealed class Nls10QueryMigrationRequestFilter : vmware.vapi.bindings.ISta
 
   // Use origStructValue as the template when converting this structure to DataValue.
   // This structure is used to preserve hidden and unknown fields.
-  private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-    return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationRequestFilter.Value.Name);
+  private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+    return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationRequestFilter.Value.Name);
   }
 
 }
@@ -667,7 +665,7 @@ namespace renbelia.hcx.migration.model {
 /**
  * <p>Limit and offset.
  */
-public sealed class Nls10QueryMigrationRequestPaging : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationRequestPaging : renbelia.vapi.bindings.IStaticStructure {
 #region properties
   /// <summary>
   /// Both paging values are nullable so that "not given" can be told apart from zero. Nothing in
@@ -675,7 +673,7 @@ public sealed class Nls10QueryMigrationRequestPaging : vmware.vapi.bindings.ISta
   /// </summary>
   private Nullable<long> offset;
   private Nullable<long> pageSize;
-  private readonly vmware.vapi.data.StructValue __origStructValue;
+  private readonly renbelia.vapi.data.StructValue __origStructValue;
 
   /**
    * <p>Constructor which creates an empty structure with no value.
@@ -684,7 +682,7 @@ public sealed class Nls10QueryMigrationRequestPaging : vmware.vapi.bindings.ISta
     __origStructValue = CreateEmptyStructValue();
   }
 
-  private Nls10QueryMigrationRequestPaging(vmware.vapi.data.StructValue origStructValue) {
+  private Nls10QueryMigrationRequestPaging(renbelia.vapi.data.StructValue origStructValue) {
     if (origStructValue == null) {
       throw new System.NullReferenceException();
     }
@@ -730,19 +728,19 @@ public sealed class Nls10QueryMigrationRequestPaging : vmware.vapi.bindings.ISta
   /**
    * <p>Return the IDL type associated with this structure instance.
    *
-   * @return The {@link vmware.vapi.bindings.type.StructType} representing the IDL type associated
+   * @return The {@link renbelia.vapi.bindings.type.StructType} representing the IDL type associated
    *         with this structure instance.
    */
-  public vmware.vapi.bindings.type.StructType _GetType() {
+  public renbelia.vapi.bindings.type.StructType _GetType() {
     return StructDefinitions.nls10QueryMigrationRequestPaging.Value;
   }
 
   /**
-   * <p>Return the {@link vmware.vapi.data.DataValue} representing this instance.
+   * <p>Return the {@link renbelia.vapi.data.DataValue} representing this instance.
    *
-   * @return {@link vmware.vapi.data.DataValue} corresponding to this instance.
+   * @return {@link renbelia.vapi.data.DataValue} corresponding to this instance.
    */
-  public vmware.vapi.data.StructValue _GetDataValue() {
+  public renbelia.vapi.data.StructValue _GetDataValue() {
     // Offset and pageSize go through unchanged. For example, offset 20 with pageSize 10 is sent as
     // exactly those two numbers; no page arithmetic is done here.
     __origStructValue.SetField("offset", BindingsUtil.ToDataValue(this.offset, _GetType().GetField("offset")));
@@ -763,27 +761,27 @@ public sealed class Nls10QueryMigrationRequestPaging : vmware.vapi.bindings.ISta
 
   /**
    * <p>Checks whether the given class matches the type represented by this
-   * {@link vmware.vapi.bindings.IStructure} instance.
+   * {@link renbelia.vapi.bindings.IStructure} instance.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return A boolean value, <code>true</code> if the given class represents
-   *         the same type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         the same type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+  public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
   }
 
   /**
-   * <p>Converts this {@link vmware.vapi.bindings.IStructure} instance
-   * into a {@link vmware.vapi.bindings.IStructure} instance representing
+   * <p>Converts this {@link renbelia.vapi.bindings.IStructure} instance
+   * into a {@link renbelia.vapi.bindings.IStructure} instance representing
    * a VAPI structure type of the given class.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return An instance of the class extending
-   *         {@link vmware.vapi.bindings.IStructure} which represents the same
-   *         type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         {@link renbelia.vapi.bindings.IStructure} which represents the same
+   *         type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+  public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.ConvertTo<T>(this);
   }
 #endregion
@@ -802,8 +800,8 @@ public sealed class Nls10QueryMigrationRequestPaging : vmware.vapi.bindings.ISta
 
   // Use origStructValue as the template when converting this structure to DataValue.
   // This structure is used to preserve hidden and unknown fields.
-  private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-    return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationRequestPaging.Value.Name);
+  private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+    return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationRequestPaging.Value.Name);
   }
 
 }
@@ -812,7 +810,7 @@ namespace renbelia.hcx.migration.model {
 /**
  * <p>NLS 1.0 response of query migration with the specified filter(s).
  */
-public sealed class Nls10QueryMigrationResponse : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationResponse : renbelia.vapi.bindings.IStaticStructure {
 #region properties
   /// <summary>
   /// The response paging uses a type of its own, separate from the request paging, and the two
@@ -824,7 +822,7 @@ public sealed class Nls10QueryMigrationResponse : vmware.vapi.bindings.IStaticSt
   /// empty list stays distinct from null.
   /// </summary>
   private System.Collections.Generic.List<renbelia.hcx.migration.model.Nls10QueryMigrationResponseItems> items;
-  private readonly vmware.vapi.data.StructValue __origStructValue;
+  private readonly renbelia.vapi.data.StructValue __origStructValue;
 
   /**
    * <p>Constructor which creates an empty structure with no value.
@@ -833,7 +831,7 @@ public sealed class Nls10QueryMigrationResponse : vmware.vapi.bindings.IStaticSt
     __origStructValue = CreateEmptyStructValue();
   }
 
-  private Nls10QueryMigrationResponse(vmware.vapi.data.StructValue origStructValue) {
+  private Nls10QueryMigrationResponse(renbelia.vapi.data.StructValue origStructValue) {
     if (origStructValue == null) {
       throw new System.NullReferenceException();
     }
@@ -879,19 +877,19 @@ public sealed class Nls10QueryMigrationResponse : vmware.vapi.bindings.IStaticSt
   /**
    * <p>Return the IDL type associated with this structure instance.
    *
-   * @return The {@link vmware.vapi.bindings.type.StructType} representing the IDL type associated
+   * @return The {@link renbelia.vapi.bindings.type.StructType} representing the IDL type associated
    *         with this structure instance.
    */
-  public vmware.vapi.bindings.type.StructType _GetType() {
+  public renbelia.vapi.bindings.type.StructType _GetType() {
     return StructDefinitions.nls10QueryMigrationResponse.Value;
   }
 
   /**
-   * <p>Return the {@link vmware.vapi.data.DataValue} representing this instance.
+   * <p>Return the {@link renbelia.vapi.data.DataValue} representing this instance.
    *
-   * @return {@link vmware.vapi.data.DataValue} corresponding to this instance.
+   * @return {@link renbelia.vapi.data.DataValue} corresponding to this instance.
    */
-  public vmware.vapi.data.StructValue _GetDataValue() {
+  public renbelia.vapi.data.StructValue _GetDataValue() {
     __origStructValue.SetField("paging", BindingsUtil.ToDataValue(this.paging, _GetType().GetField("paging")));
     // Items are converted by the bindings layer using the field type from the struct definition,
     // not by this class.
@@ -912,27 +910,27 @@ public sealed class Nls10QueryMigrationResponse : vmware.vapi.bindings.IStaticSt
 
   /**
    * <p>Checks whether the given class matches the type represented by this
-   * {@link vmware.vapi.bindings.IStructure} instance.
+   * {@link renbelia.vapi.bindings.IStructure} instance.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return A boolean value, <code>true</code> if the given class represents
-   *         the same type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         the same type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+  public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
   }
 
   /**
-   * <p>Converts this {@link vmware.vapi.bindings.IStructure} instance
-   * into a {@link vmware.vapi.bindings.IStructure} instance representing
+   * <p>Converts this {@link renbelia.vapi.bindings.IStructure} instance
+   * into a {@link renbelia.vapi.bindings.IStructure} instance representing
    * a VAPI structure type of the given class.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return An instance of the class extending
-   *         {@link vmware.vapi.bindings.IStructure} which represents the same
-   *         type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         {@link renbelia.vapi.bindings.IStructure} which represents the same
+   *         type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+  public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.ConvertTo<T>(this);
   }
 #endregion
@@ -951,8 +949,8 @@ public sealed class Nls10QueryMigrationResponse : vmware.vapi.bindings.IStaticSt
 
   // Use origStructValue as the template when converting this structure to DataValue.
   // This structure is used to preserve hidden and unknown fields.
-  private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-    return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponse.Value.Name);
+  private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+    return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponse.Value.Name);
   }
 
 }
@@ -961,7 +959,7 @@ namespace renbelia.hcx.migration.model {
 /**
  * <p>Nls10QueryMigrationResponseInput.
  */
-public sealed class Nls10QueryMigrationResponseInput : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationResponseInput : renbelia.vapi.bindings.IStaticStructure {
 #region properties
   /// <summary>
   /// These first three fields repeat the single-valued filter fields. They are plain strings with
@@ -986,7 +984,7 @@ public sealed class Nls10QueryMigrationResponseInput : vmware.vapi.bindings.ISta
   private renbelia.hcx.migration.model.Nls10QueryMigrationResponseInputNetworks networks;
   private renbelia.hcx.migration.model.Nls10MigrationResponseInputDecisionRules decisionRules;
   private renbelia.hcx.migration.model.Nls10MigrationResponseInputSchedule schedule;
-  private readonly vmware.vapi.data.StructValue __origStructValue;
+  private readonly renbelia.vapi.data.StructValue __origStructValue;
 
   /**
    * <p>Constructor which creates an empty structure with no value.
@@ -995,7 +993,7 @@ public sealed class Nls10QueryMigrationResponseInput : vmware.vapi.bindings.ISta
     __origStructValue = CreateEmptyStructValue();
   }
 
-  private Nls10QueryMigrationResponseInput(vmware.vapi.data.StructValue origStructValue) {
+  private Nls10QueryMigrationResponseInput(renbelia.vapi.data.StructValue origStructValue) {
     if (origStructValue == null) {
       throw new System.NullReferenceException();
     }
@@ -1185,19 +1183,19 @@ public sealed class Nls10QueryMigrationResponseInput : vmware.vapi.bindings.ISta
   /**
    * <p>Return the IDL type associated with this structure instance.
    *
-   * @return The {@link vmware.vapi.bindings.type.StructType} representing the IDL type associated
+   * @return The {@link renbelia.vapi.bindings.type.StructType} representing the IDL type associated
    *         with this structure instance.
    */
-  public vmware.vapi.bindings.type.StructType _GetType() {
+  public renbelia.vapi.bindings.type.StructType _GetType() {
     return StructDefinitions.nls10QueryMigrationResponseInput.Value;
   }
 
   /**
-   * <p>Return the {@link vmware.vapi.data.DataValue} representing this instance.
+   * <p>Return the {@link renbelia.vapi.data.DataValue} representing this instance.
    *
-   * @return {@link vmware.vapi.data.DataValue} corresponding to this instance.
+   * @return {@link renbelia.vapi.data.DataValue} corresponding to this instance.
    */
-  public vmware.vapi.data.StructValue _GetDataValue() {
+  public renbelia.vapi.data.StructValue _GetDataValue() {
     // All eleven fields are written in declaration order every time. An unset member overwrites
     // any value of the same name already in the template.
     __origStructValue.SetField("migrationType", BindingsUtil.ToDataValue(this.migrationType, _GetType().GetField("migrationType")));
@@ -1228,27 +1226,27 @@ public sealed class Nls10QueryMigrationResponseInput : vmware.vapi.bindings.ISta
 
   /**
    * <p>Checks whether the given class matches the type represented by this
-   * {@link vmware.vapi.bindings.IStructure} instance.
+   * {@link renbelia.vapi.bindings.IStructure} instance.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return A boolean value, <code>true</code> if the given class represents
-   *         the same type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         the same type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+  public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
   }
 
   /**
-   * <p>Converts this {@link vmware.vapi.bindings.IStructure} instance
-   * into a {@link vmware.vapi.bindings.IStructure} instance representing
+   * <p>Converts this {@link renbelia.vapi.bindings.IStructure} instance
+   * into a {@link renbelia.vapi.bindings.IStructure} instance representing
    * a VAPI structure type of the given class.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return An instance of the class extending
-   *         {@link vmware.vapi.bindings.IStructure} which represents the same
-   *         type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         {@link renbelia.vapi.bindings.IStructure} which represents the same
+   *         type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+  public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.ConvertTo<T>(this);
   }
 #endregion
@@ -1267,8 +1265,8 @@ public sealed class Nls10QueryMigrationResponseInput : vmware.vapi.bindings.ISta
 
   // Use origStructValue as the template when converting this structure to DataValue.
   // This structure is used to preserve hidden and unknown fields.
-  private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-    return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseInput.Value.Name);
+  private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+    return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseInput.Value.Name);
   }
 /**
  * Known values of the migration type.
@@ -1286,7 +1284,7 @@ namespace renbelia.hcx.migration.model {
 /**
  * <p>Nls10QueryMigrationResponseInputEntityDetails.
  */
-public sealed class Nls10QueryMigrationResponseInputEntityDetails : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationResponseInputEntityDetails : renbelia.vapi.bindings.IStaticStructure {
 #region properties
   /// <summary>
   /// All three entity fields are plain strings and may be left null. Whether null is allowed on the
@@ -1295,7 +1293,7 @@ public sealed class Nls10QueryMigrationResponseInputEntityDetails : vmware.vapi.
   private string entityId;
   private string entityType;
   private string entityName;
-  private readonly vmware.vapi.data.StructValue __origStructValue;
+  private readonly renbelia.vapi.data.StructValue __origStructValue;
 
   /**
    * <p>Constructor which creates an empty structure with no value.
@@ -1304,7 +1302,7 @@ public sealed class Nls10QueryMigrationResponseInputEntityDetails : vmware.vapi.
     __origStructValue = CreateEmptyStructValue();
   }
 
-  private Nls10QueryMigrationResponseInputEntityDetails(vmware.vapi.data.StructValue origStructValue) {
+  private Nls10QueryMigrationResponseInputEntityDetails(renbelia.vapi.data.StructValue origStructValue) {
     if (origStructValue == null) {
       throw new System.NullReferenceException();
     }
@@ -1366,19 +1364,19 @@ public sealed class Nls10QueryMigrationResponseInputEntityDetails : vmware.vapi.
   /**
    * <p>Return the IDL type associated with this structure instance.
    *
-   * @return The {@link vmware.vapi.bindings.type.StructType} representing the IDL type associated
+   * @return The {@link renbelia.vapi.bindings.type.StructType} representing the IDL type associated
    *         with this structure instance.
    */
-  public vmware.vapi.bindings.type.StructType _GetType() {
+  public renbelia.vapi.bindings.type.StructType _GetType() {
     return StructDefinitions.nls10QueryMigrationResponseInputEntityDetails.Value;
   }
 
   /**
-   * <p>Return the {@link vmware.vapi.data.DataValue} representing this instance.
+   * <p>Return the {@link renbelia.vapi.data.DataValue} representing this instance.
    *
-   * @return {@link vmware.vapi.data.DataValue} corresponding to this instance.
+   * @return {@link renbelia.vapi.data.DataValue} corresponding to this instance.
    */
-  public vmware.vapi.data.StructValue _GetDataValue() {
+  public renbelia.vapi.data.StructValue _GetDataValue() {
     // The three entity fields are written into the shared template on each call, with null for any
     // that were never set.
     __origStructValue.SetField("entityId", BindingsUtil.ToDataValue(this.entityId, _GetType().GetField("entityId")));
@@ -1400,27 +1398,27 @@ public sealed class Nls10QueryMigrationResponseInputEntityDetails : vmware.vapi.
 
   /**
    * <p>Checks whether the given class matches the type represented by this
-   * {@link vmware.vapi.bindings.IStructure} instance.
+   * {@link renbelia.vapi.bindings.IStructure} instance.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return A boolean value, <code>true</code> if the given class represents
-   *         the same type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         the same type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+  public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
   }
 
   /**
-   * <p>Converts this {@link vmware.vapi.bindings.IStructure} instance
-   * into a {@link vmware.vapi.bindings.IStructure} instance representing
+   * <p>Converts this {@link renbelia.vapi.bindings.IStructure} instance
+   * into a {@link renbelia.vapi.bindings.IStructure} instance representing
    * a VAPI structure type of the given class.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return An instance of the class extending
-   *         {@link vmware.vapi.bindings.IStructure} which represents the same
-   *         type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         {@link renbelia.vapi.bindings.IStructure} which represents the same
+   *         type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+  public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.ConvertTo<T>(this);
   }
 #endregion
@@ -1439,8 +1437,8 @@ public sealed class Nls10QueryMigrationResponseInputEntityDetails : vmware.vapi.
 
   // Use origStructValue as the template when converting this structure to DataValue.
   // This structure is used to preserve hidden and unknown fields.
-  private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-    return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseInputEntityDetails.Value.Name);
+  private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+    return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseInputEntityDetails.Value.Name);
   }
 
 }
@@ -1449,7 +1447,7 @@ namespace renbelia.hcx.migration.model {
 /**
  * <p>Nls10QueryMigrationResponseInputNetworks.
  */
-public sealed class Nls10QueryMigrationResponseInputNetworks : vmware.vapi.bindings.IStaticStructure {
+public sealed class Nls10QueryMigrationResponseInputNetworks : renbelia.vapi.bindings.IStaticStructure {
 #region properties
   /// <summary>
   /// A nullable bool lets an unset value be told apart from an explicit false, so null means the
@@ -1461,7 +1459,7 @@ public sealed class Nls10QueryMigrationResponseInputNetworks : vmware.vapi.bindi
   /// to it are seen on the next conversion.
   /// </summary>
   private System.Collections.Generic.List<renbelia.hcx.migration.model.Nls10QueryMigrationResponseInputNetworksTargetNetworks> targetNetworks;
-  private readonly vmware.vapi.data.StructValue __origStructValue;
+  private readonly renbelia.vapi.data.StructValue __origStructValue;
 
   /**
    * <p>Constructor which creates an empty structure with no value.
@@ -1470,7 +1468,7 @@ public sealed class Nls10QueryMigrationResponseInputNetworks : vmware.vapi.bindi
     __origStructValue = CreateEmptyStructValue();
   }
 
-  private Nls10QueryMigrationResponseInputNetworks(vmware.vapi.data.StructValue origStructValue) {
+  private Nls10QueryMigrationResponseInputNetworks(renbelia.vapi.data.StructValue origStructValue) {
     if (origStructValue == null) {
       throw new System.NullReferenceException();
     }
@@ -1516,19 +1514,19 @@ public sealed class Nls10QueryMigrationResponseInputNetworks : vmware.vapi.bindi
   /**
    * <p>Return the IDL type associated with this structure instance.
    *
-   * @return The {@link vmware.vapi.bindings.type.StructType} representing the IDL type associated
+   * @return The {@link renbelia.vapi.bindings.type.StructType} representing the IDL type associated
    *         with this structure instance.
    */
-  public vmware.vapi.bindings.type.StructType _GetType() {
+  public renbelia.vapi.bindings.type.StructType _GetType() {
     return StructDefinitions.nls10QueryMigrationResponseInputNetworks.Value;
   }
 
   /**
-   * <p>Return the {@link vmware.vapi.data.DataValue} representing this instance.
+   * <p>Return the {@link renbelia.vapi.data.DataValue} representing this instance.
    *
-   * @return {@link vmware.vapi.data.DataValue} corresponding to this instance.
+   * @return {@link renbelia.vapi.data.DataValue} corresponding to this instance.
    */
-  public vmware.vapi.data.StructValue _GetDataValue() {
+  public renbelia.vapi.data.StructValue _GetDataValue() {
     // Both network fields are written into the same reused template on each call.
     __origStructValue.SetField("retainMac", BindingsUtil.ToDataValue(this.retainMac, _GetType().GetField("retainMac")));
     __origStructValue.SetField("targetNetworks", BindingsUtil.ToDataValue(this.targetNetworks, _GetType().GetField("targetNetworks")));
@@ -1548,27 +1546,27 @@ public sealed class Nls10QueryMigrationResponseInputNetworks : vmware.vapi.bindi
 
   /**
    * <p>Checks whether the given class matches the type represented by this
-   * {@link vmware.vapi.bindings.IStructure} instance.
+   * {@link renbelia.vapi.bindings.IStructure} instance.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return A boolean value, <code>true</code> if the given class represents
-   *         the same type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         the same type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+  public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
   }
 
   /**
-   * <p>Converts this {@link vmware.vapi.bindings.IStructure} instance
-   * into a {@link vmware.vapi.bindings.IStructure} instance representing
+   * <p>Converts this {@link renbelia.vapi.bindings.IStructure} instance
+   * into a {@link renbelia.vapi.bindings.IStructure} instance representing
    * a VAPI structure type of the given class.
    *
-   * @param T A class which must extend {@link vmware.vapi.bindings.IStructure}
+   * @param T A class which must extend {@link renbelia.vapi.bindings.IStructure}
    * @return An instance of the class extending
-   *         {@link vmware.vapi.bindings.IStructure} which represents the same
-   *         type as the {@link vmware.vapi.bindings.IStructure} instance.
+   *         {@link renbelia.vapi.bindings.IStructure} which represents the same
+   *         type as the {@link renbelia.vapi.bindings.IStructure} instance.
    */
-  public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+  public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
     return BindingsUtil.ConvertTo<T>(this);
   }
 #endregion
@@ -1587,8 +1585,8 @@ public sealed class Nls10QueryMigrationResponseInputNetworks : vmware.vapi.bindi
 
   // Use origStructValue as the template when converting this structure to DataValue.
   // This structure is used to preserve hidden and unknown fields.
-  private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-    return new vmware.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseInputNetworks.Value.Name);
+  private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+    return new renbelia.vapi.data.StructValue(StructDefinitions.nls10QueryMigrationResponseInputNetworks.Value.Name);
   }
 
 }

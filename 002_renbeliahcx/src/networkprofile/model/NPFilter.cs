@@ -1,9 +1,9 @@
 using System;
 
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
-using vmware.vapi.data;
+using renbelia.vapi.data;
 
 
 namespace renbelia.hcx.networkprofile.model {
@@ -33,7 +33,7 @@ public sealed class NPFilter : IStaticStructure {
     public void SetFilter(NPFilterFilter filter) {
         this.filter = filter;
     }
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.NPFilter.Value;
     }
     public StructValue _GetDataValue() {

@@ -1,9 +1,9 @@
 using System;
 
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
-using vmware.vapi.data;
+using renbelia.vapi.data;
 
 
 namespace renbelia.hcx.networkprofile.model {
@@ -39,7 +39,7 @@ public sealed class NPFilterFilter : IStaticStructure {
     public void SetOwnedBySystem(bool? ownedBySystem) {
         this.ownedBySystem = ownedBySystem;
     }
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.NPFilterFilter.Value;
     }
     public StructValue _GetDataValue() {

@@ -1,7 +1,7 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.networkprofile.model {
 /// <summary>

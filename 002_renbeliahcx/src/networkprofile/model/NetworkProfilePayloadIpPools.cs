@@ -1,9 +1,9 @@
 using System;
 
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
-using vmware.vapi.data;
+using renbelia.vapi.data;
 
 
 namespace renbelia.hcx.networkprofile.model {
@@ -49,7 +49,7 @@ public sealed class NetworkProfilePayloadIpPools : IStaticStructure {
     public void SetVCenterInstanceUuid(string vCenterInstanceUuid) {
         this.vCenterInstanceUuid = vCenterInstanceUuid;
     }
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.networkProfilePayloadIpPools.Value;
     }
     public StructValue _GetDataValue() {

@@ -2,9 +2,9 @@ using System;
 
 using System.Collections.Generic;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
-using vmware.vapi.data;
+using renbelia.vapi.data;
 
 
 namespace renbelia.hcx.networkprofile.model {
@@ -73,7 +73,7 @@ public sealed class NetworkProfilePayloadIpScopes : IStaticStructure {
     public void SetSecondaryDns(string secondaryDns) {
         this.secondaryDns = secondaryDns;
     }
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.networkProfilePayloadIpScopes.Value;
     }
     public StructValue _GetDataValue() {

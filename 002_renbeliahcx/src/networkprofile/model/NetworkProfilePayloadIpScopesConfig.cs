@@ -2,9 +2,9 @@ using System;
 
 using System.Collections.Generic;
 
-using vmware.vapi.bindings;
+using renbelia.vapi.bindings;
 
-using vmware.vapi.data;
+using renbelia.vapi.data;
 
 
 namespace renbelia.hcx.networkprofile.model {
@@ -41,7 +41,7 @@ public sealed class NetworkProfilePayloadIpScopesConfig : IStaticStructure {
     public void SetIpPools(List<NetworkProfilePayloadIpPools> ipPools) {
         this.ipPools = ipPools;
     }
-    public vmware.vapi.bindings.type.StructType _GetType() {
+    public renbelia.vapi.bindings.type.StructType _GetType() {
         return StructDefinitions.networkProfilePayloadIpScopesConfig.Value;
     }
     public StructValue _GetDataValue() {

@@ -3,7 +3,7 @@ namespace renbelia.hcx.networkprofile.model {
     /// Binding for the tenant network record; each field maps one-to-one to a same-named entry in
     /// the VDCNetwork struct definition, and all fields are nullable strings with no checks on set.
     /// </summary>
-    public sealed class VDCNetwork : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure {
+    public sealed class VDCNetwork : renbelia.vapi.bindings.IStaticStructure, renbelia.vapi.bindings.IStructure {
         private string objectId;
         private string name;
         private string gatewayId;
@@ -19,7 +19,7 @@ namespace renbelia.hcx.networkprofile.model {
         /// Backing value that every serialization writes into, so fields not modeled here but
         /// present in a value received from the runtime survive a round trip.
         /// </summary>
-        private readonly vmware.vapi.data.StructValue __origStructValue;
+        private readonly renbelia.vapi.data.StructValue __origStructValue;
 
         public VDCNetwork() {
             // A new instance starts from an empty value carrying only the VDCNetwork type name,
@@ -31,7 +31,7 @@ namespace renbelia.hcx.networkprofile.model {
         /// Used when wrapping a value produced by the runtime; a null value is refused at once
         /// rather than failing later on first serialization.
         /// </summary>
-        private VDCNetwork(vmware.vapi.data.StructValue origStructValue) {
+        private VDCNetwork(renbelia.vapi.data.StructValue origStructValue) {
             if ((object) origStructValue == null) {
                 throw new System.NullReferenceException();
             }
@@ -127,7 +127,7 @@ namespace renbelia.hcx.networkprofile.model {
             this.orgName = orgName;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.VDCNetwork.Value;
         }
 
@@ -136,28 +136,28 @@ namespace renbelia.hcx.networkprofile.model {
         /// returned object is the same instance each time and reflects the current setters,
         /// including nulls.
         /// </summary>
-        public vmware.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("objectId", vmware.vapi.bindings.BindingsUtil
+        public renbelia.vapi.data.StructValue _GetDataValue() {
+            __origStructValue.SetField("objectId", renbelia.vapi.bindings.BindingsUtil
                 .ToDataValue(objectId, _GetType().GetField("objectId")));
-            __origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil
+            __origStructValue.SetField("name", renbelia.vapi.bindings.BindingsUtil
                 .ToDataValue(name, _GetType().GetField("name")));
-            __origStructValue.SetField("gatewayId", vmware.vapi.bindings.BindingsUtil
+            __origStructValue.SetField("gatewayId", renbelia.vapi.bindings.BindingsUtil
                 .ToDataValue(gatewayId, _GetType().GetField("gatewayId")));
-            __origStructValue.SetField("gatewayName", vmware.vapi.bindings.BindingsUtil
+            __origStructValue.SetField("gatewayName", renbelia.vapi.bindings.BindingsUtil
                 .ToDataValue(gatewayName, _GetType().GetField("gatewayName")));
-            __origStructValue.SetField("apiEndpoint", vmware.vapi.bindings.BindingsUtil
+            __origStructValue.SetField("apiEndpoint", renbelia.vapi.bindings.BindingsUtil
                 .ToDataValue(apiEndpoint, _GetType().GetField("apiEndpoint")));
-            __origStructValue.SetField("uiEndpoint", vmware.vapi.bindings.BindingsUtil
+            __origStructValue.SetField("uiEndpoint", renbelia.vapi.bindings.BindingsUtil
                 .ToDataValue(uiEndpoint, _GetType().GetField("uiEndpoint")));
-            __origStructValue.SetField("fenceMode", vmware.vapi.bindings.BindingsUtil
+            __origStructValue.SetField("fenceMode", renbelia.vapi.bindings.BindingsUtil
                 .ToDataValue(fenceMode, _GetType().GetField("fenceMode")));
-            __origStructValue.SetField("vdcId", vmware.vapi.bindings.BindingsUtil
+            __origStructValue.SetField("vdcId", renbelia.vapi.bindings.BindingsUtil
                 .ToDataValue(vdcId, _GetType().GetField("vdcId")));
-            __origStructValue.SetField("vdcName", vmware.vapi.bindings.BindingsUtil
+            __origStructValue.SetField("vdcName", renbelia.vapi.bindings.BindingsUtil
                 .ToDataValue(vdcName, _GetType().GetField("vdcName")));
-            __origStructValue.SetField("orgId", vmware.vapi.bindings.BindingsUtil
+            __origStructValue.SetField("orgId", renbelia.vapi.bindings.BindingsUtil
                 .ToDataValue(orgId, _GetType().GetField("orgId")));
-            __origStructValue.SetField("orgName", vmware.vapi.bindings.BindingsUtil
+            __origStructValue.SetField("orgName", renbelia.vapi.bindings.BindingsUtil
                 .ToDataValue(orgName, _GetType().GetField("orgName")));
             return __origStructValue;
         }
@@ -168,32 +168,32 @@ namespace renbelia.hcx.networkprofile.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : renbelia.vapi.bindings.IStructure {
             // Checks the type name stored in the backing value, not the runtime class, so it
             // follows whatever value was wrapped.
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : renbelia.vapi.bindings.IStructure {
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj) {
             // Equality and hashing are delegated together so that equal instances always hash
             // alike; change both or neither.
-            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
-        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
-            return new vmware.vapi.data.StructValue(StructDefinitions.VDCNetwork.Value.Name);
+        private static renbelia.vapi.data.StructValue CreateEmptyStructValue() {
+            return new renbelia.vapi.data.StructValue(StructDefinitions.VDCNetwork.Value.Name);
         }
     }
 }

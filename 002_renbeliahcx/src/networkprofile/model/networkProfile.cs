@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.networkprofile.model {
 
@@ -13,7 +13,7 @@ namespace renbelia.hcx.networkprofile.model {
     /// <remarks> Source interface <a href="com.vmware.hcx.networkprofile.model.NetworkProfile.html">com.vmware.hcx.networkprofile.model.NetworkProfile</a>.
     /// </remarks>
     public sealed class NetworkProfile
-        : vmware.vapi.bindings.IStaticStructure {
+        : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Fields hold the working values; they reach the wire only when _GetDataValue copies them

@@ -1,16 +1,16 @@
 using System;
 
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.networkprofile.model {
     /// <summary> Network profile backings. </summary>
     /// <remarks> Source interface <a href="com.vmware.hcx.networkprofile.model.NetworkProfile.Backings.html">com.vmware.hcx.networkprofile.model.NetworkProfile.Backings</a>.
     /// </remarks>
     public sealed class NetworkProfileBackings
-        : vmware.vapi.bindings.IStaticStructure {
+        : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// The four strings are sent under these exact field names; renaming one means the

@@ -1,16 +1,16 @@
 using System;
 
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.networkprofile.model {
     /// <summary> Network profile job result. </summary>
     /// <remarks> Source interface <a href="com.vmware.hcx.networkprofile.model.NetworkProfileJobResult.html">com.vmware.hcx.networkprofile.model.NetworkProfileJobResult</a>.
     /// </remarks>
     public sealed class NetworkProfileJobResult
-        : vmware.vapi.bindings.IStaticStructure {
+        : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Nullable flag: an unset value is distinct from false and converts to null.

@@ -1,16 +1,16 @@
 using System;
 
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.networkprofile.model {
     /// <summary> Network profile job result data. </summary>
     /// <remarks> Source interface <a href="com.vmware.hcx.networkprofile.model.NetworkProfileJobResult.Data.html">com.vmware.hcx.networkprofile.model.NetworkProfileJobResult.Data</a>.
     /// </remarks>
     public sealed class NetworkProfileJobResultData
-        : vmware.vapi.bindings.IStaticStructure {
+        : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Both identifiers are plain strings and are not checked for format here.

@@ -1,16 +1,16 @@
 using System;
 
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.networkprofile.model {
     /// <summary> Network profile IPRange. </summary>
     /// <remarks> Source interface <a href="com.vmware.hcx.networkprofile.model.NetworkProfile.Network.IPRanges.html">com.vmware.hcx.networkprofile.model.NetworkProfile.Network.IPRanges</a>.
     /// </remarks>
     public sealed class NetworkProfileNetworkIpRanges
-        : vmware.vapi.bindings.IStaticStructure {
+        : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Start and end are free strings; nothing here checks their format or that start comes

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.networkprofile.model {
 
@@ -13,7 +13,7 @@ namespace renbelia.hcx.networkprofile.model {
     /// <remarks> Source interface <a href="com.vmware.hcx.networkprofile.model.NetworkProfilePayload.html">com.vmware.hcx.networkprofile.model.NetworkProfilePayload</a>.
     /// </remarks>
     public sealed class NetworkProfilePayload
-        : vmware.vapi.bindings.IStaticStructure {
+        : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Request fields for creation; these reach the wire only when _GetDataValue copies them

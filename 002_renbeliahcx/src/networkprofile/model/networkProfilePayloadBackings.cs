@@ -1,16 +1,16 @@
 using System;
 
-using vmware.vapi.bindings;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.data;
 
-using vmware.vapi.bindings.type;
+using renbelia.vapi.bindings.type;
 
 namespace renbelia.hcx.networkprofile.model {
     /// <summary> Network Profile Backings. </summary>
     /// <remarks> Source interface <a href="com.vmware.hcx.networkprofile.model.NetworkProfilePayload.Backings.html">com.vmware.hcx.networkprofile.model.NetworkProfilePayload.Backings</a>.
     /// </remarks>
     public sealed class NetworkProfilePayloadBackings
-        : vmware.vapi.bindings.IStaticStructure {
+        : renbelia.vapi.bindings.IStaticStructure {
 
         /// <summary>
         /// Unlike the read-side backings record, this one also carries vCenterName; field order

@@ -1,8 +1,8 @@
 using System;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
-using vmware.vapi.core;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
+using renbelia.vapi.core;
 
 namespace renbelia.hcx.sentinel.model {
     /// <summary>

@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stream;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
-using vmware.vapi.protocol.client;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 namespace renbelia.hcx.sentinel.model {
     /// <summary>

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
-using vmware.vapi.core;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
+using renbelia.vapi.core;
 
 namespace renbelia.hcx.sentinel.util {
 

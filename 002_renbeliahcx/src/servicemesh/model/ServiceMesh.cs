@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using VAPI = vmware.vapi.bindings;
-using VDR = vmware.vapi.data;
+using VAPI = renbelia.vapi.bindings;
+using VDR = renbelia.vapi.data;
 
 namespace renbelia.hcx.servicemesh.model {
     /// <summary>

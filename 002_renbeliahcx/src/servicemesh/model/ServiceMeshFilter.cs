@@ -1,6 +1,6 @@
 using System;
-using VAPI = vmware.vapi.bindings;
-using VDR = vmware.vapi.data;
+using VAPI = renbelia.vapi.bindings;
+using VDR = renbelia.vapi.data;
 
 namespace renbelia.hcx.servicemesh.model {
     /// <summary>

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 using renbelia.hcx.servicemesh.model;
 
@@ -114,7 +114,7 @@ namespace renbelia.hcx.servicemesh.model {
             this.status = status;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.serviceMeshGetResponse.Value;
         }
 
@@ -125,31 +125,31 @@ namespace renbelia.hcx.servicemesh.model {
         /// </summary>
         public StructValue _GetDataValue() {
             __origStructValue.SetField("serviceMeshId",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     serviceMeshId, _GetType().GetField("serviceMeshId")));
             __origStructValue.SetField("name",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     name, _GetType().GetField("name")));
             __origStructValue.SetField("switchPairCount",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     switchPairCount, _GetType().GetField("switchPairCount")));
             __origStructValue.SetField("wanoptConfig",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     wanoptConfig, _GetType().GetField("wanoptConfig")));
             __origStructValue.SetField("services",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     services, _GetType().GetField("services")));
             __origStructValue.SetField("computeProfiles",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     computeProfiles, _GetType().GetField("computeProfiles")));
             __origStructValue.SetField("state",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     state, _GetType().GetField("state")));
             __origStructValue.SetField("lastTaskDetails",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     lastTaskDetails, _GetType().GetField("lastTaskDetails")));
             __origStructValue.SetField("status",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     status, _GetType().GetField("status")));
             return __origStructValue;
         }
@@ -167,12 +167,12 @@ namespace renbelia.hcx.servicemesh.model {
         /// setters run.
         /// </summary>
         public bool _HasTypeNameOf<T>() where T : IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         public T _ConvertTo<T>() where T : IStructure
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>((IStructure)this);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>((IStructure)this);
         }
 
         /// <summary>
@@ -180,11 +180,11 @@ namespace renbelia.hcx.servicemesh.model {
         /// other.
         /// </summary>
         public override bool Equals(Object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual((IStaticStructure)this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode((IStaticStructure)this);
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace renbelia.hcx.servicemesh.model {
         /// </summary>
         public override string ToString()
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue() {

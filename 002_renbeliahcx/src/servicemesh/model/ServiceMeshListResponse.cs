@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 using renbelia.hcx.servicemesh.model;
 
@@ -43,7 +43,7 @@ namespace renbelia.hcx.servicemesh.model {
             this.items = items;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.serviceMeshListResponse.Value;
         }
 
@@ -53,7 +53,7 @@ namespace renbelia.hcx.servicemesh.model {
         /// </summary>
         public StructValue _GetDataValue() {
             __origStructValue.SetField("items",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     items, _GetType().GetField("items")));
             return __origStructValue;
         }
@@ -66,25 +66,25 @@ namespace renbelia.hcx.servicemesh.model {
         }
 
         public bool _HasTypeNameOf<T>() where T : IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         public T _ConvertTo<T>() where T : IStructure
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>((IStructure)this);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>((IStructure)this);
         }
 
         public override bool Equals(Object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual((IStaticStructure)this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode((IStaticStructure)this);
         }
 
         public override string ToString()
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue() {

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 using renbelia.hcx.servicemesh.model;
 
@@ -62,7 +62,7 @@ namespace renbelia.hcx.servicemesh.model {
             this.errors = errors;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.serviceMeshPostResponse.Value;
         }
 
@@ -72,13 +72,13 @@ namespace renbelia.hcx.servicemesh.model {
         /// </summary>
         public StructValue _GetDataValue() {
             __origStructValue.SetField("data",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     data, _GetType().GetField("data")));
             __origStructValue.SetField("warnings",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     warnings, _GetType().GetField("warnings")));
             __origStructValue.SetField("errors",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     errors, _GetType().GetField("errors")));
             return __origStructValue;
         }
@@ -91,25 +91,25 @@ namespace renbelia.hcx.servicemesh.model {
         }
 
         public bool _HasTypeNameOf<T>() where T : IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         public T _ConvertTo<T>() where T : IStructure
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>((IStructure)this);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>((IStructure)this);
         }
 
         public override bool Equals(Object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual((IStaticStructure)this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode((IStaticStructure)this);
         }
 
         public override string ToString()
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue() {

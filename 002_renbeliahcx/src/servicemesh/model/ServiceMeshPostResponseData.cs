@@ -1,8 +1,8 @@
 using System;
 
-using vmware.vapi.bindings;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 using renbelia.hcx.servicemesh.model;
 
@@ -53,7 +53,7 @@ namespace renbelia.hcx.servicemesh.model {
             this.serviceMeshId = serviceMeshId;
         }
 
-        public vmware.vapi.bindings.type.StructType _GetType() {
+        public renbelia.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.serviceMeshPostResponseData.Value;
         }
 
@@ -62,10 +62,10 @@ namespace renbelia.hcx.servicemesh.model {
         /// </summary>
         public StructValue _GetDataValue() {
             __origStructValue.SetField("interconnectTaskId",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     interconnectTaskId, _GetType().GetField("interconnectTaskId")));
             __origStructValue.SetField("serviceMeshId",
-                                    vmware.vapi.bindings.BindingsUtil.ToDataValue(
+                                    renbelia.vapi.bindings.BindingsUtil.ToDataValue(
                                     serviceMeshId, _GetType().GetField("serviceMeshId")));
             return __origStructValue;
         }
@@ -78,25 +78,25 @@ namespace renbelia.hcx.servicemesh.model {
         }
 
         public bool _HasTypeNameOf<T>() where T : IStructure {
-            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         public T _ConvertTo<T>() where T : IStructure
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>((IStructure)this);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertTo<T>((IStructure)this);
         }
 
         public override bool Equals(Object obj) {
-            return vmware.vapi.bindings.BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return renbelia.vapi.bindings.BindingsUtil.AreEqual((IStaticStructure)this, obj);
         }
 
         public override int GetHashCode() {
-            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return renbelia.vapi.bindings.BindingsUtil.ComputeHashCode((IStaticStructure)this);
         }
 
         public override string ToString()
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return renbelia.vapi.bindings.BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue() {

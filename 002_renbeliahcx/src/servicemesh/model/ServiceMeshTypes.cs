@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Security;
-using VAPI = vmware.vapi.bindings;
-using VDR = vmware.vapi.data;
+using VAPI = renbelia.vapi.bindings;
+using VDR = renbelia.vapi.data;
 
 
 namespace renbelia.hcx.servicemesh.model {

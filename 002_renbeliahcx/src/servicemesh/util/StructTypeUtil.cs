@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using VapiBindings = vmware.vapi.bindings;
+using VapiBindings = renbelia.vapi.bindings;
 
 
 namespace renbelia.hcx.servicemesh.util {
@@ -21,47 +21,47 @@ namespace renbelia.hcx.servicemesh.util {
             }
             // Each entry reads its lazy StructType value, so calling this forces creation of every
             // listed type.
-            Add(mapping, "com.vmware.hcx.servicemesh.model.error",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.error",
                 model.StructDefinitions.error.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.error_response",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.error_response",
                 model.StructDefinitions.errorResponse.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.last_task_details",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.last_task_details",
                 model.StructDefinitions.lastTaskDetails.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service",
                 model.StructDefinitions.service.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service_mesh",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service_mesh",
                 model.StructDefinitions.serviceMesh.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service_mesh_compute_profile",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service_mesh_compute_profile",
                 model.StructDefinitions.serviceMeshComputeProfile.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service_mesh_compute_profile_network",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service_mesh_compute_profile_network",
                 model.StructDefinitions.serviceMeshComputeProfileNetwork.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service_mesh_filter",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service_mesh_filter",
                 model.StructDefinitions.serviceMeshFilter.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service_mesh_filter_filter",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service_mesh_filter_filter",
                 model.StructDefinitions.serviceMeshFilterFilter.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service_mesh_get_response",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service_mesh_get_response",
                 model.StructDefinitions.serviceMeshGetResponse.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service_mesh_get_response_status",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service_mesh_get_response_status",
                 model.StructDefinitions.serviceMeshGetResponseStatus.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service_mesh_get_response_status_services",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service_mesh_get_response_status_services",
                 model.StructDefinitions.serviceMeshGetResponseStatusServices.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service_mesh_list_response",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service_mesh_list_response",
                 model.StructDefinitions.serviceMeshListResponse.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service_mesh_post_response",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service_mesh_post_response",
                 model.StructDefinitions.serviceMeshPostResponse.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.service_mesh_post_response_data",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.service_mesh_post_response_data",
                 model.StructDefinitions.serviceMeshPostResponseData.Value);
             // The member is named switch_ because switch is a C# keyword; the canonical name keeps
             // the plain form.
-            Add(mapping, "com.vmware.hcx.servicemesh.model.switch",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.switch",
                 model.StructDefinitions.switch_.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.switch_host",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.switch_host",
                 model.StructDefinitions.switchHost.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.switch_pair",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.switch_pair",
                 model.StructDefinitions.switchPair.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.wanopt_config",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.wanopt_config",
                 model.StructDefinitions.wanoptConfig.Value);
-            Add(mapping, "com.vmware.hcx.servicemesh.model.warning",
+            Add(mapping, "com.renbelia.hcx.servicemesh.model.warning",
                 model.StructDefinitions.warning.Value);
         }
 

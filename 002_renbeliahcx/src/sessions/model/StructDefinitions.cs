@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings.type;
-using vmware.vapi.data;
+using renbelia.vapi.bindings.type;
+using renbelia.vapi.data;
 
 
 
