@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using renbelia.hcx.migration.model;
-using renbelia.hcx.migration.vmconfig;
-using renbelia.hcx.vcexplorer.vm.model;
 using RenbeLia.VimAutomation.Hcx.Interop.V1;
 using RenbeLia.VimAutomation.Hcx.Types.V1;
 using System.Collections.Generic;

@@ -24,7 +24,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1
       /// Without a known state, the VM is taken as powered off and has no networks.
       /// </summary>
       public HCXVMImpl(string id, string href, string name, HCXSite site, HcxClient client)
-         : this(id, href, name, PowerState.PoweredOff, null, site, client)
+         : this(id, href, name, Types.V1.PowerState.PoweredOff, null, site, client)
       {
       }
 

@@ -1,5 +1,6 @@
 using RenbeLia.VimAutomation.Cis.Core.Interop.V1;
 using RenbeLia.VimAutomation.Hcx.Interop.V1;
+using RenbeLia.VimAutomation.Hcx.Interop.V1.Service;
 using RenbeLia.VimAutomation.Hcx.Impl.V1.Service;
 using RenbeLia.VimAutomation.Cis.Core.Util10;
 

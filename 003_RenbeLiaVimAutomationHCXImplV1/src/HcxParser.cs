@@ -4,7 +4,6 @@ using System.Linq;
 using renbelia.vapi.bindings.type;
 using renbelia.vapi.data;
 using renbelia.vapi.inner.protocol.client.rest;
-using renbelia.vapi.inner.protocol.client.rpc;
 using renbelia.vapi.std;
 using renbelia.vapi.std.errors;
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using renbelia.hcx.interconnecttask.model;
 using RenbeLia.VimAutomation.Hcx.Interop.V1;
 using RenbeLia.VimAutomation.Hcx.Types.V1;
+using TaskStep = renbelia.hcx.interconnecttask.model.TaskStep;
 
 namespace RenbeLia.VimAutomation.Hcx.Impl.V1
 {

@@ -4,6 +4,7 @@ using RenbeLia.VimAutomation.Hcx.Types.V1;
 using renbelia.hcx.appliance.model;
 using renbelia.hcx.interconnectappliance.model;
 using renbelia.hcx.l2extension.model;
+using Appliance = renbelia.hcx.interconnectappliance.model.Appliance;
 using System.Collections.Generic;
 using System.Linq;
 

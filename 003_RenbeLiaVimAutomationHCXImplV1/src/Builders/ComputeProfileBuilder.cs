@@ -36,9 +36,9 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
          try
          {
             ValidateServerObject(resource);
-            List<Service> services = resource.GetServices();
+            List<renbelia.hcx.computeprofile.model.Service> services = resource.GetServices();
             List<InterconnectServiceType?> InterconnectServices = new List<InterconnectServiceType?>();
-            foreach (Service service in services)
+            foreach (renbelia.hcx.computeprofile.model.Service service in services)
             {
                // An unrecognised service name may convert to null, which is why the list holds
                // nullable values.

@@ -7,6 +7,7 @@ using RenbeLia.VimAutomation.Hcx.Interop.V1;
 using renbelia.hcx.interconnectappliance.model;
 using renbelia.hcx.inventory.model;
 using renbelia.hcx.appliance.model;
+using Appliance = renbelia.hcx.interconnectappliance.model.Appliance;
 using Strings = RenbeLia.VimAutomation.Hcx.Impl.Resources.Strings;
 
 namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using RenbeLia.VimAutomation.Cis.Core.Util.Serialization;
 using RenbeLia.VimAutomation.Hcx.Interop.V1;
 using RenbeLia.VimAutomation.Hcx.Types.V1;
 using renbelia.hcx.networkprofile.model;

@@ -37,8 +37,8 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
 
             // Both sites are built before the networks because each network is bound to its own
             // side's site.
-            var destSite = SiteBuilder.FromL2RequestSource(item.GetDestination());
-            var sourceSite = SiteBuilder.FromL2RequestSource(item.GetSource());
+            var destSite = SiteBuilder.FromL2RequestSource(item.GetDestination(), false);
+            var sourceSite = SiteBuilder.FromL2RequestSource(item.GetSource(), true);
 
             HCXAppliance appliance = null;
             if (item.GetSourceAppliance() != null)
@@ -74,8 +74,8 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
          }
          catch (ArgumentException e)
          {
-            // Rethrown without a type name, unlike the other builders.
-            throw ArgumentToCisException(e);
+            // Rethrown naming HCXNetworkExtension, like the other builders.
+            throw ArgumentToCisException(e, nameof(HCXNetworkExtension));
          }
       }
 

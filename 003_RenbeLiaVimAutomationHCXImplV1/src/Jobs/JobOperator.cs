@@ -38,7 +38,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Jobs
 
       public virtual Object GetJobResult()
       {
-         return GetJobResult();
+         return Job;
       }
 
       public Boolean GetUpdatedIsDone()

@@ -23,6 +23,14 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
    using ComputeProfileClient = renbelia.hcx.computeprofile.ComputeProfile;
    using ServiceMeshClient = renbelia.hcx.servicemesh.ServiceMesh;
+   using Compute = renbelia.hcx.computeprofile.model.Compute;
+   using ComputeProfile = renbelia.hcx.computeprofile.model.ComputeProfile;
+   using DeploymentContainer = renbelia.hcx.computeprofile.model.DeploymentContainer;
+   using Storage = renbelia.hcx.computeprofile.model.Storage;
+   using ServiceMesh = renbelia.hcx.servicemesh.model.ServiceMesh;
+   using ServiceMeshComputeProfile = renbelia.hcx.servicemesh.model.ServiceMeshComputeProfile;
+   using ServiceMeshComputeProfileNetwork = renbelia.hcx.servicemesh.model.ServiceMeshComputeProfileNetwork;
+   using WanoptConfig = renbelia.hcx.servicemesh.model.WanoptConfig;
    using ErrorCategory = RenbeLia.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 
 

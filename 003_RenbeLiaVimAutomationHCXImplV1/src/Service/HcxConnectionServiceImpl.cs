@@ -8,9 +8,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
    using renbelia.vapi.bindings;
    using renbelia.vapi.core;
    using renbelia.vapi.data;
-   using renbelia.vapi.dsig;
    using renbelia.vapi.inner.protocol.client.rest;
-   using renbelia.vapi.inner.protocol.client.rpc;
    using renbelia.vapi.inner.protocol.common;
    using renbelia.vapi.inner.protocol.common.json;
    using renbelia.vapi.protocol.client.http;
@@ -20,13 +18,11 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
    using RenbeLia.VimAutomation.Cis.Core.Interop.V1;
    using RenbeLia.VimAutomation.Cis.Core.Interop.V1.Service;
    using RenbeLia.VimAutomation.Cis.Core.Types.V1;
-   using RenbeLia.VimAutomation.Cis.Core.Types.V1.ErrorHandling;
    using RenbeLia.VimAutomation.Cis.Core.Util10.Service;
    using RenbeLia.VimAutomation.Common.Interop.V1.Certificate;
    using RenbeLia.VimAutomation.Hcx.Impl.Resources;
    using RenbeLia.VimAutomation.Hcx.Interop.V1.Service;
    using RenbeLia.VimAutomation.Sdk.Interop.V1;
-   using RenbeLia.VimAutomation.Sdk.Interop.V1.Metrics;
    using RenbeLia.VimAutomation.Sdk.Types.V1.ErrorHandling;
    using RenbeLia.VimAutomation.Sdk.Util10;
 

@@ -9,7 +9,7 @@ using RenbeLia.VimAutomation.Cis.Core.Types.V1;
 using RenbeLia.VimAutomation.Hcx.Interop.V1.Service;
 using RenbeLia.VimAutomation.Hcx.Common.Util1;
 using RenbeLia.VimAutomation.Hcx.Impl.V1.Builders;
-using RenbeLia.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using static RenbeLia.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using renbelia.hcx.migration.model;
 
 namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service

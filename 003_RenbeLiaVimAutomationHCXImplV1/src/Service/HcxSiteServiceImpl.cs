@@ -5,7 +5,7 @@ using RenbeLia.VimAutomation.Hcx.Impl.V1.Builders;
 using RenbeLia.VimAutomation.Hcx.Interop.V1;
 using RenbeLia.VimAutomation.Hcx.Interop.V1.Service;
 using RenbeLia.VimAutomation.Hcx.Types.V1;
-using RenbeLia.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using static RenbeLia.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using RenbeLia.VimAutomation.Sdk.Util10;
 using System;
 using System.Collections.Generic;
@@ -158,7 +158,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
          // The url filter runs after every pairing has been built, so a pairing that fails to
          // build is reported even if its url would not match.
-         return ServiceCallResultImpl<IEnumerable<HCXSitePairing>>.FromResultWithExceptions(sitePairings.ApplyFilter("Url", url),
+         return ServiceCallResultImpl<IEnumerable<HCXSitePairing>>.FromResultWithExceptions(sitePairings.ApplyFilter("Url", url, false),
             exceptions);
       }
       public ServiceCallResult<HCXSite> GetSourceSite()

@@ -1,5 +1,4 @@
-using vmware.vapi.inner.protocol.client.rpc;
-using vmware.vapi.inner.protocol.client.rest;
+using renbelia.vapi.inner.protocol.client.rest;
 using System.Collections.Generic;
 
 namespace RenbeLia.VimAutomation.Cis.Core.Impl.V1.Service

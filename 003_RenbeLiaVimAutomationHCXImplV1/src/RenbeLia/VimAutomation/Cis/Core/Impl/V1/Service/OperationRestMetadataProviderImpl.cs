@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.inner.protocol.client.rest;
+using renbelia.vapi.inner.protocol.client.rest;
 
 namespace RenbeLia.VimAutomation.Cis.Core.Impl.V1.Service
 {

@@ -1,7 +1,6 @@
 using System;
-using vmware.vapi.inner.protocol.client.rest;
-using vmware.vapi.inner.protocol.client.rpc;
-using vmware.vapi.metadata.metamodel;
+using renbelia.vapi.inner.protocol.client.rest;
+using renbelia.vapi.metadata.metamodel;
 using System.Collections.Generic;
 
 namespace RenbeLia.VimAutomation.Cis.Core.Impl.V1.Service
