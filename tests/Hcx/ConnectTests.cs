@@ -2,8 +2,7 @@ using RenbeLia.VimAutomation.Cis.Core.Types.V1;
 
 namespace Tests.Hcx
 {
-   [Collection("hcx")]
-   public class ConnectTests
+   public class ConnectTests : IClassFixture<HcxFixture>
    {
       private readonly HcxFixture hcx;
 

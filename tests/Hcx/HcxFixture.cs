@@ -8,7 +8,7 @@ using RenbeLia.VimAutomation.Hcx.Interop.V1;
 
 namespace Tests.Hcx
 {
-   /// <summary>The HCX manager stand-in on a free loopback port, and connections made the way the host makes them.</summary>
+   /// <summary>An HCX manager stand-in of its own for each test class (IClassFixture), and connections made the way the host makes them.</summary>
    public sealed class HcxFixture : IDisposable
    {
       public const string User = "admin";
@@ -41,7 +41,4 @@ namespace Tests.Hcx
          public bool ValidateServerCertificate(Uri uri, X509Certificate2 certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors) => true;
       }
    }
-
-   [CollectionDefinition("hcx")]
-   public class HcxCollection : ICollectionFixture<HcxFixture> { }
 }
