@@ -39,12 +39,12 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             // reports done.
             timeoutInMilliseconds = timeoutInMilliseconds ?? Int64.MaxValue;
             var elapsedTime = DateTime.Now.Subtract(startTime);
-            var jobOperators = JobOperatorFactory.CreateOperators(jobs);
+            var jobOperators = JobOperatorFactory.CreateOperators(jobs)?.ToList();
             try
 
             {
-                // Any() stops at the first job still running, so finished jobs are re-polled every
-                // pass until all are done. The timeout is checked only once per pass, so waiting
+                // Any() stops at the first job still running; finished jobs are not queried again.
+                // The timeout is checked only once per pass, so waiting
                 // can run past it by up to one sleep plus one polling round.
                 while ((timeoutInMilliseconds > elapsedTime.TotalMilliseconds) &&
                        (jobOperators.Any(op => !op.GetUpdatedIsDone())))
