@@ -51,7 +51,9 @@ public static class Appliance
                 var appliances = J.A(body["appliances"]).ToList();
                 string error = site == null || (bool?)site["isLocal"] == true ? "unknown destination cloud" :
                     appliances.Count == 0 ? "no appliances to deploy" :
-                    appliances.Any(a => string.IsNullOrEmpty((string)a["applianceType"])) ? "applianceType is required" : null;
+                    appliances.Any(a => string.IsNullOrEmpty((string)a["applianceType"])) ? "applianceType is required" :
+                    appliances.Select(a => (string)a["applianceName"]).FirstOrDefault(n => n != null && s.List("fleetAppliances").Any(x => (string)x["applianceName"] == n))
+                        is string taken ? "appliance name " + taken + " is already in use" : null;
                 if (error != null) return J.Reply(new JsonObject { ["success"] = false, ["reason"] = error });
                 var job = s.NewWork("DeployAppliance");
                 foreach (var a in appliances)
@@ -74,7 +76,8 @@ public static class Appliance
 
         MapAction(app, s, "/remove", "RemoveAppliance", (a, body) => { s.List("fleetAppliances").Remove(a); return null; });
         MapAction(app, s, "/forcesync", "ForceSyncAppliance", (a, body) => null);
-        MapAction(app, s, "/redeploy", "RedeployAppliance", (a, body) => null);
+        // A redeployed appliance is DEPLOYING again (its tunnel down in metrics/fleet) until the job is done.
+        MapAction(app, s, "/redeploy", "RedeployAppliance", (a, body) => null, (a, job) => a["x-job"] = job.Id);
 
         app.MapPost(Hcx + "/settings", async (HttpContext c) =>
         {
@@ -104,8 +107,9 @@ public static class Appliance
         });
     }
 
-    /// <summary>POST service/hcx/{path} with {applianceId, orgUrl, force}: a job on a known appliance, else success false.</summary>
-    private static void MapAction(WebApplication app, State s, string path, string jobType, Func<JsonObject, JsonNode, string> act)
+    /// <summary>POST service/hcx/{path} with {applianceId, orgUrl, force}: a job on a known appliance (started sees it), else success false.</summary>
+    private static void MapAction(WebApplication app, State s, string path, string jobType, Func<JsonObject, JsonNode, string> act,
+        Action<JsonObject, Work> started = null)
     {
         app.MapPost(Hcx + path, async (HttpContext c) =>
         {
@@ -115,7 +119,9 @@ public static class Appliance
                 var a = s.List("fleetAppliances").OfType<JsonObject>().FirstOrDefault(x => (string)x["applianceId"] == (string)body["applianceId"]);
                 var error = a == null ? "unknown appliance " + body["applianceId"] : act(a, body);
                 if (error != null) return J.Reply(new JsonObject { ["success"] = false, ["reason"] = error });
-                return J.Reply(new JsonObject { ["jobId"] = s.NewWork(jobType, (string)a["applianceId"]).Id, ["success"] = true });
+                var job = s.NewWork(jobType, (string)a["applianceId"]);
+                started?.Invoke(a, job);
+                return J.Reply(new JsonObject { ["jobId"] = job.Id, ["success"] = true });
             }
         });
     }

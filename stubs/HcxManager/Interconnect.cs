@@ -9,20 +9,20 @@ public static class Interconnect
 
     public static void Map(WebApplication app, State s)
     {
-        app.MapGet(Path, () => { lock (s.Lock) return J.Reply(J.Items(s.List("interconnectAppliances"))); });
+        app.MapGet(Path, () => { lock (s.Lock) return J.Reply(J.Items(Refreshed(s))); });
 
         app.MapPost(Path + "/query", async (HttpContext c) =>
         {
             var f = (await J.Body(c))["filter"];
             string mesh = (string)f?["serviceMeshId"], type = (string)f?["applianceType"], endpoint = (string)f?["endpointId"];
             lock (s.Lock)
-                return J.Reply(J.Items(s.List("interconnectAppliances").Where(a =>
+                return J.Reply(J.Items(Refreshed(s).Where(a =>
                     (mesh == null || (string)a["serviceMeshId"] == mesh) && (type == null || (string)a["applianceType"] == type) &&
                     (endpoint == null || (string)a["endpointId"] == endpoint))));
         });
 
         MapAction(app, s, "forceSync", (a, force) => null);
-        MapAction(app, s, "redeploy", (a, force) => null);
+        MapAction(app, s, "redeploy", (a, force) => null, tunnelsDown: true);
         MapAction(app, s, "upgrade", (a, force) =>
         {
             var update = a["updateInfo"];
@@ -45,6 +45,8 @@ public static class Interconnect
                 if (string.IsNullOrEmpty(name) && (credentials == null || credentials.Count == 0 ||
                     credentials.Any(x => string.IsNullOrEmpty((string)x["username"]) || string.IsNullOrEmpty((string)x["password"]))))
                     return J.Error(400, "an appliance name or credentials with user name and password are required");
+                if (!string.IsNullOrEmpty(name) && s.List("interconnectAppliances").Any(x => x != a && (string)x["applianceName"] == name))
+                    return J.Error(400, "appliance name " + name + " is already in use");
                 if (!string.IsNullOrEmpty(name)) a["applianceName"] = name;
                 return Started(s, "UPDATE_APPLIANCE", applianceId);
             }
@@ -58,14 +60,33 @@ public static class Interconnect
         });
     }
 
+    /// <summary>The appliances, with the tunnels of one being redeployed DOWN until its task is done.</summary>
+    private static JsonArray Refreshed(State s)
+    {
+        foreach (var a in s.List("interconnectAppliances").Where(a => a["x-task"] != null))
+        {
+            var up = s.Done(s.Works[(string)a["x-task"]]) ? "UP" : "DOWN";
+            a["status"] = new JsonObject { ["summary"] = new JsonObject
+            {
+                ["overallStatus"] = up, ["transportSummary"] = new JsonArray(new JsonObject { ["aggregatedTunnelStatus"] = up })
+            } };
+        }
+        return s.List("interconnectAppliances");
+    }
+
     private static JsonObject Find(State s, string id) =>
         s.Find("interconnectAppliances", "applianceId", id);
 
-    private static IResult Started(State s, string type, string applianceId) =>
-        J.Reply(J.Data(new JsonObject { ["interconnectTaskId"] = s.NewWork(type, applianceId).Id, ["applianceId"] = applianceId }));
+    private static IResult Started(State s, string type, string applianceId) => Started(s, type, applianceId, out _);
 
-    /// <summary>POST …/appliances/{applianceId}/{action}?force=&local= : a task on a known appliance.</summary>
-    private static void MapAction(WebApplication app, State s, string action, Func<JsonObject, bool, string> act)
+    private static IResult Started(State s, string type, string applianceId, out Work task)
+    {
+        task = s.NewWork(type, applianceId);
+        return J.Reply(J.Data(new JsonObject { ["interconnectTaskId"] = task.Id, ["applianceId"] = applianceId }));
+    }
+
+    /// <summary>POST …/appliances/{applianceId}/{action}?force=&local= : a task on a known appliance (its tunnels down while it runs if tunnelsDown).</summary>
+    private static void MapAction(WebApplication app, State s, string action, Func<JsonObject, bool, string> act, bool tunnelsDown = false)
     {
         app.MapPost(Path + "/{applianceId}/" + action, (string applianceId, HttpContext c) =>
         {
@@ -74,7 +95,10 @@ public static class Interconnect
                 var a = Find(s, applianceId);
                 if (a == null) return J.Error(404, "unknown appliance " + applianceId);
                 var error = act(a, string.Equals(c.Request.Query["force"], "true", StringComparison.OrdinalIgnoreCase));
-                return error != null ? J.Error(400, error) : Started(s, action.ToUpperInvariant() + "_APPLIANCE", applianceId);
+                if (error != null) return J.Error(400, error);
+                var started = Started(s, action.ToUpperInvariant() + "_APPLIANCE", applianceId, out var task);
+                if (tunnelsDown) a["x-task"] = task.Id;
+                return started;
             }
         });
     }

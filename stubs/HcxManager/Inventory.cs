@@ -98,9 +98,13 @@ public static class Inventory
         {
             lock (s.Lock)
             {
+                // A network is reachable from the computes on its switch.
+                var networkDvs = network == null ? null
+                    : (string)s.SiteList((string)s.LocalSite["endpointId"], "networks").FirstOrDefault(n => (string)n["entity_id"] == network)?["switch"]?["id"];
                 var computes = new JsonObject();
                 foreach (var kind in new[] { "clusters", "resourcePools", "hosts" })
-                    computes[kind] = J.Arr(s.Inv["vc"]["computes"][kind].AsArray().Where(x => dvs == null || J.Strings(x["x-dvs"]).Contains(dvs)));
+                    computes[kind] = J.Arr(s.Inv["vc"]["computes"][kind].AsArray().Where(x => (dvs == null || J.Strings(x["x-dvs"]).Contains(dvs)) &&
+                        (network == null || J.Strings(x["x-dvs"]).Contains(networkDvs))));
                 return J.Reply(computes);
             }
         });
@@ -132,7 +136,7 @@ public static class Inventory
                     ["rows"] = new JsonArray(fleet.Where(a => (string)a["applianceType"] == type).Select(a => (JsonNode)new JsonObject
                     {
                         ["applianceId"] = (string)a["applianceId"], ["applianceName"] = (string)a["applianceName"],
-                        ["statistics"] = new JsonObject { ["tunnelStatus"] = (string)a["state"]?[0]?["state"] == "DEPLOYED" ? "UP" : "DOWN" }
+                        ["statistics"] = new JsonObject { ["tunnelStatus"] = (string)a["state"]?[0]?["state"] == "DEPLOYED" ? "up" : "down" }
                     }).ToArray())
                 };
                 var item = new JsonObject { ["cloudGateway"] = Rows("GATEWAY"), ["l2c"] = Rows("L2C_HT") };

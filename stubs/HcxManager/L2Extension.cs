@@ -27,14 +27,16 @@ public static class L2Extension
                 var local = s.LocalSite;
                 var dstId = (string)r["destination"]?["endpointId"];
                 var dst = s.Site(dstId);
-                var appliance = s.List("fleetAppliances").FirstOrDefault(a => (string)a["applianceId"] == (string)r["sourceAppliance"]?["applianceId"]);
+                // An L2 concentrator of the fleet (L2C_HT) or of a service mesh (L2_CONCENTRATOR).
+                var appliance = s.List("fleetAppliances").Concat(s.List("interconnectAppliances")).FirstOrDefault(a =>
+                    (string)a["applianceId"] == (string)r["sourceAppliance"]?["applianceId"] && (string)a["applianceType"] is "L2C_HT" or "L2_CONCENTRATOR");
                 var network = s.SiteList((string)local["endpointId"], "networks").FirstOrDefault(n => (string)n["entity_id"] == (string)r["sourceNetwork"]?["networkId"]);
                 var gatewayId = (string)r["destinationNetwork"]?["gatewayId"];
                 var gateway = s.SiteList(dstId, "gateways").FirstOrDefault(g => (string)g["objectId"] == gatewayId);
                 string error =
                     r["vcGuid"] != null && (string)r["vcGuid"] != (string)local["resourceId"] ? "vcGuid is not the local vCenter" :
                     dst == null || (bool?)dst["isLocal"] == true ? "unknown destination site " + dstId :
-                    appliance == null || (string)appliance["applianceType"] != "L2C_HT" ? "unknown network extension appliance " + r["sourceAppliance"]?["applianceId"] :
+                    appliance == null ? "unknown network extension appliance " + r["sourceAppliance"]?["applianceId"] :
                     network == null ? "unknown source network " + r["sourceNetwork"]?["networkId"] :
                     gatewayId != null && gateway == null ? "unknown gateway " + gatewayId + " at the destination site" :
                     string.IsNullOrEmpty((string)r["gateway"]) || string.IsNullOrEmpty((string)r["netmask"]) ? "gateway and netmask are required" :

@@ -28,7 +28,9 @@ public static class Migration
         });
     }
 
-    private static JsonObject Find(State s, string id) => s.Find("migrations", "migrationId", id);
+    /// <summary>The migration with this id, or null (also once deleted).</summary>
+    private static JsonObject Find(State s, string id) =>
+        s.Find("migrations", "migrationId", id) is { } m && (bool?)m["isDeleted"] != true ? m : null;
 
     /// <summary>The VM the input names at its source site (by id or href), or null.</summary>
     private static JsonNode Vm(State s, JsonNode input) =>
@@ -150,6 +152,7 @@ public static class Migration
         {
             var progress = s.Elapsed(DateTime.Parse((string)m["x-start"], null, System.Globalization.DateTimeStyles.RoundtripKind));
             var details = m["migrationInfo"]["progressDetails"];
+            if (progress >= 100 && Waiting(m["input"]["schedule"])) progress = 99;
             details["progressPercentage"] = progress;
             if (progress < 100) continue;
             m["state"] = "MIGRATE_SUCCESS";
@@ -162,6 +165,14 @@ public static class Migration
             vm["x-containers"] = J.Strs(input["placement"].AsArray().Select(p => (string)p["containerId"]));
             to.Add(vm);
         }
+    }
+
+    /// <summary>A scheduled switchover (wall-clock fields of the caller plus timezoneOffset in minutes) whose window has not opened yet.</summary>
+    private static bool Waiting(JsonNode schedule)
+    {
+        if ((bool?)schedule?["scheduledFailover"] != true || (int?)schedule["startYear"] is not int year) return false;
+        var start = new DateTime(year, (int)schedule["startMonth"], (int)schedule["startDay"], (int)schedule["startHour"], (int)schedule["startMinute"], 0, DateTimeKind.Utc);
+        return start.AddMinutes((long?)schedule["timezoneOffset"] ?? 0) > DateTime.UtcNow;
     }
 
     private static JsonNode Query(State s, JsonNode body)

@@ -7,13 +7,13 @@ public static class Profiles
 {
     private const string Cp = "/hybridity/api/interconnect/computeProfiles";
 
-    /// <summary>Backing type strings accepted in backingTypes[], per list of networkBackings.</summary>
-    private static readonly Dictionary<string, string[]> BackingTypes = new()
+    /// <summary>Backing type string accepted in backingTypes[], per list of networkBackings (the module's NetworkBackingTypeConverter strings).</summary>
+    private static readonly Dictionary<string, string> BackingTypes = new()
     {
-        ["dvpgs"] = new[] { "dvpg", "DistributedVirtualPortgroup" },
-        ["standardPortgroups"] = new[] { "pg", "Network", "StandardPortgroup" },
-        ["virtualwires"] = new[] { "overlay", "VirtualWire" },
-        ["nsxtSegments"] = new[] { "nsxt", "NsxtSegment" },
+        ["dvpgs"] = "DistributedVirtualPortgroup",
+        ["standardPortgroups"] = "Network",
+        ["virtualwires"] = "Virtualwire",
+        ["nsxtSegments"] = "NsxtSegment",
     };
 
     public static void Map(WebApplication app, State s)
@@ -28,9 +28,9 @@ public static class Profiles
                 var used = s.Inv["networkProfiles"].AsObject().SelectMany(p => p.Value.AsArray())
                     .SelectMany(p => J.A(p["backings"]).Select(b => (string)b["backingId"])).ToHashSet();
                 var reply = new JsonObject();
-                foreach (var (list, names) in BackingTypes)
+                foreach (var (list, type) in BackingTypes)
                 {
-                    var wanted = types.Count == 0 || types.Any(t => names.Contains(t, StringComparer.OrdinalIgnoreCase));
+                    var wanted = types.Count == 0 || types.Contains(type);
                     reply[list] = J.Arr(!wanted ? Array.Empty<JsonNode>() : s.Inv["networkBackings"][list].AsArray().Where(b =>
                         (vc == null || b["vcenter_instanceId"] == null || (string)b["vcenter_instanceId"] == vc) &&
                         ((bool?)f?["excludeUsed"] != true || !used.Contains((string)b["entity_id"] ?? (string)b["objectId"] ?? (string)b["id"]))));
@@ -99,8 +99,12 @@ public static class Profiles
         app.MapGet(Cp, (HttpContext c) =>
         {
             string endpointId = c.Request.Query["endpointId"];
+            // Without an endpoint the local site's compute profiles are listed.
             lock (s.Lock)
-                return J.Reply(J.Items(s.List("computeProfiles").Where(p => endpointId == null || (string)p["location"] == endpointId)));
+            {
+                if (string.IsNullOrEmpty(endpointId)) endpointId = (string)s.LocalSite["endpointId"];
+                return J.Reply(J.Items(s.List("computeProfiles").Where(p => (string)p["location"] == endpointId)));
+            }
         });
 
         app.MapGet(Cp + "/{id}", (string id) =>

@@ -147,7 +147,8 @@ public static class Replication
     {
         var requests = J.A(body).ToList();
         var unknown = requests.FirstOrDefault(q => Find(s, (string)q?["replicationId"]) == null);
-        if (requests.Count == 0 || unknown != null) return J.Error(400, "unknown replication " + unknown?["replicationId"]);
+        if (requests.Count == 0) return J.Error(400, "no replications in the request");
+        if (unknown != null) return J.Error(400, "unknown replication " + unknown?["replicationId"]);
         var tasks = new JsonArray();
         foreach (var q in requests)
         {

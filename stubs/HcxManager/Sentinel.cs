@@ -33,7 +33,7 @@ public static class Sentinel
             {
                 if (!bundles.TryGetValue(taskId, out var b)) return J.Error(404, "unknown task " + taskId);
                 var w = s.Works[taskId];
-                var reply = new JsonObject { ["state"] = s.Done(w) ? "COMPLETED" : "IN_PROGRESS" };
+                var reply = new JsonObject { ["state"] = s.Done(w) ? "COMPLETED" : "RUNNING" };
                 if (s.Done(w))
                 {
                     var created = new DateTimeOffset(w.Start.AddSeconds(s.JobSeconds));

@@ -13,9 +13,13 @@ public sealed class HcxManagerServer : IDisposable
 
     public int Port { get; }
 
-    private HcxManagerServer(WebApplication app)
+    /// <summary>The in-memory state the routes serve.</summary>
+    public State State { get; }
+
+    private HcxManagerServer(WebApplication app, State state)
     {
         this.app = app;
+        State = state;
         var address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
         Port = new Uri(address).Port;
     }
@@ -48,7 +52,7 @@ public sealed class HcxManagerServer : IDisposable
         Replication.Map(app, state);
         Sentinel.Map(app, state);
         app.StartAsync().GetAwaiter().GetResult();
-        return new HcxManagerServer(app);
+        return new HcxManagerServer(app, state);
     }
 
     private static X509Certificate2 MakeCertificate()

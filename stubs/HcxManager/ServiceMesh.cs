@@ -77,6 +77,9 @@ public static class ServiceMesh
         {
             var cp = s.List("computeProfiles").First(x => (string)x["computeProfileId"] == (string)p["computeProfileId"]);
             var copy = J.Pick(p, "computeProfileId", "networks");
+            // Without networks the mesh uses the compute profile's uplinks.
+            copy["networks"] ??= new JsonArray(cp["networks"].AsArray().Where(n => J.Strings(n["tags"]).Contains("uplink"))
+                .Select(n => (JsonNode)new JsonObject { ["id"] = (string)n["id"], ["name"] = (string)n["name"], ["tags"] = J.Strs(new[] { "uplink" }) }).ToArray());
             copy["computeProfileName"] = (string)cp["name"];
             copy["endpointId"] = (string)cp["location"];
             copy["endpointName"] = (string)cp["locationName"];

@@ -147,12 +147,12 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
                foreach (var snapshot in response.GetReplicationStatusDetails().GetAvailableInstances())
                {
                   // Instance stats is dereferenced without a null check for the timestamp, so
-                  // missing stats throws. The transfer byte count fills both size arguments.
+                  // missing stats throws.
                   snapshots.Add(new HCXReplicationSnapshotImpl(snapshot.GetInstanceId(),
                                                                    DateTimeUtils.DateTimeUtils.ParseToLocalDate(snapshot.GetInstanceStats().GetTimestamp(),
                                                                                                       DateTimeUtils.DateTimeUtils.DateTimeFormat.SnapshotDateTimeFormatPattern),
                                                                    snapshot.GetInstanceStats()?.GetTransferBytes() ?? 0,
-                                                                   snapshot.GetInstanceStats()?.GetTransferBytes() ?? 0,
+                                                                   snapshot.GetInstanceStats()?.GetTransferSeconds() ?? 0,
                                                                    Client));
                }
             }

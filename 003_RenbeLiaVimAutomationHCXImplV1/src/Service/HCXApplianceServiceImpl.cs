@@ -536,7 +536,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             {
                 // A clash is decided by appliance type together with the cloud URL matching the
                 // destination endpoint URL.
-                if (appliance.Type == type && appliance.CloudUrl.Equals(destination.EndpointUrl))
+                if (appliance.Type == type && destination.EndpointUrl.Equals(appliance.CloudUrl))
                 {
                     throw new Cis.Core.Types.V1.CisException(
                         typeof(HCXApplianceService).FullName,

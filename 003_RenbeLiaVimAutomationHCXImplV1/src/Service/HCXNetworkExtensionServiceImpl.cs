@@ -125,7 +125,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             throw new CisException(
                "RenbeLia.VimAutomation.Hcx.Impl.V1.Service.HCXNetworkExtensionService",
                VimException.ErrorCategory.NotSpecified,
-               Strings.HCXNetworkExtensionServiceImpl_InvalidApplianceL2Concentrator);
+               string.Format(Strings.HCXNetworkExtensionServiceImpl_InvalidApplianceL2Concentrator, appliance.Id));
          }
 
          var currentSiteResult = Client.SiteService.GetSourceSite();
@@ -143,7 +143,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             throw new CisException(
                "RenbeLia.VimAutomation.Hcx.Impl.V1.Service.HCXNetworkExtensionService",
                VimException.ErrorCategory.NotSpecified,
-               Strings.HCXNetworkExtensionServiceImpl_InvalidSourceSite);
+               string.Format(Strings.HCXNetworkExtensionServiceImpl_InvalidSourceSite, sourceSite.Name));
          }
 
          // Extending a network to the site it already lives on is refused; the check uses the same
@@ -154,7 +154,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             throw new CisException(
                "RenbeLia.VimAutomation.Hcx.Impl.V1.Service.HCXNetworkExtensionService",
                VimException.ErrorCategory.NotSpecified,
-               Strings.HcxInventoryServiceImpl_InvalidDestinationSite);
+               string.Format(Strings.HcxInventoryServiceImpl_InvalidDestinationSite, destinationSite.Name));
          }
 
          var destination = new model.L2ExtensionRequestSource();

@@ -182,7 +182,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             {
                 throw new CisException("RenbeLia.VimAutomation.Hcx.Impl.V1.Service.HCXInventoryService",
                     VimException.ErrorCategory.NotSpecified,
-                    Resources.Strings.HcxInventoryServiceImpl_InvalidDestinationSite,
+                    string.Format(Resources.Strings.HcxInventoryServiceImpl_InvalidDestinationSite, sourceSite.Name),
                     VimException.VimExceptionSeverity.Error, null, null,
                     null, null);
             }
