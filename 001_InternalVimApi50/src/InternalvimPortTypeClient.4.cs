@@ -1,5 +1,4 @@
 namespace InternalVimApi_50 {
-    using VimApi_50;
 
     public partial class InternalvimPortTypeClient : System.ServiceModel.ClientBase<InternalvimPortType>, InternalvimPortType {
         

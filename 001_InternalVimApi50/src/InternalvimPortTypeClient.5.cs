@@ -1,7 +1,5 @@
 namespace InternalVimApi_50
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class InternalvimPortTypeClient : System.ServiceModel.ClientBase<InternalvimPortType>, InternalvimPortType
     {
         public TerminateSessionResponse1 TerminateSession(TerminateSessionRequest request)

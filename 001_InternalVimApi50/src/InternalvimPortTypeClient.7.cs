@@ -1,6 +1,4 @@
 namespace InternalVimApi_50 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class InternalvimPortTypeClient : System.ServiceModel.ClientBase<InternalvimPortType>, InternalvimPortType {
         public System.Threading.Tasks.Task<HostDVSSetDVPortgroupsResponse1> HostDVSSetDVPortgroupsAsync(HostDVSSetDVPortgroupsRequest request) {
             return base.Channel.HostDVSSetDVPortgroupsAsync(request);
