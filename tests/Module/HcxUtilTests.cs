@@ -9,9 +9,14 @@ namespace Tests.Module
    /// <summary>
    /// The migration request HcxMigrationServiceImpl sends, built from the HCXMigration the host passes in.
    /// </summary>
-   public class HcxUtilTests
+   public class HcxUtilTests : IClassFixture<Tests.Hcx.HcxFixture>
    {
-      private readonly HcxClient _client = ModuleClient.Create();
+      private readonly HcxClient _client;
+
+      public HcxUtilTests(Tests.Hcx.HcxFixture hcx)
+      {
+         _client = hcx.Client(hcx.Connect());
+      }
 
       private HCXMigration Migration(HCXSite source, string migrationType)
       {

@@ -7,13 +7,13 @@ using Xunit;
 
 namespace Tests.Module
 {
-   public class IEnumerableExtensionsTests
+   public class IEnumerableExtensionsTests : IClassFixture<Tests.Hcx.HcxFixture>
    {
       private readonly HCXGateway[] _gateways;
 
-      public IEnumerableExtensionsTests()
+      public IEnumerableExtensionsTests(Tests.Hcx.HcxFixture hcx)
       {
-         HcxClient client = ModuleClient.Create();
+         HcxClient client = hcx.Client(hcx.Connect());
          _gateways = new HCXGateway[]
          {
             new HCXGatewayImpl("gw-1", "Edge-East", client),
