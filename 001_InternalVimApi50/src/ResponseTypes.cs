@@ -3468,15 +3468,15 @@ namespace InternalVimApi_50 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class CreateFolderResponse {
         
-        private System.Xml.XmlElement[] AnyField;
+        private ManagedObjectReference returnvalField;
         
-        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
-        public System.Xml.XmlElement[] Any {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference returnval {
             get {
-                return this.AnyField;
+                return this.returnvalField;
             }
             set {
-                this.AnyField = value;
+                this.returnvalField = value;
             }
         }
     }
@@ -3548,15 +3548,15 @@ namespace InternalVimApi_50 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class CreateClusterResponse {
         
-        private System.Xml.XmlElement[] AnyField;
+        private ManagedObjectReference returnvalField;
         
-        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
-        public System.Xml.XmlElement[] Any {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference returnval {
             get {
-                return this.AnyField;
+                return this.returnvalField;
             }
             set {
-                this.AnyField = value;
+                this.returnvalField = value;
             }
         }
     }
@@ -3568,15 +3568,15 @@ namespace InternalVimApi_50 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class CreateClusterExResponse {
         
-        private System.Xml.XmlElement[] AnyField;
+        private ManagedObjectReference returnvalField;
         
-        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
-        public System.Xml.XmlElement[] Any {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference returnval {
             get {
-                return this.AnyField;
+                return this.returnvalField;
             }
             set {
-                this.AnyField = value;
+                this.returnvalField = value;
             }
         }
     }
@@ -3628,15 +3628,15 @@ namespace InternalVimApi_50 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class CreateDatacenterResponse {
         
-        private System.Xml.XmlElement[] AnyField;
+        private ManagedObjectReference returnvalField;
         
-        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
-        public System.Xml.XmlElement[] Any {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference returnval {
             get {
-                return this.AnyField;
+                return this.returnvalField;
             }
             set {
-                this.AnyField = value;
+                this.returnvalField = value;
             }
         }
     }
@@ -3688,15 +3688,15 @@ namespace InternalVimApi_50 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class CreateStoragePodResponse {
         
-        private System.Xml.XmlElement[] AnyField;
+        private ManagedObjectReference returnvalField;
         
-        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
-        public System.Xml.XmlElement[] Any {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference returnval {
             get {
-                return this.AnyField;
+                return this.returnvalField;
             }
             set {
-                this.AnyField = value;
+                this.returnvalField = value;
             }
         }
     }
@@ -5288,15 +5288,15 @@ namespace InternalVimApi_50 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class QueryLicenseDataManagerResponse {
         
-        private System.Xml.XmlElement[] AnyField;
+        private ManagedObjectReference returnvalField;
         
-        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
-        public System.Xml.XmlElement[] Any {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference returnval {
             get {
-                return this.AnyField;
+                return this.returnvalField;
             }
             set {
-                this.AnyField = value;
+                this.returnvalField = value;
             }
         }
     }

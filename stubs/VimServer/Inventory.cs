@@ -36,8 +36,15 @@ sealed class Inventory
         var vms = Add("Folder", "group-v1", "vm", dc);
         var vm = Add("VirtualMachine", "vm-1", "vm1", vms);
         Add("VirtualMachineSnapshot", "snapshot-1", "base", null).Owner = vm;
+        var networks = Add("Folder", "group-n1", "network", dc);
+        Add("Network", "network-1", "VM Network", networks);
+        Add("Network", "network-2", "backup", networks);
+        Add("Datastore", "datastore-1", "ds1", Add("Folder", "group-s1", "datastore", dc));
         foreach (var manager in new[] { "LicenseManager", "ViewManager", "ScheduledTaskManager", "BackupManager", "CompatibilityChecker",
-                     "HostImageConfigManager", "IscsiManager", "KernelModuleSystem", "HostProfileEngine" })
+                     "HostImageConfigManager", "IscsiManager", "KernelModuleSystem", "HostProfileEngine", "HostFirewallSystem", "HostFirmwareSystem",
+                     "HostHealthStatusSystem", "HostFaultToleranceManager", "NfcService",
+                     "LicenseDataManager", "LicenseAssignmentManager", "FileManager",
+                     "ExtensionManager", "HbrManager", "AuthorizationManager" })
             Add(manager, manager, manager, null);
     }
 
@@ -48,7 +55,10 @@ sealed class Inventory
     /// <summary>Adds an object; a null id gives the next free "type-N".</summary>
     public ManagedObject Add(string type, string id, string name, ManagedObject parent)
     {
-        id ??= $"{type.ToLowerInvariant()}-{++next}";
+        if (id == null)
+            do
+                id = $"{type.ToLowerInvariant()}-{++next}";
+            while (objects.ContainsKey((type, id)));
         var mo = new ManagedObject(type, id, name) { Parent = parent };
         parent?.Children.Add(mo);
         objects.Add((type, id), mo);

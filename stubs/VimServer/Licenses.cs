@@ -68,8 +68,8 @@ sealed partial class VimService
         return licenses.TryGetValue(key, out var labels) ? labels : throw new VimFault($"The licence {key} is not held by the server.");
     }
 
-    static IEnumerable<(string, string)> Labels(Call call) =>
-        call.Elements("labels").Select(l => ((string)l.Element(Vim + "key"), (string)l.Element(Vim + "value")));
+    static IEnumerable<(string, string)> Labels(Call call, string name = "labels") =>
+        call.Elements(name).Select(l => ((string)l.Element(Vim + "key"), (string)l.Element(Vim + "value")));
 
     XElement License(string key) =>
         Returnval(Field("licenseKey", key), licenses[key].Select(l => Field("labels", new[] { Field("key", l.Key), Field("value", l.Value) })));

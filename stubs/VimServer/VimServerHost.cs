@@ -1,4 +1,4 @@
-// Stands in for the internal VIM API server: SOAP 1.1 over HTTP on 127.0.0.1, one endpoint at /sdk.
+// Stands in for the internal VIM API server: SOAP 1.1 over HTTP on 127.0.0.1, one endpoint at /sdk (and the firmware bundle URLs).
 using System.Net;
 using System.Text;
 using System.Xml.Linq;
@@ -22,6 +22,16 @@ public sealed class VimServerHost : IDisposable
         builder.WebHost.UseKestrel(k => k.Listen(IPAddress.Loopback, port));
         app = builder.Build();
         app.MapPost("/sdk", Handle);
+        // the firmware configuration bundles: BackupFirmwareConfiguration's download URL, QueryFirmwareConfigUploadURL's upload URL
+        app.MapGet("/downloads/{**file}", (HttpContext context) =>
+            service.Download(context.Request.Path) is { } bundle ? Results.Bytes(bundle, "application/octet-stream") : Results.NotFound());
+        app.MapPut(VimService.UploadPath, async (HttpContext context) =>
+        {
+            using var bundle = new MemoryStream();
+            await context.Request.Body.CopyToAsync(bundle, context.RequestAborted);
+            service.Upload(bundle.ToArray());
+            return Results.Ok();
+        });
         app.StartAsync().GetAwaiter().GetResult();
         Address = new Uri(new Uri(app.Urls.First()), "/sdk");
     }

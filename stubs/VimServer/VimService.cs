@@ -18,6 +18,7 @@ sealed partial class VimService
     {
         AddTagOperations();
         AddLicenseOperations();
+        AddLicenseDataOperations();
         AddFeatureOperations();
         AddScheduledTaskOperations();
         AddViewOperations();
@@ -26,6 +27,16 @@ sealed partial class VimService
         AddEntityOperations();
         AddHostOperations();
         AddProfileOperations();
+        AddFirewallOperations();
+        AddFirmwareOperations();
+        AddFaultToleranceOperations();
+        AddNfcOperations();
+        AddFolderOperations();
+        AddClusterOperations();
+        AddDatastoreFileOperations();
+        AddExtensionDataOperations();
+        AddReplicationOperations();
+        AddPermissionOperations();
     }
 
     public IEnumerable<string> Describe() => inventory.All.Select(o => $"{o.Type} {o.Id} {o.Name}");
