@@ -20,15 +20,6 @@ namespace Tests.Hcx
       private static HCXNetworkProfile NetworkProfile(HcxClient client, string name) =>
          Assert.Single(client.InterconnectService.GetNetworkProfile(new[] { name }, null).Result);
 
-      private static void Wait(HcxClient client, HCXInterconnectTask task)
-      {
-         Assert.NotNull(task);
-         var waited = client.JobService.WaitJob(new[] { task }, 10000);
-         Assert.True(waited.IsSuccessful, waited.Exception?.ToString());
-         var done = Assert.Single(client.InterconnectService.GetInterconnectTask(new[] { task.Id }, null).Result);
-         Assert.Equal("SUCCESS", done.State);
-      }
-
       private static string Tags(HCXComputeProfile cp, string network) =>
          string.Join(",", cp.Network.Single(n => n.Name == network).InterconnectNetworkType);
 
@@ -48,7 +39,7 @@ namespace Tests.Hcx
             var made = client.InterconnectService.NewComputeProfile(new[] { uplink }, mgmt, null, mgmt, new[] { dvs }, new[] { datastore },
                new[] { cluster }, new[] { cluster }, "cp-flow", new[] { InterconnectServiceType.VMotion, InterconnectServiceType.L2Extension });
             Assert.True(made.IsSuccessful, made.Exception?.ToString());
-            Wait(client, made.Result);
+            HcxFixture.Wait(client, made.Result);
 
             var cp = ComputeProfile(client, "cp-flow");
             Assert.Equal(made.Result.ObjectId, cp.Id);
@@ -63,14 +54,14 @@ namespace Tests.Hcx
                null, null, null);
             Assert.True(changed.IsSuccessful, changed.Exception?.ToString());
             Assert.Equal(cp.Id, changed.Result.ObjectId);
-            Wait(client, changed.Result);
+            HcxFixture.Wait(client, changed.Result);
             Assert.Null(ComputeProfile(client, "cp-flow"));
             cp = ComputeProfile(client, "cp-flow-2");
             Assert.Equal("Management,Vmotion", Tags(cp, "mgmt-profile"));
 
             var lost = client.InterconnectService.RemoveNetworkProfileFromComputeProfile(cp.Network.Single(n => n.Name == "uplink-profile"), "uplink");
             Assert.True(lost.IsSuccessful, lost.Exception?.ToString());
-            Wait(client, lost.Result);
+            HcxFixture.Wait(client, lost.Result);
             cp = ComputeProfile(client, "cp-flow-2");
             Assert.Equal(new[] { "mgmt-profile" }, cp.Network.Select(n => n.Name));
             Assert.Equal(3, cp.Service.Length);
@@ -78,7 +69,7 @@ namespace Tests.Hcx
             var removed = client.InterconnectService.RemoveComputeProfile(cp);
             Assert.True(removed.IsSuccessful, removed.Exception?.ToString());
             Assert.Equal(cp.Id, removed.Result.ObjectId);
-            Wait(client, removed.Result);
+            HcxFixture.Wait(client, removed.Result);
             Assert.Null(ComputeProfile(client, "cp-flow-2"));
          }
          finally

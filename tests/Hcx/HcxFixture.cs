@@ -5,6 +5,8 @@ using HcxManager;
 using RenbeLia.VimAutomation.Common.Interop.V1.Certificate;
 using RenbeLia.VimAutomation.Hcx.Impl.V1;
 using RenbeLia.VimAutomation.Hcx.Interop.V1;
+using RenbeLia.VimAutomation.Hcx.Interop.V1.Service;
+using RenbeLia.VimAutomation.Hcx.Types.V1;
 
 namespace Tests.Hcx
 {
@@ -35,6 +37,23 @@ namespace Tests.Hcx
       public HcxClient Client(HcxServerInterop server) => Core.ClientManager.GetHcxClientByConnectionId(server.Id);
 
       public void Dispose() => Server.Dispose();
+
+      /// <summary>The single item of a successful result.</summary>
+      public static T One<T>(ServiceCallResult<IEnumerable<T>> result)
+      {
+         Assert.True(result.IsSuccessful, result.Exception?.ToString());
+         return Assert.Single(result.Result);
+      }
+
+      /// <summary>Waits for an interconnect task and reads it back as succeeded.</summary>
+      public static void Wait(HcxClient client, HCXInterconnectTask task)
+      {
+         Assert.NotNull(task);
+         var waited = client.JobService.WaitJob(new[] { task }, 10000);
+         Assert.True(waited.IsSuccessful, waited.Exception?.ToString());
+         var done = Assert.Single(client.InterconnectService.GetInterconnectTask(new[] { task.Id }, null).Result);
+         Assert.Equal("SUCCESS", done.State);
+      }
 
       private sealed class AcceptAll : IServerCertificateValidationHandler
       {

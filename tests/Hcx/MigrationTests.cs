@@ -11,23 +11,17 @@ namespace Tests.Hcx
 
       public MigrationTests(HcxFixture hcx) { this.hcx = hcx; }
 
-      private static T One<T>(ServiceCallResult<IEnumerable<T>> result)
-      {
-         Assert.True(result.IsSuccessful, result.Exception?.ToString());
-         return Assert.Single(result.Result);
-      }
-
       /// <summary>The migration a user builds from what the services return: VM at the source site, pool, folder, datastore and network at the destination.</summary>
       private static HCXMigration Build(HcxClient client, string vmName, string type, DateTime? start = null, DateTime? end = null)
       {
          var source = client.SiteService.GetSourceSite().Result;
-         var destination = One(client.SiteService.GetResourceDetail(null, null, true));
-         var vm = One(client.InventoryService.GetVirtualMachines(new[] { vmName }, new[] { source }, null, null));
-         var pool = One(client.InventoryService.GetContainers(new[] { "rp-cloud" }, new[] { destination }, null));
-         var folder = One(client.InventoryService.GetContainers(new[] { "vm" }, new[] { destination }, null));
-         var datastore = One(client.InventoryService.GetDatastores(new[] { "ds-cloud-01" }, new[] { destination }, null));
-         var from = One(client.InventoryService.GetNetwork(new[] { vm.Network[0].Name }, null, null, new[] { source }));
-         var to = One(client.InventoryService.GetNetwork(new[] { "cloud-seg" }, null, null, new[] { destination }));
+         var destination = HcxFixture.One(client.SiteService.GetResourceDetail(null, null, true));
+         var vm = HcxFixture.One(client.InventoryService.GetVirtualMachines(new[] { vmName }, new[] { source }, null, null));
+         var pool = HcxFixture.One(client.InventoryService.GetContainers(new[] { "rp-cloud" }, new[] { destination }, null));
+         var folder = HcxFixture.One(client.InventoryService.GetContainers(new[] { "vm" }, new[] { destination }, null));
+         var datastore = HcxFixture.One(client.InventoryService.GetDatastores(new[] { "ds-cloud-01" }, new[] { destination }, null));
+         var from = HcxFixture.One(client.InventoryService.GetNetwork(new[] { vm.Network[0].Name }, null, null, new[] { source }));
+         var to = HcxFixture.One(client.InventoryService.GetNetwork(new[] { "cloud-seg" }, null, null, new[] { destination }));
          return new HCXMigrationImpl(source, destination, vm, (HCXComputeContainer)pool, (HCXFolderContainer)folder, datastore, null,
             new[] { new HCXNetworkMappingImpl(from, to, client) }, start, end, type, DiskProvisionType.Thin,
             new HCXDecisionRulesImpl(false, false, true, true, true, true), client);
@@ -42,13 +36,13 @@ namespace Tests.Hcx
             // A bulk migration whose switchover waits for a window an hour from now.
             var window = DateTime.Now.Date.AddDays(1).AddHours(3);
             var migration = Build(client, "web-01", "Bulk", window, window.AddHours(2));
-            var validation = One(client.MigrationService.StartValidation(new[] { migration }));
+            var validation = HcxFixture.One(client.MigrationService.StartValidation(new[] { migration }));
             Assert.Equal("web-01", validation.Name);
             Assert.Equal(HCXValidationResultType.Success, Assert.Single(validation.ValidationResult).Type);
 
-            var id = One(client.MigrationService.StartMigration(new[] { migration })).Id;
+            var id = HcxFixture.One(client.MigrationService.StartMigration(new[] { migration })).Id;
 
-            var listed = One(client.MigrationService.QueryMigration(new[] { id }, null, null, null, null, 0));
+            var listed = HcxFixture.One(client.MigrationService.QueryMigration(new[] { id }, null, null, null, null, 0));
             Assert.Equal(MigrationState.MIGRATING.ToString(), listed.State);
             Assert.Equal("Bulk", listed.MigrationType);
             Assert.Equal("web-01", listed.VM.Name);
@@ -60,7 +54,7 @@ namespace Tests.Hcx
             var rescheduled = client.MigrationService.RescheduleMigration(listed, true, later, later.AddHours(2));
             Assert.True(rescheduled.IsSuccessful, rescheduled.Exception?.ToString());
             Assert.Equal(later, rescheduled.Result.ScheduleStartTime);
-            Assert.Equal(later, One(client.MigrationService.QueryMigration(new[] { id }, null, null, null, null, 0)).ScheduleStartTime);
+            Assert.Equal(later, HcxFixture.One(client.MigrationService.QueryMigration(new[] { id }, null, null, null, null, 0)).ScheduleStartTime);
 
             var aborted = client.MigrationService.AbortMigration(listed);
             Assert.True(aborted.IsSuccessful, aborted.Exception?.ToString());
@@ -115,7 +109,7 @@ namespace Tests.Hcx
          try
          {
             var good = Build(client, "web-01", "vMotion");
-            var cloudVm = One(client.InventoryService.GetVirtualMachines(new[] { "cloud-web-01" }, new[] { good.DestinationSite }, null, null));
+            var cloudVm = HcxFixture.One(client.InventoryService.GetVirtualMachines(new[] { "cloud-web-01" }, new[] { good.DestinationSite }, null, null));
             var wrong = new HCXMigrationImpl(good.SourceSite, good.DestinationSite, cloudVm, good.TargetComputeContainer, good.TargetComputeFolder,
                good.TargetDatastore, null, good.NetworkMapping, null, null, "vMotion", DiskProvisionType.Thin,
                new HCXDecisionRulesImpl(false, false, false, false, true, true), client);

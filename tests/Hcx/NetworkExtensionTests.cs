@@ -10,12 +10,6 @@ namespace Tests.Hcx
 
       public NetworkExtensionTests(HcxFixture hcx) { this.hcx = hcx; }
 
-      private static T One<T>(ServiceCallResult<IEnumerable<T>> result)
-      {
-         Assert.True(result.IsSuccessful, result.Exception?.ToString());
-         return Assert.Single(result.Result);
-      }
-
       private static HCXJob Wait(HcxJobService jobs, HCXJob job)
       {
          var waited = jobs.WaitJob(new[] { job }, 30000);
@@ -30,17 +24,17 @@ namespace Tests.Hcx
          try
          {
             var source = client.SiteService.GetSourceSite().Result;
-            var destination = One(client.SiteService.GetResourceDetail(null, null, true));
-            var gateway = One(client.InventoryService.GetGateways(null, new[] { destination }));
-            var network = One(client.InventoryService.GetNetwork(new[] { "app-net" }, null, null, new[] { source }));
-            var appliance = One(client.ApplianceService.GetApplianceList(null, new[] { "mesh-a-NE-I1" }, ApplianceType.L2_CONCENTRATOR));
+            var destination = HcxFixture.One(client.SiteService.GetResourceDetail(null, null, true));
+            var gateway = HcxFixture.One(client.InventoryService.GetGateways(null, new[] { destination }));
+            var network = HcxFixture.One(client.InventoryService.GetNetwork(new[] { "app-net" }, null, null, new[] { source }));
+            var appliance = HcxFixture.One(client.ApplianceService.GetApplianceList(null, new[] { "mesh-a-NE-I1" }, ApplianceType.L2_CONCENTRATOR));
 
             var started = client.NetworkExtensionService.StartNetworkExtension("255.255.255.0", true, false, source, destination,
                gateway, "192.168.10.1", network, appliance);
             Assert.True(started.IsSuccessful, started.Exception?.ToString());
             Assert.Equal("COMPLETED", Wait(client.JobService, started.Result).State);
 
-            var extension = One(client.NetworkExtensionService.GetNetworkExtension(null, new[] { destination }));
+            var extension = HcxFixture.One(client.NetworkExtensionService.GetNetworkExtension(null, new[] { destination }));
             Assert.Equal("SUCCESS", extension.Status);
             Assert.Equal("app-net", extension.Network.Name);
             Assert.Equal("t1-cloud-gateway", extension.DestinationGateway.Name);
@@ -68,11 +62,11 @@ namespace Tests.Hcx
          try
          {
             var source = client.SiteService.GetSourceSite().Result;
-            var destination = One(client.SiteService.GetResourceDetail(null, null, true));
-            var gateway = One(client.InventoryService.GetGateways(null, new[] { destination }));
-            var network = One(client.InventoryService.GetNetwork(new[] { "db-net" }, null, null, new[] { source }));
-            var interconnect = One(client.ApplianceService.GetApplianceList(null, new[] { "mesh-a-IX-I1" }, null));
-            var concentrator = One(client.ApplianceService.GetApplianceList(null, new[] { "mesh-a-NE-I1" }, null));
+            var destination = HcxFixture.One(client.SiteService.GetResourceDetail(null, null, true));
+            var gateway = HcxFixture.One(client.InventoryService.GetGateways(null, new[] { destination }));
+            var network = HcxFixture.One(client.InventoryService.GetNetwork(new[] { "db-net" }, null, null, new[] { source }));
+            var interconnect = HcxFixture.One(client.ApplianceService.GetApplianceList(null, new[] { "mesh-a-IX-I1" }, null));
+            var concentrator = HcxFixture.One(client.ApplianceService.GetApplianceList(null, new[] { "mesh-a-NE-I1" }, null));
 
             var error = Assert.Throws<CisException>(() => client.NetworkExtensionService.StartNetworkExtension("255.255.255.0", false, false,
                source, destination, gateway, "192.168.20.1", network, interconnect));

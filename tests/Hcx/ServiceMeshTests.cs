@@ -22,15 +22,6 @@ namespace Tests.Hcx
 
       private static HCXSite Cloud(HcxClient client) => Assert.Single(client.SiteService.GetResourceDetail(null, null, true).Result);
 
-      private static void Wait(HcxClient client, HCXInterconnectTask task)
-      {
-         Assert.NotNull(task);
-         var waited = client.JobService.WaitJob(new[] { task }, 10000);
-         Assert.True(waited.IsSuccessful, waited.Exception?.ToString());
-         var done = Assert.Single(client.InterconnectService.GetInterconnectTask(new[] { task.Id }, null).Result);
-         Assert.Equal("SUCCESS", done.State);
-      }
-
       private static string Uplinks(HCXServiceMesh mesh, string computeProfile) =>
          string.Join(",", mesh.ComputeProfile.Single(c => c.Name == computeProfile).Network.Select(n => n.Name));
 
@@ -47,7 +38,7 @@ namespace Tests.Hcx
             var made = client.InterconnectService.NewServiceMesh(null, destination, "mesh-flow", source, null, null, null,
                new[] { InterconnectServiceType.WANInterconnect, InterconnectServiceType.L2Extension });
             Assert.True(made.IsSuccessful, made.Exception?.ToString());
-            Wait(client, made.Result);
+            HcxFixture.Wait(client, made.Result);
 
             var mesh = Mesh(client, "mesh-flow");
             Assert.Equal(made.Result.ObjectId, mesh.Id);
@@ -60,7 +51,7 @@ namespace Tests.Hcx
             var changed = client.InterconnectService.SetServiceMesh(mesh, null, "mesh-flow-2", null, 5000, null, null, null, null);
             Assert.True(changed.IsSuccessful, changed.Exception?.ToString());
             Assert.Equal(mesh.Id, changed.Result.ObjectId);
-            Wait(client, changed.Result);
+            HcxFixture.Wait(client, changed.Result);
             Assert.Null(Mesh(client, "mesh-flow"));
             mesh = Mesh(client, "mesh-flow-2");
             Assert.Equal(5000L, mesh.WANOPTBandwidth);
@@ -69,12 +60,12 @@ namespace Tests.Hcx
             var resynced = client.InterconnectService.ResyncServiceMesh(mesh);
             Assert.True(resynced.IsSuccessful, resynced.Exception?.ToString());
             Assert.Equal(mesh.Id, resynced.Result.ObjectId);
-            Wait(client, resynced.Result);
+            HcxFixture.Wait(client, resynced.Result);
 
             var uplink = mesh.ComputeProfile.Single(c => c.Name == "cp-local").Network.Single();
             var lost = client.InterconnectService.RemoveNetworkProfileFromServiceMesh(uplink, "uplink");
             Assert.True(lost.IsSuccessful, lost.Exception?.ToString());
-            Wait(client, lost.Result);
+            HcxFixture.Wait(client, lost.Result);
             mesh = Mesh(client, "mesh-flow-2");
             Assert.Equal("", Uplinks(mesh, "cp-local"));
             Assert.Equal("cloud-mgmt-profile", Uplinks(mesh, "cp-cloud"));
@@ -82,7 +73,7 @@ namespace Tests.Hcx
             var removed = client.InterconnectService.RemoveServiceMesh(mesh);
             Assert.True(removed.IsSuccessful, removed.Exception?.ToString());
             Assert.Equal(mesh.Id, removed.Result.ObjectId);
-            Wait(client, removed.Result);
+            HcxFixture.Wait(client, removed.Result);
             Assert.Null(Mesh(client, "mesh-flow-2"));
             Assert.NotNull(Mesh(client, "mesh-a"));
          }
