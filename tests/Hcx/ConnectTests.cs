@@ -1,4 +1,9 @@
+using System.Net.Security;
+using System.Security;
+using System.Security.Cryptography.X509Certificates;
 using RenbeLia.VimAutomation.Cis.Core.Types.V1;
+using RenbeLia.VimAutomation.Common.Interop.V1.Certificate;
+using RenbeLia.VimAutomation.Hcx.Impl.Resources;
 
 namespace Tests.Hcx
 {
@@ -36,6 +41,20 @@ namespace Tests.Hcx
       {
          var error = Assert.Throws<CisException>(() => hcx.Connect("not-the-password"));
          Assert.Contains("Error: Invalid user name or password", error.Message);
+      }
+
+      [Fact]
+      public void RefusedCertificateGivesTheCertificateError()
+      {
+         var password = new SecureString();
+         foreach (char c in HcxFixture.Password) password.AppendChar(c);
+         var error = Assert.Throws<CisException>(() => hcx.Core.ClientManager.ConnectHcxServer("127.0.0.1", hcx.Server.Port, HcxFixture.User, password, new RefuseAll()));
+         Assert.StartsWith(Strings.HcxConnectionServiceImpl_AuthenticateUser_CertificateError, error.Message);
+      }
+
+      private sealed class RefuseAll : IServerCertificateValidationHandler
+      {
+         public bool ValidateServerCertificate(Uri uri, X509Certificate2 certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors) => false;
       }
 
       [Fact]

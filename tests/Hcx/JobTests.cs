@@ -73,6 +73,28 @@ namespace Tests.Hcx
       }
 
       [Fact]
+      public void WaitJobReturnsAFailedPairingAsItIs()
+      {
+         var client = hcx.Client(hcx.Connect());
+         try
+         {
+            var password = new SecureString();
+            foreach (char c in "pair-pw") password.AppendChar(c);
+            var made = client.SiteService.NewSitePairing("http://hcx-job-plain.local", "cloudadmin", password);
+            var job = Assert.Single(made.Result);
+
+            var waited = Assert.Single(Waited(client.JobService.WaitJob(new[] { job }, 10000)));
+            Assert.True(waited.IsDone);
+            Assert.True(waited.DidFail);
+            Assert.Contains("https", waited.ErrorMessage);
+         }
+         finally
+         {
+            client.ConnectionService.Logout();
+         }
+      }
+
+      [Fact]
       public void WaitJobFollowsAnInterconnectTaskToItsEnd()
       {
          var client = hcx.Client(hcx.Connect());

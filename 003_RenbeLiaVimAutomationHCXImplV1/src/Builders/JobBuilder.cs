@@ -38,15 +38,15 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
         }
 
         /// <summary>
-        /// Represents a configuration error as a finished-looking failed job with 100 percent, an
-        /// empty id and the error text.
+        /// Represents a configuration error as a finished failed job with 100 percent, an empty id
+        /// and the error text.
         /// </summary>
         public HCXJob FromError(CloudConfigErrors error)
         {
             try
             {
                 Type type = typeof(HCXJobImpl);
-                return GetJob(type, "", "100", false, false, true, "FAILED", error.GetText());
+                return GetJob(type, "", "100", true, false, true, "FAILED", error.GetText());
             }
             catch (ArgumentException e)
             {

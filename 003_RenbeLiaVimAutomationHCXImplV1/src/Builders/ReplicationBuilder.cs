@@ -117,9 +117,8 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
             var rpo = response.GetReplicationParams()?.GetRpo() ?? 0;
 
             // A null activities list throws here. With activities, the message starts from the
-            // first one and is replaced by any later-stamped activity; because every entry is
-            // compared with the first rather than the running newest, the last entry newer than
-            // the first wins.
+            // first one and is replaced by each activity stamped later than the newest seen so far,
+            // so the newest activity's message wins.
             var state = response.GetActivities().FirstOrDefault();
             String stateMessage = null;
             if (state != null)
@@ -132,6 +131,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
                   if (DateTime.Compare(minEpoch, timestamp) < 0)
                   {
                      stateMessage = activity.GetActivity().GetMessage();
+                     minEpoch = timestamp;
                   }
                }
             }

@@ -48,7 +48,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
                 // this point.
                 if(isVCDResource(item.GetResourceType()))
                 {
-                    return new VCDHCXSiteImpl(item.GetEndpointId(), item.GetEndpointType(), null, item.GetResourceName(), isRemote, item.GetResourceId(), item.GetResourceType(), item.GetResourceName(), Client);
+                    return new VCDHCXSiteImpl(item.GetEndpointId(), item.GetEndpointType(), null, item.GetEndpointName(), isRemote, item.GetResourceId(), item.GetResourceType(), item.GetResourceName(), Client);
                 }
                 // The endpoint URL is not in this reply, so null is passed.
                 return new VCHCXSiteImpl(item.GetEndpointId(), item.GetEndpointType(), null, item.GetEndpointName(), isRemote, item.GetResourceId(), item.GetResourceType(), item.GetResourceName(), Client);

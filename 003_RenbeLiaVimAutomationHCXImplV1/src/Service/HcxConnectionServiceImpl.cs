@@ -241,12 +241,13 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             // AggregateException.
             aggregateException.Handle(delegate(Exception ex)
             {
-               // On .NET Framework, a rejected server certificate reaches HttpClient as
-               // HttpRequestException wrapping WebException wrapping AuthenticationException; all
-               // three levels must match for the certificate message to be used.
+               // A rejected server certificate reaches HttpClient as HttpRequestException wrapping
+               // AuthenticationException (on .NET Framework with a WebException between the two);
+               // either chain gets the certificate message.
                if (ex is HttpRequestException
-                   && ex.InnerException is System.Net.WebException
-                   && ex.InnerException.InnerException is AuthenticationException)
+                   && (ex.InnerException is AuthenticationException
+                       || (ex.InnerException is System.Net.WebException
+                           && ex.InnerException.InnerException is AuthenticationException)))
                {
                   string errorMsg = Strings.HcxConnectionServiceImpl_AuthenticateUser_CertificateError + Environment.NewLine + "Additional Information: " + serverException.Message;
                   throw new CisException(
