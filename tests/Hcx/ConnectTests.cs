@@ -1,5 +1,4 @@
 using System.Net.Security;
-using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using RenbeLia.VimAutomation.Cis.Core.Types.V1;
 using RenbeLia.VimAutomation.Common.Interop.V1.Certificate;
@@ -46,9 +45,7 @@ namespace Tests.Hcx
       [Fact]
       public void RefusedCertificateGivesTheCertificateError()
       {
-         var password = new SecureString();
-         foreach (char c in HcxFixture.Password) password.AppendChar(c);
-         var error = Assert.Throws<CisException>(() => hcx.Core.ClientManager.ConnectHcxServer("127.0.0.1", hcx.Server.Port, HcxFixture.User, password, new RefuseAll()));
+         var error = Assert.Throws<CisException>(() => hcx.Connect(HcxFixture.Password, new RefuseAll()));
          Assert.StartsWith(Strings.HcxConnectionServiceImpl_AuthenticateUser_CertificateError, error.Message);
       }
 

@@ -27,11 +27,11 @@ namespace Tests.Hcx
          Core = (HcxCoreComponentServiceInterop)component.ProvidedServices[0];
       }
 
-      public HcxServerInterop Connect(string password = Password)
+      public HcxServerInterop Connect(string password = Password, IServerCertificateValidationHandler certificateHandler = null)
       {
          var secure = new SecureString();
          foreach (char c in password) secure.AppendChar(c);
-         return Core.ClientManager.ConnectHcxServer("127.0.0.1", Server.Port, User, secure, new AcceptAll());
+         return Core.ClientManager.ConnectHcxServer("127.0.0.1", Server.Port, User, secure, certificateHandler ?? new AcceptAll());
       }
 
       public HcxClient Client(HcxServerInterop server) => Core.ClientManager.GetHcxClientByConnectionId(server.Id);

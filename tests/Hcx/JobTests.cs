@@ -12,11 +12,11 @@ namespace Tests.Hcx
       public JobTests(HcxFixture hcx) { this.hcx = hcx; }
 
       // A site pairing job, the way a user starts one.
-      private static HCXJob PairingJob(HcxClient client, string host)
+      private static HCXJob PairingJob(HcxClient client, string url)
       {
          var password = new SecureString();
          foreach (char c in "pair-pw") password.AppendChar(c);
-         var made = client.SiteService.NewSitePairing("https://" + host, "cloudadmin", password);
+         var made = client.SiteService.NewSitePairing(url, "cloudadmin", password);
          Assert.True(made.IsSuccessful, made.Exception?.ToString());
          return Assert.Single(made.Result);
       }
@@ -34,7 +34,7 @@ namespace Tests.Hcx
          var client = hcx.Client(hcx.Connect());
          try
          {
-            var job = PairingJob(client, "hcx-job-details.local");
+            var job = PairingJob(client, "https://hcx-job-details.local");
 
             var byId = client.InventoryService.GetJobDetails(new[] { job.Id });
             Assert.True(byId.IsSuccessful, byId.Exception?.ToString());
@@ -56,7 +56,7 @@ namespace Tests.Hcx
          var client = hcx.Client(hcx.Connect());
          try
          {
-            var job = PairingJob(client, "hcx-job-wait.local");
+            var job = PairingJob(client, "https://hcx-job-wait.local");
             Assert.False(job.IsDone);
 
             var done = Assert.Single(Waited(client.JobService.WaitJob(new[] { job }, 10000)));
@@ -78,10 +78,7 @@ namespace Tests.Hcx
          var client = hcx.Client(hcx.Connect());
          try
          {
-            var password = new SecureString();
-            foreach (char c in "pair-pw") password.AppendChar(c);
-            var made = client.SiteService.NewSitePairing("http://hcx-job-plain.local", "cloudadmin", password);
-            var job = Assert.Single(made.Result);
+            var job = PairingJob(client, "http://hcx-job-plain.local");
 
             var waited = Assert.Single(Waited(client.JobService.WaitJob(new[] { job }, 10000)));
             Assert.True(waited.IsDone);
@@ -125,7 +122,7 @@ namespace Tests.Hcx
          var client = hcx.Client(hcx.Connect());
          try
          {
-            var job = PairingJob(client, "hcx-job-timeout.local");
+            var job = PairingJob(client, "https://hcx-job-timeout.local");
 
             var waited = Assert.Single(Waited(client.JobService.WaitJob(new[] { job }, 100)));
             Assert.Equal(job.Id, waited.Id);
