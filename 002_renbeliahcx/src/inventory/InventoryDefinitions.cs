@@ -666,7 +666,7 @@ namespace renbelia.hcx.inventory {
             // other GET definitions that pass null.
             getGatewaysDef = new OperationDef(
                 "get_gateways",
-                "hybridity/api/gateways",
+                "/hybridity/api/gateways",
                 "GET",
                 "application/json",
                 null
