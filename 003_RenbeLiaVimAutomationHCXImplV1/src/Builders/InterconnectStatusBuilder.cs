@@ -126,9 +126,10 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
                         {
                             if (networkTags.Contains(tag))
                             {
-                                // String.Join with a null list throws ArgumentNullException, which
-                                // this method does not catch.
-                                string ipAddress = string.Join(",", network.GetIp()?.ToList());
+                                // A network with no IP list is reported with an empty address.
+                                string ipAddress = network.GetIp() != null
+                                    ? string.Join(",", network.GetIp().ToList())
+                                    : string.Empty;
                                 Tuple<string, string> tup = new Tuple<string, string>(tag, ipAddress);
                                 networks.Add(tup);
                             }
