@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenbeLia.VimAutomation.Cis.Core.Types.V1;
 using RenbeLia.VimAutomation.Hcx.Impl.DateTimeUtils;
 using RenbeLia.VimAutomation.Hcx.Interop.V1;
@@ -88,7 +89,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
                 HCXComputeContainer computeContainer = null;
                 HCXFolderContainer folderContainer = null;
                 // If several placements give the same container kind, the last one wins.
-                foreach (Nls10MigrationResponseInputPlacement placement in item.GetInput().GetPlacement())
+                foreach (Nls10MigrationResponseInputPlacement placement in item.GetInput()?.GetPlacement() ?? Enumerable.Empty<Nls10MigrationResponseInputPlacement>())
                 {
                     var container = ContainerBuilder.FromMigrationPlacement(placement, source);
                     if(container is HCXFolderContainer folder)
@@ -101,9 +102,9 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
                     }
                 }
                 var networks = new List<HCXNetworkMapping>();
-                // GetPlacement and GetNetworks are dereferenced without null checks, so a response
-                // missing either throws NullReferenceException, not a CisException.
-                foreach(Nls10QueryMigrationResponseInputNetworksTargetNetworks ntwrk in item.GetInput().GetNetworks().GetTargetNetworks())
+                // A response missing placements or networks yields no containers or network
+                // mappings.
+                foreach(Nls10QueryMigrationResponseInputNetworksTargetNetworks ntwrk in item.GetInput()?.GetNetworks()?.GetTargetNetworks() ?? Enumerable.Empty<Nls10QueryMigrationResponseInputNetworksTargetNetworks>())
                 {
                     var sourceNtwk = NetworkBuilder.GetSourceNetwork(ntwrk, destination);
                     var destinationNtwk = NetworkBuilder.GetDestinationNetwork(ntwrk, destination);
