@@ -55,7 +55,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
                                              isValidIpScope ? ipScopes.First().GetPrimaryDns() : null,
                                              isValidIpScope ? ipScopes.First().GetSecondaryDns() : null,
                                              isValidIpScope ? ipScopes.First().GetDnsSuffix() : null,
-                                             resource.GetL3TenantManaged().Value,
+                                             resource.GetL3TenantManaged().GetValueOrDefault(),
                                              Client);
          }
          catch (ArgumentException e)
