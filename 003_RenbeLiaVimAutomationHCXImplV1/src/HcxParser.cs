@@ -27,9 +27,8 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1
             Dictionary<string, List<string>> headersMap = response.GetHeaders();
             if (serviceId.Equals("com.renbelia.hcx.sessions.sessions"))
             {
-                // The check is on "auth_token_name" but the value read is "x-hm-authorization"; if
-                // only the first is present, the lookup throws KeyNotFoundException.
-                if (headersMap.ContainsKey("auth_token_name"))
+                // The check and the value read both use the "x-hm-authorization" header.
+                if (headersMap.ContainsKey("x-hm-authorization"))
                 {
                     StructValue val = new StructValue(BuiltInDataFactory.MAP_STRUCT_NAME);
                     val.SetField("auth-token", headersMap["x-hm-authorization"].First());

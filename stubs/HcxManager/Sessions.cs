@@ -36,7 +36,6 @@ public static class Sessions
                 return J.Reply(new System.Text.Json.Nodes.JsonObject { ["error"] = "Invalid user name or password" }, 401);
             var token = Guid.NewGuid().ToString("N");
             lock (s.Lock) s.Tokens.Add(token);
-            c.Response.Headers["auth_token_name"] = TokenHeader;
             c.Response.Headers[TokenHeader] = token;
             return J.Reply(new System.Text.Json.Nodes.JsonObject());
         });
