@@ -82,9 +82,9 @@ namespace Tests.Module
       {
          var provider = RestMetadataUtil.CreateMetadataProvider(new LocalJsonMetadataSource(new[] { _file }));
 
-         // no RequestMapping at all, and a RequestMapping without accept
+         // no RequestMapping at all; a RequestMapping without accept is kept, with no accept
          Assert.Throws<ApplicationException>(() => provider.GetRestMetadata(ServiceId, "getl2_extensions"));
-         Assert.Throws<ApplicationException>(() => provider.GetRestMetadata(ServiceId, "l2extension_post"));
+         Assert.Null(provider.GetRestMetadata(ServiceId, "l2extension_post").Accept);
       }
    }
 }

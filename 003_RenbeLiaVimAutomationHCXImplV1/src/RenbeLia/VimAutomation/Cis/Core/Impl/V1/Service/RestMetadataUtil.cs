@@ -56,9 +56,9 @@ namespace RenbeLia.VimAutomation.Cis.Core.Impl.V1.Service
          }
 
          var meta = operationInfo.GetMetadata()["RequestMapping"].GetElements();
-         // The value, method and accept entries must all be present. An operation missing any one
-         // of them gets no REST metadata, even when it has the others.
-         if (!meta.ContainsKey("value") || !meta.ContainsKey("method") || !meta.ContainsKey("accept")) return null;
+         // The value and method entries must both be present. An operation missing either one
+         // of them gets no REST metadata, even when it has the other.
+         if (!meta.ContainsKey("value") || !meta.ContainsKey("method")) return null;
 
          // Process the RequestMapping annotation
          var method = default(HttpMethod);
