@@ -24,7 +24,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.Utils
         {
             // A match whose value is null, or the default of a value type, counts as not found;
             // for reference types this is true only when a non-null element matches.
-            return (enumerable.FirstOrDefault(element => comparer(element)) != null);
+            return !EqualityComparer<T>.Default.Equals(enumerable.FirstOrDefault(element => comparer(element)), default(T));
         }
 
         /// <summary>
