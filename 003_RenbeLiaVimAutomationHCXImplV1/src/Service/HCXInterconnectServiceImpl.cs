@@ -1789,10 +1789,9 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
                {
                   uplinkNetworkProfile = destinationUplinkNetworkProfile;
                }
-               // If the caller gave no uplinks for this side, the compute profile's own Network
-               // list is used. Every entry in it is resent with the "uplink" tag, whatever role it
-               // had before.
-               uplinkNetworkProfile = uplinkNetworkProfile ?? computeProfile.Network;
+               // If the caller gave no uplinks for this side, the compute profile's own uplink
+               // networks are used and resent with the "uplink" tag.
+               uplinkNetworkProfile = uplinkNetworkProfile ?? computeProfile.Network?.Where(x => x.InterconnectNetworkType.Contains(InterconnectNetworkType.Uplink));
                if (uplinkNetworkProfile != null)
                {
                   var serviceMeshSourceUplinkNetProfileList = new List<ServiceMeshComputeProfileNetwork>();
