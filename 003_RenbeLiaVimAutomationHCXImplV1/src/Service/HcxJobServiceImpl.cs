@@ -55,7 +55,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
                 // The results are collected even when the timeout ran out first, so some of them
                 // may belong to unfinished jobs.
-                result = jobOperators.Select(op => op.GetJobResult());
+                result = jobOperators.Select(op => op.GetJobResult()).ToList();
             }
             catch (CisException e)
             {
