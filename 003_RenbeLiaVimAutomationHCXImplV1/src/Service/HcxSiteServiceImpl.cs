@@ -141,8 +141,8 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
          var sitePairings = new List<HCXSitePairing>();
          var exceptions = new List<Exception>();
 
-         // GetData and GetItems are used without null checks, unlike the other calls in this
-         // class.
+         // When no data or item list comes back, the result is empty.
+         if (response.GetData()?.GetItems() != null)
          foreach (var item in response.GetData().GetItems())
          {
             try
@@ -181,6 +181,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
          if(isRemote != null)
          {
             cloud.SetRemote(isRemote);
+            cloud.SetLocal(!isRemote.Value);
          }
          if (isRemote == null)
          {
