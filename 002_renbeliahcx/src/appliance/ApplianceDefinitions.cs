@@ -126,9 +126,8 @@ namespace renbelia.hcx.appliance
         "force_sync_appliance", "/hybridity/api/service/hcx/forcesync",
         "POST", "application/json", "application/json");
       forceSyncApplianceDef.RegisterRequestBody("force_syncappliance_payload");
-      // This path has no leading slash, unlike every other path in this class.
       getApplianceListDef = new OperationDef(
-        "get_appliance_list", "hybridity/api/service/hcx/list",
+        "get_appliance_list", "/hybridity/api/service/hcx/list",
         "POST", "application/json", "application/json");
       getApplianceListDef.RegisterRequestBody("payload");
       hcxSettingsDef = new OperationDef(

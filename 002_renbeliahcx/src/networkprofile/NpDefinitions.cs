@@ -188,13 +188,9 @@ namespace renbelia.hcx.networkprofile {
                 "application/json"
             );
         
-        /// <summary>
-        /// This route has no leading slash, unlike the admin and query routes. How it joins the
-        /// base URL depends on the runtime.
-        /// </summary>
         public static OperationDef deleteNetworkProfileDef = new OperationDef(
                 "delete_network_profile",
-                "hybridity/api/networks/{networkProfileId}",
+                "/hybridity/api/networks/{networkProfileId}",
                 "DELETE",
                 "application/json",
                 "application/json"
@@ -241,7 +237,7 @@ namespace renbelia.hcx.networkprofile {
         
         public static OperationDef modifyNetworkProfileDef = new OperationDef(
                 "modify_network_profile",
-                "hybridity/api/networks/{networkProfileId}",
+                "/hybridity/api/networks/{networkProfileId}",
                 "PUT",
                 "application/json",
                 "application/json"
