@@ -86,12 +86,12 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
          public ServiceCallResult<IEnumerable<HCXInterconnectAppliance>> GetInterconnectAppliance(ApplianceType? type)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
+            var applianceApi = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
             renbelia.hcx.interconnectappliance.model.AppliancesListResponse appliances = null;
 
             try
             {
-               appliances = variable.GetAllInterconnectAppliances();
+               appliances = applianceApi.GetAllInterconnectAppliances();
             }
             catch (System.Exception e)
             {
@@ -136,7 +136,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
          public ServiceCallResult<IEnumerable<HCXInterconnectAppliance>> GetApplianceByServiceMesh(
             IEnumerable<string> names, ApplianceType? type, HCXServiceMesh serviceMesh)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
+            var applianceApi = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
             renbelia.hcx.interconnectappliance.model.AppliancesListResponse appliances = null;
 
             try
@@ -148,7 +148,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
                filterFilter.SetServiceMeshId(serviceMesh.Id);
                filter.SetFilter(filterFilter);
 
-               appliances = variable.GetInterconnectAppliancesByFilter(filter);
+               appliances = applianceApi.GetInterconnectAppliancesByFilter(filter);
             }
             catch (System.Exception e)
             {
@@ -217,7 +217,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
             vcSerial = vcSerialResult.Result;
 
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.networkprofile.Np>();
+            var networkProfileApi = Client.ConnectionService.GetService<renbelia.hcx.networkprofile.Np>();
             var networkBackingTypes = new List<string>();
             renbelia.hcx.networkprofile.model.NetworkBackings backings;
 
@@ -265,7 +265,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
                try
                {
-                  backings = variable.GetNetworkBackings(reqfilter);
+                  backings = networkProfileApi.GetNetworkBackings(reqfilter);
                }
                catch (System.Exception e)
                {
@@ -301,12 +301,12 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
                {
                   if (networkBackingType == null || networkBackingType.Contains(NetworkBackingType.OrgVdcExtNetwork))
                   {
-                     externalNetworks = variable.GetExternalNetworks(null);
+                     externalNetworks = networkProfileApi.GetExternalNetworks(null);
                   }
 
                   if (networkBackingType == null || networkBackingType.Contains(NetworkBackingType.OrgVdcNetwork))
                   {
-                     vdcNetworks = variable.GetVDCNetworks(null);
+                     vdcNetworks = networkProfileApi.GetVDCNetworks(null);
                   }
                }
                catch (System.Exception e)
@@ -334,7 +334,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
          public ServiceCallResult<IEnumerable<HCXNetworkProfile>>
          GetNetworkProfile(IEnumerable<string> names, HCXSite site)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.networkprofile.Np>();
+            var networkProfileApi = Client.ConnectionService.GetService<renbelia.hcx.networkprofile.Np>();
             List<renbelia.hcx.networkprofile.model.NetworkProfile> networkProfiles = null;
             var filter = new renbelia.hcx.networkprofile.model.NPFilter();
             var np_filter = new renbelia.hcx.networkprofile.model.NPFilterFilter();
@@ -348,7 +348,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
             try
             {
-               networkProfiles = variable.GetNetworkProfile(filter, endpoint);
+               networkProfiles = networkProfileApi.GetNetworkProfile(filter, endpoint);
             }
             catch (System.Exception e)
             {
@@ -504,7 +504,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             int? MTU,
             bool AllowEditingIPPool)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.networkprofile.Np>();
+            var networkProfileApi = Client.ConnectionService.GetService<renbelia.hcx.networkprofile.Np>();
             var newNetworkProfile = new renbelia.hcx.networkprofile.model.NetworkProfileJobResult();
             var payload = new renbelia.hcx.networkprofile.model.NetworkProfilePayload();
 
@@ -578,7 +578,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
             try
             {
-               newNetworkProfile = variable.CreateNetworkProfile(payload);
+               newNetworkProfile = networkProfileApi.CreateNetworkProfile(payload);
             }
             catch (System.Exception e)
             {
@@ -627,7 +627,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             string name,
             IEnumerable<InterconnectServiceType> services)
          {
-            ComputeProfileClient variable = Client.ConnectionService.GetService<ComputeProfileClient>();
+            ComputeProfileClient computeProfileApi = Client.ConnectionService.GetService<ComputeProfileClient>();
 
             // Services that depend on the interconnect service need it enabled as well.
             if(services.Contains(InterconnectServiceType.WANOptimization) ||
@@ -754,7 +754,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             // PayLoad
             try
             {
-               response = variable.CreateComputeProfile(payload);
+               response = computeProfileApi.CreateComputeProfile(payload);
             }
             catch (System.Exception e)
             {
@@ -801,7 +801,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
          IEnumerable<HCXServiceMeshDVS> distributedSwitch,
          IEnumerable<InterconnectServiceType> services)
          {
-            var variable = Client.ConnectionService.GetService<ServiceMeshClient>();
+            var serviceMeshApi = Client.ConnectionService.GetService<ServiceMeshClient>();
             ServiceMeshPostResponse smNewResponse;
 
             // Validation to get Up link network profile
@@ -955,7 +955,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
             try
             {
-               smNewResponse = variable.CreateServiceMesh(payload);
+               smNewResponse = serviceMeshApi.CreateServiceMesh(payload);
             }
             catch (System.Exception e)
             {
@@ -993,12 +993,12 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
          public ServiceCallResult<HCXNetworkProfileJob> RemoveNetworkProfile(HCXNetworkProfile networkProfile)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.networkprofile.Np>();
+            var networkProfileApi = Client.ConnectionService.GetService<renbelia.hcx.networkprofile.Np>();
             renbelia.hcx.networkprofile.model.NetworkProfileJobResult removeProfile = null;
 
             try
             {
-               removeProfile = variable.DeleteNetworkProfile(networkProfile.Id);
+               removeProfile = networkProfileApi.DeleteNetworkProfile(networkProfile.Id);
             }
             catch (System.Exception e)
             {
@@ -1033,12 +1033,12 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
          public ServiceCallResult<HCXInterconnectTask> RemoveComputeProfile(HCXComputeProfile computeProfile)
          {
-            var variable = Client.ConnectionService.GetService<ComputeProfileClient>();
+            var computeProfileApi = Client.ConnectionService.GetService<ComputeProfileClient>();
             ComputeProfilePostResponse removeProfile = null;
 
             try
             {
-               removeProfile = variable.DeleteComputeProfile(computeProfile.Id);
+               removeProfile = computeProfileApi.DeleteComputeProfile(computeProfile.Id);
             }
             catch (System.Exception e)
             {
@@ -1076,13 +1076,13 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
          public ServiceCallResult<HCXInterconnectTask> RemoveServiceMesh(HCXServiceMesh serviceMesh)
          {
-            var variable = Client.ConnectionService.GetService<ServiceMeshClient>();
+            var serviceMeshApi = Client.ConnectionService.GetService<ServiceMeshClient>();
             ServiceMeshPostResponse removeProfile = null;
 
             try
             {
                // The false argument is passed through to the server as given.
-               removeProfile = variable.DeleteServiceMesh(serviceMesh.Id, false);
+               removeProfile = serviceMeshApi.DeleteServiceMesh(serviceMesh.Id, false);
             }
             catch (System.Exception e)
             {
@@ -1121,7 +1121,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             IEnumerable<string> id,
             IEnumerable<HCXJob> jobs)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.interconnecttask.Task>();
+            var interconnectTaskApi = Client.ConnectionService.GetService<renbelia.hcx.interconnecttask.Task>();
             var listOfId = new List<string>();
             TasksListResponse interconnecttask = null;
 
@@ -1146,7 +1146,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
                filterFilter.SetInterconnectTaskIds(listOfId);
 
                filter.SetFilter(filterFilter);
-               interconnecttask = variable.GetInterconnectTasksByFilter(filter);
+               interconnecttask = interconnectTaskApi.GetInterconnectTasksByFilter(filter);
             }
             catch (System.Exception e)
             {
@@ -1190,13 +1190,13 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
          public ServiceCallResult<HCXInterconnectTask> ForceSyncInterconnectAppliance(HCXAppliance appliance)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
+            var applianceApi = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
             renbelia.hcx.interconnectappliance.model.ApplianceActionPostResponse forcesync = null;
 
             try
             {
                // The extra arguments are sent as null, so the server defaults apply.
-               forcesync = variable.ForceSyncInterconnectAppliance(
+               forcesync = applianceApi.ForceSyncInterconnectAppliance(
                   appliance.Id, null, null, null);
             }
             catch (System.Exception e)
@@ -1239,7 +1239,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             SecureString adminPassword,
             SecureString rootPassword)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
+            var applianceApi = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
             renbelia.hcx.interconnectappliance.model.ApplianceActionPostResponse password = null;
 
             var applianceSettings = new renbelia.hcx.interconnectappliance.model.ApplianceSettings();
@@ -1269,7 +1269,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
             try
             {
-               password = variable.UpdateInterconnectAppliance(
+               password = applianceApi.UpdateInterconnectAppliance(
                   appliance.Id, applianceSettings);
             }
             catch (System.Exception e)
@@ -1311,14 +1311,14 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
          public ServiceCallResult<HCXInterconnectTask> RenameInterconnectAppliance(HCXAppliance appliance,
             string name)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
+            var applianceApi = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
             renbelia.hcx.interconnectappliance.model.ApplianceActionPostResponse rename = null;
             var payload = new renbelia.hcx.interconnectappliance.model.ApplianceSettings();
             // Only the name is set, so the server receives no credentials in this update.
             payload.SetApplianceName(name);
             try
             {
-               rename = variable.UpdateInterconnectAppliance(
+               rename = applianceApi.UpdateInterconnectAppliance(
                   appliance.Id, payload);
             }
             catch (System.Exception e)
@@ -1359,13 +1359,13 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             HCXAppliance appliance,
             bool? force)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
+            var applianceApi = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
             renbelia.hcx.interconnectappliance.model.ApplianceActionPostResponse redeploy = null;
 
             try
             {
                // A null force is passed on, leaving the choice to the server.
-               redeploy = variable.RedeployInterconnectAppliance(
+               redeploy = applianceApi.RedeployInterconnectAppliance(
                   appliance.Id, force, null, null);
             }
             catch (System.Exception e)
@@ -1413,7 +1413,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             HCXNetworkBacking network,
             bool? allowEditingIPPool)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.networkprofile.Np>();
+            var networkProfileApi = Client.ConnectionService.GetService<renbelia.hcx.networkprofile.Np>();
             renbelia.hcx.networkprofile.model.NetworkProfileJobResult setProfile = null;
             var payload = new renbelia.hcx.networkprofile.model.NetworkProfilePayload();
 
@@ -1501,7 +1501,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             payload.SetMtu(mtu == null ? networkProfile.MTU : mtu);
             try
             {
-               setProfile = variable.ModifyNetworkProfile(networkProfile.Id, payload);
+               setProfile = networkProfileApi.ModifyNetworkProfile(networkProfile.Id, payload);
             }
             catch (System.Exception e)
             {
@@ -1549,7 +1549,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             HCXNetworkProfile removeNetwork,
             string removeNetworkTag)
          {
-            var variable = Client.ConnectionService.GetService<ComputeProfileClient>();
+            var computeProfileApi = Client.ConnectionService.GetService<ComputeProfileClient>();
             ComputeProfilePostResponse modifyCompute = null;
             // Every null argument falls back to the current value on hcxComputeProfile. The modify
             // request carries the full profile, not just the fields that changed.
@@ -1710,7 +1710,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
             try
             {
-               modifyCompute = variable.ModifyComputeProfile(
+               modifyCompute = computeProfileApi.ModifyComputeProfile(
                   hcxComputeProfile.Id, payload);
             }
 
@@ -1757,7 +1757,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             HCXNetworkProfile removeNetwork,
             string removeNetworkTag)
          {
-            var variable = Client.ConnectionService.GetService<ServiceMeshClient>();
+            var serviceMeshApi = Client.ConnectionService.GetService<ServiceMeshClient>();
             ServiceMeshPostResponse setServiceMesh = null;
             var payload = new ServiceMesh();
             var serviceMeshComputeProfilesList = new List<ServiceMeshComputeProfile>();
@@ -1890,7 +1890,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
             try
             {
-               setServiceMesh = variable.ModifyServiceMesh(
+               setServiceMesh = serviceMeshApi.ModifyServiceMesh(
                   hcxServiceMesh.Id, payload);
             }
             catch (System.Exception e)
@@ -2096,12 +2096,12 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
         public ServiceCallResult<IEnumerable<HCXInterconnectStatus>> GetInterconnectApplianceStatus()
         {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
+            var applianceApi = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
             renbelia.hcx.interconnectappliance.model.AppliancesListResponse appliances = null;
 
             try
             {
-                appliances = variable.GetAllInterconnectAppliances();
+                appliances = applianceApi.GetAllInterconnectAppliances();
             }
             catch (System.Exception e)
             {
@@ -2180,12 +2180,12 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
         public ServiceCallResult<HCXInterconnectTask> ResyncServiceMesh(HCXServiceMesh serviceMesh)
          {
-             var variable = Client.ConnectionService.GetService<ServiceMeshClient>();
+             var serviceMeshApi = Client.ConnectionService.GetService<ServiceMeshClient>();
              ServiceMeshPostResponse resyncResponse = null;
 
              try
              {
-                 resyncResponse = variable.ResyncServiceMesh(serviceMesh.Id);
+                 resyncResponse = serviceMeshApi.ResyncServiceMesh(serviceMesh.Id);
              }
              catch (System.Exception e)
              {
@@ -2219,12 +2219,12 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
          public ServiceCallResult<HCXInterconnectTask> UpgradeInterconnectAppliance(HCXAppliance appliance, bool force)
          {
-            var variable = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
+            var applianceApi = Client.ConnectionService.GetService<renbelia.hcx.interconnectappliance.Appliance>();
             renbelia.hcx.interconnectappliance.model.ApplianceActionPostResponse upgrade = null;
 
             try
             {
-               upgrade = variable.UpgradeInterconnectAppliance(
+               upgrade = applianceApi.UpgradeInterconnectAppliance(
                   appliance.Id, force, null, null);
             }
             catch (System.Exception e)
