@@ -193,14 +193,14 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
          IEnumerable<string> names,
          NetworkBackingType[] networkBackingType)
          {
-            var sessionResult = Client.SiteService.GetSourceSite();
-            if (sessionResult.IsFaulted)
+            var sourceSiteResult = Client.SiteService.GetSourceSite();
+            if (sourceSiteResult.IsFaulted)
             {
                return ServiceCallResultImpl<IEnumerable<HCXNetworkBacking>>
-                  .FromException((sessionResult as ServiceCallError).Exception);
+                  .FromException((sourceSiteResult as ServiceCallError).Exception);
             }
 
-            var session = sessionResult.Result;
+            var sourceSite = sourceSiteResult.Result;
 
             var networkBackings = new List<HCXNetworkBacking>();
 
@@ -228,7 +228,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
                networkBackingTypes.Add(NetworkBackingTypeConverter.ToServerStringValue(NetworkBackingType.Dvpg));
                networkBackingTypes.Add(NetworkBackingTypeConverter.ToServerStringValue(NetworkBackingType.Pg));
 
-               if (session.Type.Equals("VC"))
+               if (sourceSite.Type.Equals("VC"))
                {
                   networkBackingTypes.Add(NetworkBackingTypeConverter.ToServerStringValue(NetworkBackingType.Overlay));
                   networkBackingTypes.Add(NetworkBackingTypeConverter.ToServerStringValue(NetworkBackingType.Nsxt));
@@ -292,7 +292,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             // External and org VDC networks are listed only when the source endpoint type is vCD.
             // If either request fails, the whole call fails, even after the backings above were
             // collected.
-            if (session.EndpointType.Equals(VCD_ENDPOINT_TYPE))
+            if (sourceSite.EndpointType.Equals(VCD_ENDPOINT_TYPE))
             {
                List<renbelia.hcx.networkprofile.model.ExtenalNetwork> externalNetworks = null;
                List<renbelia.hcx.networkprofile.model.VDCNetwork> vdcNetworks = null;
@@ -1924,14 +1924,14 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
          #region Private helper methods
          private HCXSite GetSourceSite()
          {
-            var sessionResult = Client.SiteService.GetSourceSite();
-            if (sessionResult.IsFaulted)
+            var sourceSiteResult = Client.SiteService.GetSourceSite();
+            if (sourceSiteResult.IsFaulted)
             {
                // The service error is rethrown, so callers must be ready to catch it.
-               throw (sessionResult as ServiceCallError).Exception;
+               throw (sourceSiteResult as ServiceCallError).Exception;
             }
 
-            return sessionResult.Result;
+            return sourceSiteResult.Result;
          }
 
          /// <summary>
