@@ -66,7 +66,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1
             {
                // The fault's own exception is rethrown so callers see the service failure rather
                // than a wrapper.
-               throw ((ServiceCallError)serviceCallResult).Exception;
+               throw serviceCallResult.Exception;
             }
 
             // An empty result or a non-HCXSiteImpl result both leave the site unloaded and raise

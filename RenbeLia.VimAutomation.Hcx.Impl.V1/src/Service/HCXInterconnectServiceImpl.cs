@@ -197,7 +197,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             if (sourceSiteResult.IsFaulted)
             {
                return ServiceCallResultImpl<IEnumerable<HCXNetworkBacking>>
-                  .FromException((sourceSiteResult as ServiceCallError).Exception);
+                  .FromException(sourceSiteResult.Exception);
             }
 
             var sourceSite = sourceSiteResult.Result;
@@ -212,7 +212,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             if (vcSerialResult.IsFaulted)
             {
                return ServiceCallResultImpl<IEnumerable<HCXNetworkBacking>>
-                  .FromException((vcSerialResult as ServiceCallError).Exception);
+                  .FromException(vcSerialResult.Exception);
             }
 
             vcSerial = vcSerialResult.Result;
@@ -1928,7 +1928,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             if (sourceSiteResult.IsFaulted)
             {
                // The service error is rethrown, so callers must be ready to catch it.
-               throw (sourceSiteResult as ServiceCallError).Exception;
+               throw sourceSiteResult.Exception;
             }
 
             return sourceSiteResult.Result;
@@ -2029,7 +2029,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
             var result = jobDetails.Result;
             return ServiceCallResultImpl<HCXJob>.FromResultWithException(
                result.FirstOrDefault(),
-               (jobDetails as ServiceCallError).Exception);
+               jobDetails.Exception);
          }
 
          /// <summary>
