@@ -127,9 +127,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
                             if (networkTags.Contains(tag))
                             {
                                 // A network with no IP list is reported with an empty address.
-                                string ipAddress = network.GetIp() != null
-                                    ? string.Join(",", network.GetIp().ToList())
-                                    : string.Empty;
+                                string ipAddress = string.Join(",", network.GetIp() ?? new List<string>());
                                 Tuple<string, string> tup = new Tuple<string, string>(tag, ipAddress);
                                 networks.Add(tup);
                             }
