@@ -172,8 +172,8 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1
                schedule.SetEndMinute(hcxMigration.ScheduleEndTime.Value.Minute);
                schedule.SetScheduledFailover(true);
                // The offset is negated, so a local zone of UTC+5:30 (330 minutes) is sent as -330.
-               // It uses today's offset, not the offset on the scheduled dates.
-               TimeSpan offsetFromUTC = TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow);
+               // It uses the offset on the scheduled start, not today's.
+               TimeSpan offsetFromUTC = TimeZoneInfo.Local.GetUtcOffset(hcxMigration.ScheduleStartTime.Value);
                double timezoneoffset = offsetFromUTC.TotalMinutes;
                schedule.SetTimezoneOffset(-(long)timezoneoffset);
             }

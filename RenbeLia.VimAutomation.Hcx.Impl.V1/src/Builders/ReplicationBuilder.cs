@@ -96,8 +96,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
                       network.GetDestNetworkValue() != null && network.GetSrcNetworkValue() != null)
                   {
                      var sourceNetworkMap = NetworkBuilder.GetSourceNetwork(network, sourceSite);
-                     // Both sides of the mapping are bound to the source site.
-                     var destinationNetworkMap = NetworkBuilder.GetDestinationNetwork(network, sourceSite);
+                     var destinationNetworkMap = NetworkBuilder.GetDestinationNetwork(network, destinationSite);
                      replicationNetworkMappings.Add(new HCXNetworkMappingImpl(sourceNetworkMap, destinationNetworkMap, Client));
                   }
                }
@@ -146,9 +145,9 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Builders
             {
                foreach (var snapshot in response.GetReplicationStatusDetails().GetAvailableInstances())
                {
-                  // Instance stats is dereferenced without a null check for the timestamp, so
-                  // missing stats throws.
+                  // Missing stats or timestamp leave the snapshot's timestamp null.
                   snapshots.Add(new HCXReplicationSnapshotImpl(snapshot.GetInstanceId(),
+                                                                   snapshot.GetInstanceStats()?.GetTimestamp() == null ? (DateTime?)null :
                                                                    DateTimeUtils.DateTimeUtils.ParseToLocalDate(snapshot.GetInstanceStats().GetTimestamp(),
                                                                                                       DateTimeUtils.DateTimeUtils.DateTimeFormat.SnapshotDateTimeFormatPattern),
                                                                    snapshot.GetInstanceStats()?.GetTransferBytes() ?? 0,

@@ -111,7 +111,7 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
                     hcxMigrationList.Add(migration);
                 }
-                catch (CisException e)
+                catch (Exception e) when (e is CisException || e is KeyNotFoundException)
                 {
                     exceptions.Add(e);
                 }
@@ -142,9 +142,9 @@ namespace RenbeLia.VimAutomation.Hcx.Impl.V1.Service
 
             schedule.SetScheduledFailover(ScheduleFailOver);
 
-            // The offset is taken for the current instant, not for the scheduled dates, so a
-            // daylight-saving change between now and the schedule is not reflected.
-            TimeSpan offset = TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow);
+            // The offset is taken for the scheduled start, so a daylight-saving change between now
+            // and the schedule is reflected.
+            TimeSpan offset = TimeZoneInfo.Local.GetUtcOffset(ScheduleStartTime);
             // Despite the name this holds minutes. For UTC+02:00 it is 120, and -120 is sent.
             var diffInSeconds = offset.TotalMinutes;
 
